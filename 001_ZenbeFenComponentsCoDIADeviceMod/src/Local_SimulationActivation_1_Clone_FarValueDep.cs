@@ -1,0 +1,40 @@
+using CoDIA.Extension.Frameworks.DataObjects.Events;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.BasicDataTypes;
+using CoDIA.DataObjects.DataTypes;
+using CoDIA.DataObjects.DataValues;
+using CoDIA.Extension.BasicDataTypes;
+using CoDIA.Extension.DataObjects.DataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEvents;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using ZenbeFen.Components.CoDIA.DeviceModel.Shared;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+      /// <summary>
+      ///   Description of Class Local_SimulationActivation_1_Clone_FarValueDep.
+      /// </summary>
+      public class Local_SimulationActivation_1_Clone_FarValueDep : FarValueDependency
+      {
+			#region Control methods
+
+			/// <summary>
+			/// Sends the target's value to the device through the argument, using the same pattern
+			/// as the other value forwarders.
+			/// </summary>
+			public override void DoCalculate(CalcInfo calcInfo)
+			{
+				EDDEnumerated16DataObject target = DataObject as EDDEnumerated16DataObject;
+				EDDEnumerated16DataObject arg0 = _arguments[0] as EDDEnumerated16DataObject;
+
+				CoDIAValue value;
+				// Wraps the value as an unsigned 16-bit value to match the enumerated data object.
+				value = new U16Value(target.Value);
+				calcInfo.WriteValueToDevice(arg0, value);
+			}
+			#endregion
+      }
+}

@@ -1,0 +1,73 @@
+using System;
+using CoDIA.Device.CommAPI;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ModuleHandling;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+using CoDIA.Extension.Frameworks.DataObjects; 
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
+using CoDIA.Extension.Frameworks.DataObjects.ReferenceListObjectHandling;
+using CoDIA.Extension.Services.Frameworks.EDDInformation;
+using CoDIA.Extension.Services.Frameworks.DeviceModelInformation;
+using CoDIA.Extension.Services.Frameworks.EDDManager;
+using CoDIA.Extension.Services.Frameworks.EDDWrapper;
+using CoDIA.Extension.Services.Frameworks.Logbook;
+using CoDIA.Frameworks.Interfaces.DeviceApplicationModules.ModuleHandling;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Labels;
+using CoDIA.Extension.Services.Frameworks.Resources;
+using ZenbeFen.Components.CoDIA.EDDValidationAddOn;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	// -----------------------------------------------
+	// Dependency: Offline_EndOfCommisioning_1824730765_989625503_1_MenuItemsList_MenuTextDep
+	// -----------------------------------------------
+	/// <summary>
+	/// Attribute changer Dependency for the GRC variable 'Offline_EndOfCommisioning'.
+	/// </summary>
+	public class Offline_EndOfCommisioning_1824730765_989625503_1_MenuItemsList_MenuTextDep
+		: AttributeDependency
+	{
+		#region		Public operations
+
+		/// <summary>
+		/// Checks the profile of the device and enables the menu item only it is Advanced or Expert user
+		/// W&M - 37235
+		/// </summary>
+		public override void DoCalculate(  CalcInfo calcInfo )
+		{
+			// DataObjects
+			EDDMenuDataObject pEDDMenuDataObject = DataObject as EDDMenuDataObject;
+			// The profile is the only argument and must be registered first; a different type
+			// makes the cast null and CheckArgument rejects it.
+			EDDI32DataObject pProfile = _arguments[0] as EDDI32DataObject;
+
+
+			// Checking arguments
+			calcInfo.CheckArgument(pProfile);
+
+			// Same threshold as the online variant: profile 2 and above enables item 0, lower
+			// values disable it. Keep both files in step.
+			if ( pProfile.Value >= 2)
+			{
+				// Item 0 is addressed by position, so reordering the menu items would toggle a
+				// different entry.
+				pEDDMenuDataObject.SetItemValidity( 0, true);
+                //commissioning (push button)
+			}
+			else
+			{
+				pEDDMenuDataObject.SetItemValidity( 0, false);
+                //commissioning (push button)
+			}
+		}
+
+		#endregion
+
+	}
+
+}

@@ -1,0 +1,49 @@
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Sets only write protection for this enumerated parameter from a single bit field of lock
+    /// states.
+    /// </summary>
+    public class SMR_DistanceSelectionCtrl_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+
+            EDDEnumerated16DataObject enum16DataObject = DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject arg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+  
+            /*  
+             *  *************************************************************************
+             *      WriteProtection
+             *  *************************************************************************
+            */
+            // *************************************************************************
+            Log.Debug(this, "Parameter: SMR_DistanceSelectionCtrl_1 start WriteProtection Dependency");
+            // *************************************************************************
+
+            calcInfo.CheckArgument(arg0);
+
+            // Writable only when none of bits 0x100, 0x400 and 0x1000 is set; bit 0x200 does not
+            // lock this parameter.
+            if ((arg0.Value & 0x100) != 0x100
+                && (arg0.Value & 0x400) != 0x400
+                && (arg0.Value & 0x1000) != 0x1000)
+            {
+                enum16DataObject.IsDeviceWritable = true;
+            }
+            else
+            {
+                enum16DataObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(enum16DataObject, "Handling");
+
+        }
+    }
+}

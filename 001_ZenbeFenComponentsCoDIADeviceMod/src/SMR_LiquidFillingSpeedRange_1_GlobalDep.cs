@@ -1,0 +1,90 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+	using CoDIA.BasicDataTypes;
+	using CoDIA.Extension.EDDDataTypes.ListItem;
+	using CoDIA.Extension.Frameworks.DataObjects;
+	using CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using CoDIA.Extension.Frameworks.FunctionModel;
+	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using CoDIA.Infrastructure.Logging;
+
+
+	/// <summary>
+	/// Decides whether this parameter is shown, printed and writable from the value of
+	/// sMR_RefineMode_1 and its write-protection bit set.
+	/// </summary>
+	public class SMR_LiquidFillingSpeedRange_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated16DataObject parameter = this.DataObject as EDDEnumerated16DataObject;
+		
+			// Argument order is fixed: index 0 is the mode enum and index 1 is its
+			// write-protection bit set.
+			EDDEnumerated16DataObject sMR_RefineMode_1 = _arguments[0] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject sMR_RefineMode_1_WriteProtection = _arguments[1] as EDDBitEnumerated16DataObject;
+
+			if (!calcInfo.IsParameterOnline(parameter))
+			{
+				parameter.IsDeviceWritable = false;
+			}
+			
+			Log.Debug(this, "IsVisible Dependency: IsMediumTypeNotSolid");
+			
+			calcInfo.CheckArgument(sMR_RefineMode_1);
+			
+			// Every mode value except 0x8138 shows and prints the parameter.
+			if (sMR_RefineMode_1.Value != 0x8138)
+			{
+				parameter.IsVisible = true;
+				parameter.IsPrintable = true;
+			}
+			else
+			{
+				parameter.IsVisible = false;
+				parameter.IsPrintable = false;
+			}
+			calcInfo.CheckAttribute(parameter, "Validity");
+			
+			Log.Debug(this, "Parameter: SMR_LiquidFillingSpeedRange_1 start WriteProtection Dependency");
+			
+			calcInfo.CheckArgument(sMR_RefineMode_1_WriteProtection);
+			
+			// The parameter is writable only when none of the bits 0x100, 0x200, 0x400 and 0x1000
+			// is set. Any one of them blocks writing.
+			if ((sMR_RefineMode_1_WriteProtection.Value & 0x100) != 0x100 && (sMR_RefineMode_1_WriteProtection.Value & 0x400) != 0x400 && (sMR_RefineMode_1_WriteProtection.Value & 0x200) != 0x200 && (sMR_RefineMode_1_WriteProtection.Value & 0x1000) != 0x1000)
+			{
+				Log.Debug(this, "Parameter: SMR_LiquidFillingSpeedRange_1 start IsWriteable Dependency: IsMediumTypeNotSolid");
+				
+				calcInfo.CheckArgument(sMR_RefineMode_1);
+				
+				// A hidden parameter is never made writable, even when it is online and
+				// unprotected.
+				if (sMR_RefineMode_1.Value != 0x8138)
+				{
+					if (!calcInfo.IsParameterOnline(parameter))
+					{
+						parameter.IsDeviceWritable = false;
+					}
+					else
+					{
+						parameter.IsDeviceWritable = true;
+					}
+				}
+				else
+				{
+					parameter.IsDeviceWritable = false;
+				}
+			}
+			else
+			{
+				parameter.IsDeviceWritable = false;
+			}
+			// Reports the result under Handling after every branch has set IsDeviceWritable.
+			calcInfo.CheckAttribute(parameter, "Handling");
+		}
+	}
+}

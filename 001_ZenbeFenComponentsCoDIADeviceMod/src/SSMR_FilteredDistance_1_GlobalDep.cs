@@ -1,0 +1,55 @@
+using System.Transactions;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Boolean;
+using CoDIA.Extension.Frameworks.DataObjects.ByteArray;
+using CoDIA.Extension.Frameworks.DataObjects.Float;
+using CoDIA.Extension.Frameworks.DataObjects.IDataObjectTypeCreator;
+using CoDIA.Extension.Frameworks.DataObjects.Index;
+using CoDIA.Extension.Frameworks.DataObjects.Integer;
+using CoDIA.Extension.Frameworks.DataObjects.Word;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.GDDObjRefList;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Only follows the distance unit text; no range or format is changed for this parameter.
+    /// </summary>
+    public class SSMR_FilteredDistance_1_GlobalDep: AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			EDDFloatDataObject obj_SSMR_FilteredDistance_1 = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject obj_BASIC_Units_1 = _arguments[0] as EDDEnumerated16DataObject;
+
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+			calcInfo.CheckArgument(obj_BASIC_Units_1);
+            EnumListItem eli = obj_BASIC_Units_1.GetCurrentItem() ;
+			// When the unit selector has no current item, the old unit text is kept and an error
+			// is logged.
+			if (eli != null)
+			{ 
+				obj_SSMR_FilteredDistance_1.Unit = eli.Description;
+			}
+			else
+			{
+				Log.Error(this, "Current item is null! DataObject: " + obj_BASIC_Units_1.Tag);
+			}
+
+
+			// "Default" is reported together with "Unit" although only the unit is set here.
+			calcInfo.CheckAttribute(obj_SSMR_FilteredDistance_1, "Unit");
+			calcInfo.CheckAttribute(obj_SSMR_FilteredDistance_1, "Default");
+        }
+    }	
+}

@@ -1,0 +1,28 @@
+using System;
+
+using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
+using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.EnvelopeCurve.DataExchange.Definitions;
+
+namespace SydeTor.BO.CurveDataServices
+{
+	/// <summary>
+	/// An interface for tasks with sequence recordset.
+	/// </summary>
+	public interface IServerTaskSeqRecordProvider
+	{
+		/// <summary>
+		/// Gets the provided sequence record ranges.
+		/// </summary>
+		/// <value>The filled record ranges.</value>
+		SeqRecordIndexRange[] ProvidedRanges { get; }
+
+		/// <summary>
+		/// Adds the content receiver.
+		/// </summary>
+		void AddContentReceiver(
+			Guid invokeId, 
+			SeqRecordIndexRange[] ranges,
+			ServerSeqProvidedHandler providedHandler);
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections;
+
+using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
+using PelnoLor.DataTypes.EC.Implementations;
+
+namespace SydeTor.BO.CurveDataServices
+{
+	/// <summary>
+	/// An interface for tasks with special curves recordset.
+	/// </summary>
+	public interface IServerTaskSpecialRecordProvider
+	{
+		/// <summary>
+		/// Gets the provided special ids
+		/// </summary>
+		/// <value>The filled record array.</value>
+		string[] ProvidedSpecialIds { get; }
+
+		/// <summary>
+		/// Adds the content receiver.
+		/// </summary>
+		void AddContentReceiver(
+			Guid invokeId, 
+			ArrayList specialIds,
+			ServerSpecialProvidedHandler providedHandler);
+	}
+}

@@ -1,0 +1,21 @@
+namespace SydeTor.BO.CurveTransmitting {
+	public class CurveDecompressor {
+		protected string _CompressionType;
+
+		public CurveDecompressor(string compressionType) {
+			_CompressionType = compressionType;
+		}
+
+		public string CompressionType {
+			get { return _CompressionType; }
+		}
+
+		/// <summary>
+		/// Returns the same instance it receives, whatever the compression type, so callers share
+		/// the object with the sender.
+		/// </summary>
+		public PelnoLor.DataTypes.EC.Implementations.CaCurve Execute(PelnoLor.DataTypes.EC.Implementations.CaCurve curveData) {
+			return curveData;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace SydeTor.BO.DescriptionServices
+{
+	/// <summary>
+	/// Language of custom calculation code.
+	/// </summary>
+	public enum CodeLanguageDesc
+	{
+		None,
+		Csharp,
+		JavaScript
+	}
+}

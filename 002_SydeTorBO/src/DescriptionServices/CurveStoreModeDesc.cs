@@ -1,0 +1,14 @@
+namespace SydeTor.BO.DescriptionServices
+{
+	/// <summary>
+	/// Where curve data is kept, globally or per record.
+	/// </summary>
+	public enum CurveStoreModeDesc
+	{
+		Global,
+		GlobalReplicate,
+		GlobalTransient,
+		Record,
+		RecordAndGlobal
+	}
+}

@@ -1,0 +1,19 @@
+using PelnoLor.DataTypes.EC.Implementations;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.ValueTypes;
+using CoDIA.BasicDataTypes.Expressions;
+
+using RenvoNix.DataExchange.Definitions;
+using PelnoLor.EnvelopeCurve.DataExchange.Definitions;
+using SydeTor.BO.DescriptionServices.Model;
+
+namespace SydeTor.BO.DescriptionServices
+{
+	/// <summary>
+	/// Loads satellite text files named in the description.
+	/// </summary>
+	public interface IDescriptionSatelliteLoader
+	{
+		string LoadTextFile(string fileName);
+	}
+}

@@ -1,0 +1,11 @@
+using SydeTor.BO.OperationControl.DynamicAlgorithms.FunctionBlocks.FunctionBlocks;
+using SydeTor.BO.OperationControl.Sequences;
+namespace SydeTor.BO.OperationControl {
+
+    /// <summary>
+    /// Exposes only the change notification for the dynamic algorithm features.
+    /// </summary>
+    public interface IDynamicAlgorithmsManager {
+        event DynamicAlgorithmsManager.FeaturesChangedHandler FeaturesChanged;
+    }
+}

@@ -1,0 +1,40 @@
+using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.BaseLib.GBO.DataObject.Parameters;
+using PelnoLor.BaseLib.G.Resources;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using LANLAVAN.FDDLFormat;
+using static SydeTor.BO.OperationControl.SettingsManager;
+using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.ProcessKeys.DeviceProcessKeys;
+using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.ProcessKeys.CurveProcessKeys;
+using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.ProcessKeys.PhysicalValueKeys;
+using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.HostingKeys;
+using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.CrvConfigKeys;
+using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.AddressSpecKeys;
+using static LANLAVAN.PCSW.Common.Constants.ResourceIds.Globals.GlobalResourceId;
+using static LANLAVAN.PCSW.Common.Constants.ResultCodeConstant;
+using static LANLAVAN.PCSW.Common.Constants.GAContentTypeConstant.Scalaire;
+
+namespace SydeTor.BO.OperationControl {
+    /// <summary>
+    /// Holds the read settings, cyclic read settings and custom parameter set, and signals when the
+    /// read range or the format string changes.
+    /// </summary>
+    public interface ISettingsManager {
+        BoReadSettings ReadSettings { get; set; }
+        BoCyclicReadSettings CyclicReadSettings { get; set; }
+        BoParameterIdSet CustomParameters { get; set; }
+
+        event ReadRangeChangedHandler ReadRangeChanged;
+        event FormatStringChangedHandler FormatStringChanged;
+
+        /// <summary>
+        /// Fills the given sequence context with the calculated read settings instead of returning
+        /// them.
+        /// </summary>
+        void Sequence_GetCalculatedReadSettings(SequenceContext context);
+        /// <summary>
+        /// Maps a format string to the id of the parameter it belongs to.
+        /// </summary>
+        string GetFormatStringParameterId(string formatString);
+    }
+}
