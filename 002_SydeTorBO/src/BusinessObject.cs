@@ -17,18 +17,18 @@ using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Infrastructure.Localization;
 
-using PelnoLor;
-using PelnoLor.BaseLib.GBO.Interfaces;
-using PelnoLor.BaseLib.GBO.Orchestration;
-using PelnoLor.BaseLib.GBO.Ports;
+using EHCoDIA;
+using EHCoDIA.BaseLib.GBO.Interfaces;
+using EHCoDIA.BaseLib.GBO.Orchestration;
+using EHCoDIA.BaseLib.GBO.Ports;
 using LANLAVAN.CoDIA.Base.BO.Common.Orchestration;
 using LANLAVAN.CoDIA.Base.BO.Common.Orchestration.Requests;
 
 using LANLAVAN.CoDIA.Base.Common.TransmissionSequences;
-using PelnoLor.BaseLib.GBO.Orchestration.DataAccess;
-using PelnoLor.BaseLib.GBO.UserInteraction;
-using PelnoLor.BaseLib.GBO.Interfaces.Ports;
-using PelnoLor.BaseLib.GBO.UiDataAccessSystem;
+using EHCoDIA.BaseLib.GBO.Orchestration.DataAccess;
+using EHCoDIA.BaseLib.GBO.UserInteraction;
+using EHCoDIA.BaseLib.GBO.Interfaces.Ports;
+using EHCoDIA.BaseLib.GBO.UiDataAccessSystem;
 using SydeTor.BO.Common;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
@@ -38,14 +38,14 @@ using SydeTor.BO.CurveDataServices;
 using SydeTor.BO.Printing;
 using SydeTor.BO.Calculation;
 
-using PelnoLor.BaseLib.GBO;
-using PelnoLor.Services.EC;
-using PelnoLor.Services.EC.Interfaces;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Enumerations;
+using EHCoDIA.BaseLib.GBO;
+using EHCoDIA.Services.EC;
+using EHCoDIA.Services.EC.Interfaces;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Enumerations;
 
-using Ec = PelnoLor.Services.Interfaces.EC;
-using Ap = PelnoLor.Services.Application;
+using Ec = EHCoDIA.Services.Interfaces.EC;
+using Ap = EHCoDIA.Services.Application;
 
 namespace SydeTor.BO
 {
@@ -346,7 +346,7 @@ namespace SydeTor.BO
         /// component that takes it. CurveReaderClientManager must exist before PrintManager
         /// registers with it.
         /// </summary>
-        public void Initialize(FunctionExecutionManager manager, BaseSubscriptionConsumer uiDataSubscriptionConsumer, BaseSubscriptionConsumer onlineParamSubscriptionConsumer, DataAccessConsumer uiDataAccessConsumer, IMainPortBase mainPort, PelnoLor.BaseLib.GBO.Ports.ITimerProvider timerProvider, IModuleServiceProvider serviceProvider, IResourceManager resourceManager)
+        public void Initialize(FunctionExecutionManager manager, BaseSubscriptionConsumer uiDataSubscriptionConsumer, BaseSubscriptionConsumer onlineParamSubscriptionConsumer, DataAccessConsumer uiDataAccessConsumer, IMainPortBase mainPort, EHCoDIA.BaseLib.GBO.Ports.ITimerProvider timerProvider, IModuleServiceProvider serviceProvider, IResourceManager resourceManager)
         {
             try
             {

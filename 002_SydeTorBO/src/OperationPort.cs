@@ -13,8 +13,8 @@ using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Service;
 using CoDIA.Infrastructure.Logging;
 using LANLAVAN.CoDIA.Base.BO.Common.Port;
 
-using PelnoLor.Services.EC;
-using PelnoLor.Services.EC.Interfaces;
+using EHCoDIA.Services.EC;
+using EHCoDIA.Services.EC.Interfaces;
 using SydeTor.BO.OperationControl;
 
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Interface.Server;
@@ -117,7 +117,7 @@ namespace SydeTor.BO
             }
             catch (Exception exception)
             {
-                PelnoLor.Trace.CatchedException(this, exception);
+                EHCoDIA.Trace.CatchedException(this, exception);
                 Log.Error(this, exception.Message);
                 return null;
             }
@@ -411,25 +411,25 @@ namespace SydeTor.BO
         }
 
         /// <summary>
-        /// Behandelt den Übergan von der Infrastruktur in den Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Inactive" />.
+        /// Behandelt den Übergan von der Infrastruktur in den Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Inactive" />.
         /// </summary>
         public override void Inactive() { FinalizeState(-1); }
         
         /// <summary>
-        /// Behandelt den Übergang vom Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Inactive" />
-        /// nach dem Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Active" />.
+        /// Behandelt den Übergang vom Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Inactive" />
+        /// nach dem Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Active" />.
         /// </summary>
         /// <param name="requestId">Requst identifier.</param>
         public override void Activating(int requestId) { FinalizeState(requestId); }
         
         /// <summary>
-        /// Behandelt den Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Active" />.
+        /// Behandelt den Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Active" />.
         /// </summary>
         public override void Active() { FinalizeState(-1); }
 
         /// <summary>
-        /// Behandelt den Wechsel vom Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Active" /> 
-        /// in den Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Inactive" />
+        /// Behandelt den Wechsel vom Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Active" /> 
+        /// in den Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Inactive" />
         /// </summary>
         /// <param name="requestId">Requst identifier.</param>
         public override void Deactivating(int requestId) { FinalizeState(requestId); }

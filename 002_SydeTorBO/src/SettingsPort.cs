@@ -8,7 +8,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure.Logging;
 using SydeTor.BO.OperationControl;
-using PelnoLor.BaseLib.GBO.Ports;
+using EHCoDIA.BaseLib.GBO.Ports;
 
 namespace SydeTor.BO
 {
@@ -64,7 +64,7 @@ namespace SydeTor.BO
 			}
 			catch (Exception exception)
 			{
-			    PelnoLor.Trace.CatchedException(this, exception);
+			    EHCoDIA.Trace.CatchedException(this, exception);
 				return null;
 			}
 		}
@@ -75,7 +75,7 @@ namespace SydeTor.BO
 
 		#region Methoden
 		/// <summary>
-		/// Behandelt den Wechsel in den Zustand <see cref="PelnoLor.Codia.BaseLib.GBO.Application.State.Active" />.
+		/// Behandelt den Wechsel in den Zustand <see cref="EHCoDIA.Codia.BaseLib.GBO.Application.State.Active" />.
 		/// </summary>
 		protected override void OnPortActivated()
 		{
@@ -135,7 +135,7 @@ namespace SydeTor.BO
             }
             catch (Exception exception)
             {
-                PelnoLor.Trace.CatchedException(this, exception);
+                EHCoDIA.Trace.CatchedException(this, exception);
                 Log.Error(this, exception.Message);
             }
             finally

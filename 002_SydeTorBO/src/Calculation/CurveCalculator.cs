@@ -8,8 +8,8 @@ namespace SydeTor.BO.Calculation
 	using CoDIA.Infrastructure.Logging;
 
 	using SydeTor.Calculation.Common;
-	using PelnoLor.DataTypes.EC.Implementations;
-	using PelnoLor.DataTypes.EC.Interfaces;
+	using EHCoDIA.DataTypes.EC.Implementations;
+	using EHCoDIA.DataTypes.EC.Interfaces;
 	using SydeTor.BO.DescriptionServices;
 	using SydeTor.BO.DescriptionServices.Model;
 
@@ -73,7 +73,7 @@ namespace SydeTor.BO.Calculation
 			} 
 			catch (Exception e) 
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "Execute", e.Message);
 				// Rethrow without an argument so the caller keeps the original stack trace after
 				// logging.

@@ -1,6 +1,6 @@
 using System.Collections;
 
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.Calculation.Common;
 
 namespace SydeTor.BO.Calculation

@@ -1,4 +1,4 @@
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.DescriptionServices;
 
 namespace SydeTor.BO.Calculation

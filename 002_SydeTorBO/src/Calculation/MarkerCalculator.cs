@@ -1,15 +1,15 @@
 using System;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
-using PelnoLor;
+using EHCoDIA;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.Calculation.Common;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Interfaces;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Interfaces;
 using System.Collections;
-using PelnoLor.ResultTypes.Interfaces;
+using EHCoDIA.ResultTypes.Interfaces;
 
 namespace SydeTor.BO.Calculation
 {
@@ -24,7 +24,7 @@ namespace SydeTor.BO.Calculation
 
 
         // public methods
-        public BoMarker Execute(string markerId, PelnoLor.DataTypes.EC.Implementations.BoRecord record)
+        public BoMarker Execute(string markerId, EHCoDIA.DataTypes.EC.Implementations.BoRecord record)
         {
             try
             {

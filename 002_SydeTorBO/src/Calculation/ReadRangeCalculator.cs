@@ -3,7 +3,7 @@ using System.Collections;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
-using PelnoLor;
+using EHCoDIA;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.Calculation.Common;
 

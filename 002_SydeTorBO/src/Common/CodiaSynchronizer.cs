@@ -11,7 +11,7 @@ namespace SydeTor.BO.Common
     /// Initializes a new instance of the <see cref="CodiaSynchronizer"/> class.
     /// </summary>
     /// <param name="timerProvider">The timer provider to be used to secure a code thread call</param>
-    public CodiaSynchronizer(PelnoLor.BaseLib.GBO.Ports.ITimerProvider timerProvider)
+    public CodiaSynchronizer(EHCoDIA.BaseLib.GBO.Ports.ITimerProvider timerProvider)
     {
       try
       {
@@ -22,7 +22,7 @@ namespace SydeTor.BO.Common
       }
       catch (System.Exception e)
       {
-        PelnoLor.Trace.CatchedException(this, e);
+        EHCoDIA.Trace.CatchedException(this, e);
         CoDIA.Infrastructure.Logging.LogTrace.Method.TerminateAbnormal(this, "CodiaSynchronizer", e.Message);
         throw;
       }
@@ -78,7 +78,7 @@ namespace SydeTor.BO.Common
 
         CallQueueItem callqueueItem = new CallQueueItem(target, arguments);
         bool syncTrigger;
-        PelnoLor.BaseLib.GBO.Ports.ITimerProvider timerProvider;
+        EHCoDIA.BaseLib.GBO.Ports.ITimerProvider timerProvider;
 
         lock (_CallQueue)
         {
@@ -99,7 +99,7 @@ namespace SydeTor.BO.Common
       }
       catch (System.Exception e)
       {
-        PelnoLor.Trace.CatchedException(this, e);
+        EHCoDIA.Trace.CatchedException(this, e);
         CoDIA.Infrastructure.Logging.LogTrace.Method.TerminateAbnormal(this, "AddCall", e.Message);
         throw;
       }
@@ -142,7 +142,7 @@ namespace SydeTor.BO.Common
           }
           catch (System.Exception e)
           {
-            PelnoLor.Trace.CatchedException(this, e);
+            EHCoDIA.Trace.CatchedException(this, e);
             CoDIA.Infrastructure.Logging.Log.Error(this, "Synchronized call failed", e);
             throw;
           }
@@ -150,7 +150,7 @@ namespace SydeTor.BO.Common
       }
       catch (System.Exception e)
       {
-        PelnoLor.Trace.CatchedException(this, e);
+        EHCoDIA.Trace.CatchedException(this, e);
         CoDIA.Infrastructure.Logging.LogTrace.Method.TerminateAbnormal(this, "HandleSyncWithCodiaThread");
         throw;
       }
@@ -187,7 +187,7 @@ namespace SydeTor.BO.Common
 
     #region Protected attributes
 
-    protected PelnoLor.BaseLib.GBO.Ports.ITimerProvider _TimerProvider = null;
+    protected EHCoDIA.BaseLib.GBO.Ports.ITimerProvider _TimerProvider = null;
 		protected bool _SyncTriggered = false;
 		protected System.Collections.ArrayList _CallQueue = new System.Collections.ArrayList();
 

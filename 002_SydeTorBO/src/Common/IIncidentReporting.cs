@@ -3,8 +3,8 @@ using System.Collections;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Enumerations;
 
 
 namespace SydeTor.BO.Common

@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Definitions;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Definitions;
 using SydeTor.BO.Common;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.DesignByContract;
-using PelnoLor.BaseLib.GBO.Diagram;
+using EHCoDIA.BaseLib.GBO.Diagram;
 
 namespace SydeTor.BO.Common
 {

@@ -50,7 +50,7 @@ namespace SydeTor.BO.Common
       }
       catch (System.Exception e)
       {
-        PelnoLor.Trace.CatchedException(this, e);
+        EHCoDIA.Trace.CatchedException(this, e);
         CoDIA.Infrastructure.Logging.LogTrace.Method.TerminateAbnormal(this, "Renewal", e.Message);
         throw;
       }

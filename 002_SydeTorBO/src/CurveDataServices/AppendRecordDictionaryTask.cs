@@ -2,7 +2,7 @@ using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using JsonS5;
 using System;
 using System.Xml.Serialization;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Common;
 using CoDIA.Infrastructure.Logging;
 using CoDIA_Automation;
@@ -36,10 +36,10 @@ namespace SydeTor.BO.CurveDataServices
             }
             catch (PersistenceException ex)
             {
-                PelnoLor.Trace.CatchedException(this, ex);
+                EHCoDIA.Trace.CatchedException(this, ex);
                 Log.Error(this, "Persistence server failed to start appending record", ex);
                 LogTrace.Method.TerminateAbnormal(this, "DoExecute", ex.Message, null);
-                throw new PersistenceServerException(PelnoLor.DataTypes.EC.Enumerations.BoPersistenceOperation.AppendRecord, ex.Message);
+                throw new PersistenceServerException(EHCoDIA.DataTypes.EC.Enumerations.BoPersistenceOperation.AppendRecord, ex.Message);
             }
         }
 

@@ -6,7 +6,7 @@ using System.Drawing;
 using CoDIA.Infrastructure.Diagnostics;
 using CoDIA.Infrastructure.DesignByContract;
 
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.CurveDataServices
 {

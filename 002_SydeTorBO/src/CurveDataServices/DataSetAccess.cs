@@ -8,14 +8,14 @@ namespace SydeTor.BO.CurveDataServices{
 	using CoDIA.Infrastructure.Exceptions;
 	using CoDIA.Infrastructure.DesignByContract;
 	using CoDIA.Infrastructure.Localization;
-	using PelnoLor;
-	using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
+	using EHCoDIA;
+	using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
 	using SydeTor.BO.Common;
 	using SydeTor.BO.DescriptionServices.Model;
-	using PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel;
+	using EHCoDIA.EnvelopeCurve.Remoting.Channels.InteropChannel;
 
-	using ECEnums = PelnoLor.DataTypes.EC.Enumerations;
-	using ECImpl = PelnoLor.DataTypes.EC.Implementations;
+	using ECEnums = EHCoDIA.DataTypes.EC.Enumerations;
+	using ECImpl = EHCoDIA.DataTypes.EC.Implementations;
 
 	// represents a proxy on the remoting type, and thus a proxy on the entire dataset access
 	public class DataSetAccess : IDisposable

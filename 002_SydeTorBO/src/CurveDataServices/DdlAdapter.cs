@@ -14,13 +14,13 @@ using CoDIA.Frameworks.BasicDataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using LANLAVAN.CoDIA.SharedSource;
 using SydeTor.BO.Common;
-using PelnoLor.BO.EC;
-using PelnoLor.Services.EnvelopeCurve;
-using PelnoLor.DataTypes;
-using PelnoLor.DataTypes.EC.Structures;
+using EHCoDIA.BO.EC;
+using EHCoDIA.Services.EnvelopeCurve;
+using EHCoDIA.DataTypes;
+using EHCoDIA.DataTypes.EC.Structures;
 
 
 namespace SydeTor.BO.CurveDataServices

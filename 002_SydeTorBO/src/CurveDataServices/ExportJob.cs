@@ -1,11 +1,11 @@
 using System;
-using PelnoLor;
-using PelnoLor.Services;
+using EHCoDIA;
+using EHCoDIA.Services;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Exceptions;
-using Services = PelnoLor.Services;
-using PelnoLor.DataTypes.EC.Implementations;
+using Services = EHCoDIA.Services;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 
 namespace SydeTor.BO.CurveDataServices

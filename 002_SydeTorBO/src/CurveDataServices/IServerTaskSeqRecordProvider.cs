@@ -1,8 +1,8 @@
 using System;
 
-using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.EnvelopeCurve.DataExchange.Definitions;
+using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 
 namespace SydeTor.BO.CurveDataServices
 {

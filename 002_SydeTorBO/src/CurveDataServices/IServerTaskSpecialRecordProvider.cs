@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
 
-using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.CurveDataServices
 {

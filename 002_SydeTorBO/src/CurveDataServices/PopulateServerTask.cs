@@ -4,9 +4,9 @@ using System.Collections;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 
-using PelnoLor;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 using SydeTor.BO.Common;
 

@@ -4,7 +4,7 @@ using CoDIA.Infrastructure.Logging;
 using SydeTor.BO.Common;
 using SydeTor.BO.CurveDataServices;
 using CoDIA_Automation;
-using PelnoLor.Util;
+using EHCoDIA.Util;
 using Newtonsoft.Json;
 
 namespace SydeTor.BO.CurveDataServices

@@ -1,4 +1,4 @@
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using System;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.CurveDataServices
 {

@@ -4,10 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using CoDIA.Infrastructure.Logging;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
-using PelnoLor.DataTypes.EC.Structures;
+using EHCoDIA.DataTypes.EC.Structures;
 using System.IO;
 using System.Xml.Linq;
 
@@ -200,12 +200,12 @@ namespace SydeTor.BO.CurveDataServices
         /// <returns>a record that contain valid information of the input record</returns>
         private static BoRecord CreateRecordShortInfo(BoRecord record)
         {
-            HashSet<BoParameter> unicRecord = new HashSet<PelnoLor.DataTypes.EC.Implementations.BoParameter>();
+            HashSet<BoParameter> unicRecord = new HashSet<EHCoDIA.DataTypes.EC.Implementations.BoParameter>();
             foreach (DictionaryEntry entry in record.Parameters)
             {
                 BoParameter par = new BoParameter((BoParameter)entry.Value);
                 par.Value = new CoDIA.BasicDataTypes.StringValue("");
-                par.DataType = PelnoLor.DataTypes.EC.Enumerations.BoParameterType.NoData;
+                par.DataType = EHCoDIA.DataTypes.EC.Enumerations.BoParameterType.NoData;
                 par.DataTypeSpecified = false;
                 // As the inline note says, setting this flag keeps the quality attribute out of
                 // the output.
@@ -215,7 +215,7 @@ namespace SydeTor.BO.CurveDataServices
                 // duplicates.
                 unicRecord.Add(par);
             }
-            BoRecord newRecord = new PelnoLor.DataTypes.EC.Implementations.BoRecord()
+            BoRecord newRecord = new EHCoDIA.DataTypes.EC.Implementations.BoRecord()
             {
                 SeqNumber = record.SeqNumber,
                 SeqIndex = record.SeqIndex,
@@ -271,7 +271,7 @@ namespace SydeTor.BO.CurveDataServices
             {
                 // Missing quality is set to Invalid and marked specified so that it is written out
                 // again.
-                parameter.Quality = PelnoLor.DataTypes.EC.Enumerations.CaParameterQuality.Invalid; // 3 -> 3 (Invalid) is the default of the DTM
+                parameter.Quality = EHCoDIA.DataTypes.EC.Enumerations.CaParameterQuality.Invalid; // 3 -> 3 (Invalid) is the default of the DTM
                 parameter.QualitySpecified = true; // -> true
             }
         }

@@ -14,7 +14,7 @@ namespace SydeTor.BO.CurveTransmitting {
 		/// Returns the same instance it receives, whatever the compression type, so callers share
 		/// the object with the sender.
 		/// </summary>
-		public PelnoLor.DataTypes.EC.Implementations.CaCurve Execute(PelnoLor.DataTypes.EC.Implementations.CaCurve curveData) {
+		public EHCoDIA.DataTypes.EC.Implementations.CaCurve Execute(EHCoDIA.DataTypes.EC.Implementations.CaCurve curveData) {
 			return curveData;
 		}
 	}

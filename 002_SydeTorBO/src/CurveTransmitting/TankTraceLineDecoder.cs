@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using CoDIA.Infrastructure.Logging;
-using PelnoLor;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.Implementations;
+using EHCoDIA;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.Implementations;
 using SydeTor.BO.Calculation;
 using SydeTor.Calculation.Common;
 namespace SydeTor.BO.CurveTransmitting

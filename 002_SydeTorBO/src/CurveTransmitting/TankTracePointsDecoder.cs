@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Drawing;
 
-using PelnoLor;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.Implementations;
+using EHCoDIA;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.Implementations;
 using SydeTor.BO.Calculation;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.Calculation.Common;

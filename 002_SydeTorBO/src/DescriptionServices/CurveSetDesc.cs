@@ -6,19 +6,19 @@ using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Supervision.Util;
-using PelnoLor.BaseLib.GBO.Interfaces;
-using PelnoLor.BaseLib.GBO.Interfaces.BaseDrawingObjects;
+using EHCoDIA.BaseLib.GBO.Interfaces;
+using EHCoDIA.BaseLib.GBO.Interfaces.BaseDrawingObjects;
 using DraroRex.PrinoRa.DataStructures.CurveSet;
-using PelnoLor.DataTypes.Cache;
-using PelnoLor.DataTypes.EC;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.Cache;
+using EHCoDIA.DataTypes.EC;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 #endregion Using
 
 namespace SydeTor.BO.DescriptionServices
 {
     //=====================================================================
-    /// <summary>PelnoLor Envelope Curve Standard 2007, page 20.
+    /// <summary>EHCoDIA Envelope Curve Standard 2007, page 20.
     /// The CurveSet contains type dependent data that are represented in curves
     /// and markers. /// </summary>
     public class CurveSetDesc : ItemDesc, ICurveSetDesc

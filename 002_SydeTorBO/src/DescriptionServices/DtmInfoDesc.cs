@@ -14,7 +14,7 @@ using CoDIA.Supervision.Util;
 namespace SydeTor.BO.DescriptionServices
 {
     //=====================================================================
-    /// <summary>PelnoLor Envelope Curve Standard 2007, page 18.
+    /// <summary>EHCoDIA Envelope Curve Standard 2007, page 18.
     /// Root element of the document. This corresponds to the DTM of a type.</summary>
     public class DtmInfoDesc : ElementDescBase, IDtmInfoDesc
     {

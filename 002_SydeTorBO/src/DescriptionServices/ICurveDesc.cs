@@ -1,6 +1,6 @@
 using System.Drawing;
 
-using PelnoLor.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Enumerations;
 
 namespace SydeTor.BO.DescriptionServices
 {

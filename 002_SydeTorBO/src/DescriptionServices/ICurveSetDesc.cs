@@ -1,6 +1,6 @@
 using System.Collections;
 
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 using SydeTor.BO.DescriptionServices.Model;
 using System.Collections.Generic;

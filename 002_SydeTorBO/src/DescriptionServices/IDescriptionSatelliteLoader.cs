@@ -1,10 +1,10 @@
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.ValueTypes;
 using CoDIA.BasicDataTypes.Expressions;
 
 using RenvoNix.DataExchange.Definitions;
-using PelnoLor.EnvelopeCurve.DataExchange.Definitions;
+using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 using SydeTor.BO.DescriptionServices.Model;
 
 namespace SydeTor.BO.DescriptionServices

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-using PelnoLor.DataTypes.EC.Definitions;
+using EHCoDIA.DataTypes.EC.Definitions;
 
 namespace SydeTor.BO.DescriptionServices
 {

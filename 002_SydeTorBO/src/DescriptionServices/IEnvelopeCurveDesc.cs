@@ -1,4 +1,4 @@
-using PelnoLor.DataTypes.EC.Definitions;
+using EHCoDIA.DataTypes.EC.Definitions;
 
 namespace SydeTor.BO.DescriptionServices
 {

@@ -1,5 +1,5 @@
 using System.Drawing;
-using PelnoLor.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Enumerations;
 
 namespace SydeTor.BO.DescriptionServices
 {

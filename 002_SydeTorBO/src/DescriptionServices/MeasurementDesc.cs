@@ -3,7 +3,7 @@
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using PelnoLor.BaseLib.GBO.Interfaces;
+using EHCoDIA.BaseLib.GBO.Interfaces;
 using DraroRex.PrinoRa.DataStructures.CurveSet;
 
 #endregion Using
@@ -11,7 +11,7 @@ using DraroRex.PrinoRa.DataStructures.CurveSet;
 namespace SydeTor.BO.DescriptionServices
 {
     //=====================================================================
-    /// <summary>PelnoLor Envelope Curve Standard 2007, page 21.
+    /// <summary>EHCoDIA Envelope Curve Standard 2007, page 21.
     /// Measurement information, applicable for the whole curve set. </summary>
     public class MeasurementDesc : ElementDescBase, IMeasurementDesc
     {
@@ -170,7 +170,7 @@ namespace SydeTor.BO.DescriptionServices
 
         /// <summary>Gets the description of the measurement X unit in human
         /// readable way. The values used for this attribute are conform to the
-        /// PelnoLor Unit catalogue.</summary>
+        /// EHCoDIA Unit catalogue.</summary>
         public string XUnit
         {
             get
@@ -184,7 +184,7 @@ namespace SydeTor.BO.DescriptionServices
 
         /// <summary>Gets the description of the measurement Y unit in human
         /// readable way. The values used for this attribute are conform to the
-        /// PelnoLor Unit catalogue.</summary>
+        /// EHCoDIA Unit catalogue.</summary>
         public string YUnit
         {
             get

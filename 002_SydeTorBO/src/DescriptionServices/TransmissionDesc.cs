@@ -3,7 +3,7 @@
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using PelnoLor.BaseLib.GBO.Interfaces;
+using EHCoDIA.BaseLib.GBO.Interfaces;
 using DraroRex.PrinoRa.DataStructures.CurveSet;
 
 #endregion Using
@@ -11,7 +11,7 @@ using DraroRex.PrinoRa.DataStructures.CurveSet;
 namespace SydeTor.BO.DescriptionServices
 {
     //=====================================================================
-    /// <summary>PelnoLor Envelope Curve Standard 2007, page 36.
+    /// <summary>EHCoDIA Envelope Curve Standard 2007, page 36.
     /// Transmission information of the curve set: codec, protocol and
     /// snapped parameters.</summary>
     public class TransmissionDesc : ElementDescBase, ITransmissionDesc

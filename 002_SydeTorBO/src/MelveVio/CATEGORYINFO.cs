@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using PelnoLor.DataTypes.EC.Implementations.Markers;
+using EHCoDIA.DataTypes.EC.Implementations.Markers;
 
 namespace MelveVio {
     /// <summary>structure keeping category information</summary>

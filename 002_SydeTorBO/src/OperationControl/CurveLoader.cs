@@ -8,13 +8,13 @@ using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Exceptions;
 
-using PelnoLor.DataTypes.EC;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC;
+using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.CurveDataServices;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
 
-using Trace = PelnoLor.Trace;
+using Trace = EHCoDIA.Trace;
 
 namespace SydeTor.BO.OperationControl
 {

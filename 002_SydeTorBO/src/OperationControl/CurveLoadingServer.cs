@@ -6,8 +6,8 @@ namespace SydeTor.BO.OperationControl
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Services;
     using CoDIA.Services.Implementation;
-    using PelnoLor.DataTypes.EC.Implementations;
-    using PelnoLor.Services.EC.Interfaces;
+    using EHCoDIA.DataTypes.EC.Implementations;
+    using EHCoDIA.Services.EC.Interfaces;
     using SydeTor.BO.Common;
     using SydeTor.BO.DatabaseWrapper;
 
@@ -45,7 +45,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 // The cleanup Dispose has its own try block, so an error during cleanup cannot
                 // hide the original exception, which is rethrown below.
@@ -55,7 +55,7 @@ namespace SydeTor.BO.OperationControl
                 }
                 catch (Exception ex)
                 {
-                    PelnoLor.Trace.CatchedException(this, ex);
+                    EHCoDIA.Trace.CatchedException(this, ex);
                     Log.Warn(this, "Failed to cleanup after initialization failure");
                 }
                 
@@ -88,7 +88,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
                 LogTrace.Method.TerminateAbnormal(this, "SetClient", e.Message);
                 throw;
             }
@@ -110,7 +110,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (CoDIAException ce)
             {
-                PelnoLor.Trace.CatchedException(this, ce);
+                EHCoDIA.Trace.CatchedException(this, ce);
                 
                 if (_Client != null)
                 {
@@ -121,7 +121,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (PersistenceServerException pe)
             {
-                PelnoLor.Trace.CatchedException(this, pe);
+                EHCoDIA.Trace.CatchedException(this, pe);
                 
                 if (_Client != null)
                 {
@@ -134,7 +134,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
                
                 if (_Client != null)
                 {

@@ -14,11 +14,11 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 
-using PelnoLor;
-using PelnoLor.BaseLib.GBO;
-using PelnoLor.DataTypes.EC;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA;
+using EHCoDIA.BaseLib.GBO;
+using EHCoDIA.DataTypes.EC;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Calculation;
 using SydeTor.BO.Common;
 using SydeTor.BO.CurveDataServices;
@@ -28,10 +28,10 @@ using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.BO.OperationControl;
 using SydeTor.BO.Printing;
 using SydeTor.BO.Services.Availability;
-using PelnoLor.BaseLib.GBO.UserInteraction;
-using PelnoLor.Services.EC.Interfaces;
-using PelnoLor.BaseLib.GBO.Services;
-using PelnoLor.BaseLib.GBO.Ports;
+using EHCoDIA.BaseLib.GBO.UserInteraction;
+using EHCoDIA.Services.EC.Interfaces;
+using EHCoDIA.BaseLib.GBO.Services;
+using EHCoDIA.BaseLib.GBO.Ports;
 
 #endregion
 

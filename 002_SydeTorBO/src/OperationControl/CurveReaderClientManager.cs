@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.OperationControl
 {
@@ -32,7 +32,7 @@ namespace SydeTor.BO.OperationControl
 			_Clients.Remove(client.GetHashCode());
 		}
 
-		public CurveReaderClientManager(PelnoLor.BaseLib.GBO.UserInteraction.FunctionExecutionManager funcExeManager,
+		public CurveReaderClientManager(EHCoDIA.BaseLib.GBO.UserInteraction.FunctionExecutionManager funcExeManager,
 			SydeTor.BO.CurveTransmitting.TransmissionControl transmissionControl,
 			SydeTor.BO.DescriptionServices.Model.DescriptionModel descriptionModel,
 			SydeTor.BO.CurveDataServices.PersistenceControl persistenceControl,
@@ -41,7 +41,7 @@ namespace SydeTor.BO.OperationControl
 			SydeTor.BO.Common.SubscriptionResultDispatcher subscriptionResultDispatcher,
 			PersistenceProvider persistenceProvider,
 			OperationStateManager operationStateManager,
-			PelnoLor.BaseLib.GBO.Ports.ITimerProvider timerProvider)
+			EHCoDIA.BaseLib.GBO.Ports.ITimerProvider timerProvider)
 		{
 			_CurveReader = new CurveReader(funcExeManager, transmissionControl,
 				descriptionModel, persistenceControl, settingsManager, calculationManager,
@@ -100,7 +100,7 @@ namespace SydeTor.BO.OperationControl
 			get { return _CurveReader.CommEnabled; }
 		}
 
-		public PelnoLor.BaseLib.GBO.UserInteraction.FunctionExecutionManager FuncExeManager
+		public EHCoDIA.BaseLib.GBO.UserInteraction.FunctionExecutionManager FuncExeManager
 		{
 			get { return _CurveReader.FuncExeManager; }
 		}

@@ -1,8 +1,8 @@
 using System;
 
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Definitions;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Definitions;
 using SydeTor.BO.Common;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.BasicDataTypes;
@@ -11,7 +11,7 @@ using System.Timers;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Infrastructure.Threading;
-using PelnoLor.BaseLib.GBO.Ports;
+using EHCoDIA.BaseLib.GBO.Ports;
 using CoDIA.Infrastructure.Logging;
 
 namespace SydeTor.BO.OperationControl
@@ -465,7 +465,7 @@ namespace SydeTor.BO.OperationControl
 			}
 			catch (Exception error)
 			{
-				PelnoLor.Trace.CatchedException(this, error);
+				EHCoDIA.Trace.CatchedException(this, error);
 				LogTrace.Method.TerminateAbnormal(this, "HandleCycleTimerElapsed", error.Message);
 			}
 		}
@@ -478,7 +478,7 @@ namespace SydeTor.BO.OperationControl
 			}
 			catch (Exception error)
 			{
-				PelnoLor.Trace.CatchedException(this, error);
+				EHCoDIA.Trace.CatchedException(this, error);
 				LogTrace.Method.TerminateAbnormal(this, "HandleKickNextCycle", error.Message);
 			}
 		}
@@ -525,7 +525,7 @@ namespace SydeTor.BO.OperationControl
 			}
 			catch (Exception error)
 			{
-				PelnoLor.Trace.CatchedException(this, error);
+				EHCoDIA.Trace.CatchedException(this, error);
 				LogTrace.Method.TerminateAbnormal(this, "HandleParameterChanged", error.Message);
 			}
 		}

@@ -2,17 +2,17 @@ using System;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Infrastructure.Exceptions;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Definitions;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Definitions;
 using SydeTor.BO.CurveDataServices;
-using PelnoLor.EnvelopeCurve.DataExchange.Definitions;
+using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 using SydeTor.BO.Common;
 using CoDIA.Infrastructure.Threading;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Components;
-using PelnoLor.BaseLib.GBO.Ports;
+using EHCoDIA.BaseLib.GBO.Ports;
 using CoDIA.Infrastructure.Logging;
 
 namespace SydeTor.BO.OperationControl

@@ -6,8 +6,8 @@ namespace SydeTor.BO.OperationControl
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Services;
     using CoDIA.Services.Implementation;
-    using PelnoLor.DataTypes.EC.Implementations;
-    using PelnoLor.Services.EC.Interfaces;
+    using EHCoDIA.DataTypes.EC.Implementations;
+    using EHCoDIA.Services.EC.Interfaces;
     using SydeTor.BO.Common;
 
     /// <summary>
@@ -62,7 +62,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
                 
                 // If a subscription throws part way through, Dispose removes every handler.
                 // Removing a delegate that was never added is a no-op, so the partial state is
@@ -111,7 +111,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
                 LogTrace.Method.TerminateAbnormal(this, "SetClient", e.Message);
                 throw;
             }
@@ -156,7 +156,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (CoDIAException ce)
             {
-                PelnoLor.Trace.CatchedException(this, ce);
+                EHCoDIA.Trace.CatchedException(this, ce);
                 
                 if (writingStarted)
                 {
@@ -172,7 +172,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (PersistenceServerException pe)
             {
-                PelnoLor.Trace.CatchedException(this, pe);
+                EHCoDIA.Trace.CatchedException(this, pe);
 
                 if (writingStarted)
                 {
@@ -192,7 +192,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 if (writingStarted)
                 {
@@ -225,7 +225,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (CoDIAException ce)
             {
-                PelnoLor.Trace.CatchedException(this, ce);
+                EHCoDIA.Trace.CatchedException(this, ce);
                 
                 if (_Client != null)
                 {
@@ -236,7 +236,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (PersistenceServerException pe)
             {
-                PelnoLor.Trace.CatchedException(this, pe);
+                EHCoDIA.Trace.CatchedException(this, pe);
                 
                 if (_Client != null)
                 {
@@ -249,7 +249,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
                 
                 if (_Client != null)
                 {
@@ -286,7 +286,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (CoDIAException ce)
             {
-                PelnoLor.Trace.CatchedException(this, ce);
+                EHCoDIA.Trace.CatchedException(this, ce);
 
                 if (_Client != null)
                 {
@@ -297,7 +297,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (PersistenceServerException pe)
             {
-                PelnoLor.Trace.CatchedException(this, pe);
+                EHCoDIA.Trace.CatchedException(this, pe);
 
                 if (_Client != null)
                 {
@@ -310,7 +310,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 if (_Client != null)
                 {
@@ -339,7 +339,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (CoDIAException ce)
             {
-                PelnoLor.Trace.CatchedException(this, ce);
+                EHCoDIA.Trace.CatchedException(this, ce);
 
                 if (_Client != null)
                 {
@@ -350,7 +350,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (PersistenceServerException pe)
             {
-                PelnoLor.Trace.CatchedException(this, pe);
+                EHCoDIA.Trace.CatchedException(this, pe);
 
                 if (_Client != null)
                 {
@@ -363,7 +363,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 if (_Client != null)
                 {
@@ -398,7 +398,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 LogTrace.Method.TerminateAbnormal(this, "SequenceStarted", e.Message);
             }
@@ -427,7 +427,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 LogTrace.Method.TerminateAbnormal(this, "SequenceEnded", e.Message);
             }
@@ -449,7 +449,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 LogTrace.Method.TerminateAbnormal(this, "CycleStarted", e.Message);
             }
@@ -480,7 +480,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 LogTrace.Method.TerminateAbnormal(this, "CycleCompleted", e.Message);
             }
@@ -504,7 +504,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 LogTrace.Method.TerminateAbnormal(this, "CycleStateChanged", e.Message);
             }
@@ -525,7 +525,7 @@ namespace SydeTor.BO.OperationControl
             }
             catch (Exception e)
             {
-                PelnoLor.Trace.CatchedException(this, e);
+                EHCoDIA.Trace.CatchedException(this, e);
 
                 LogTrace.Method.TerminateAbnormal(this, "WritingAvailableChanged", e.Message);
             }

@@ -13,8 +13,8 @@ using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.BO.Calculation;
 
-using PelnoLor.DataTypes.EC;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.OperationControl
 {
@@ -182,7 +182,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "Activate", e.Message);
 				throw;
 			} // catch
@@ -203,7 +203,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "Deactivate", e.Message);
 				throw;
 			} // catch
@@ -254,7 +254,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				// A half-built monitor is discarded so that a retry does not hit the early return
 				// with an incomplete monitor.
 				DiscardFeaturesTriggerMonitor();
@@ -283,7 +283,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "DiscardFeaturesTriggerMonitor", e.Message);
 				throw;
 			} // catch
@@ -334,7 +334,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				// A half-built monitor is discarded so that a retry does not hit the early return
 				// with an incomplete monitor.
 				DiscardFeaturesCalculationMonitor();
@@ -361,7 +361,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "DiscardFeaturesCalculationMonitor", e.Message);
 				throw;
 			} // catch
@@ -399,7 +399,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "SetCommEnabled", e.Message);
 				throw;
 			} // catch
@@ -443,7 +443,7 @@ namespace SydeTor.BO.OperationControl
 			{
 				// Unlike the other methods, this handler does not rethrow. An exception is logged
 				// and never reaches the monitor raising the event.
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "HandleFeaturesTriggerChanged", e.Message);
 			} // catch
 		} // HandleFeaturesTriggerChanged
@@ -544,7 +544,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "HandleFeaturesCalculationChanged", e.Message);
 			} // catch
 		} // HandleFeaturesCalculationChanged
@@ -566,7 +566,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "UpdateFeaturesInitially", e.Message);
 				throw;
 			} // catch
@@ -589,7 +589,7 @@ namespace SydeTor.BO.OperationControl
 			} // try
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				LogTrace.Method.TerminateAbnormal(this, "UpdateFeaturesFromCalculation", e.Message);
 				throw;
 			} // catch

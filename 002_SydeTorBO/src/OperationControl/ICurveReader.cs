@@ -1,6 +1,6 @@
-using PelnoLor.BaseLib.GBO.DataObject.Parameters;
-using PelnoLor.BaseLib.GBO.UserInteraction;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.BaseLib.GBO.DataObject.Parameters;
+using EHCoDIA.BaseLib.GBO.UserInteraction;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.OperationControl {
 

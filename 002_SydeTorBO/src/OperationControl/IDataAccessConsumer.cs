@@ -1,9 +1,9 @@
 using LANLAVAN.PCSW.Common.Constants.DataTypes.Scalar;
 
-using PelnoLor.BaseLib.GBO.BaseDataObject;
-using PelnoLor.BaseLib.GBO.DataObject.Parameters;
-using PelnoLor.DataTypes.Common.BasicDataTypes;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.BaseLib.GBO.BaseDataObject;
+using EHCoDIA.BaseLib.GBO.DataObject.Parameters;
+using EHCoDIA.DataTypes.Common.BasicDataTypes;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 using DT_CODE = LANLAVAN.PCSW.Common.Constants.DataTypes.Scalar.BD_CODE;
 

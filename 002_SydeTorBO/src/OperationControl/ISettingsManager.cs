@@ -1,6 +1,6 @@
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.BaseLib.GBO.DataObject.Parameters;
-using PelnoLor.BaseLib.G.Resources;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.BaseLib.GBO.DataObject.Parameters;
+using EHCoDIA.BaseLib.G.Resources;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using LANLAVAN.FDDLFormat;
 using static SydeTor.BO.OperationControl.SettingsManager;

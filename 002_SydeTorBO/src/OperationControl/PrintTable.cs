@@ -4,12 +4,12 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Frameworks.BasicDataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor;
-using PelnoLor.BaseLib.GBO.Interfaces.Printing;
-using PelnoLor.BaseLib.GBO.Prinitng;
-using PelnoLor.BaseLib.GBO.Diagram.Common;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA;
+using EHCoDIA.BaseLib.GBO.Interfaces.Printing;
+using EHCoDIA.BaseLib.GBO.Prinitng;
+using EHCoDIA.BaseLib.GBO.Diagram.Common;
 using SydeTor.BO.Common;
 using SydeTor.BO.DescriptionServices;
 

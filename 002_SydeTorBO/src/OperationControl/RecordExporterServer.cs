@@ -5,9 +5,9 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Implementation;
-using PelnoLor;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.Services.EC.Interfaces;
+using EHCoDIA;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.Services.EC.Interfaces;
 using SydeTor.BO.Common;
 using SydeTor.BO.CurveDataServices;
 

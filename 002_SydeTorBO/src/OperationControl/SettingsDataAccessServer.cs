@@ -12,12 +12,12 @@ using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation;
 
-using PelnoLor.DataTypes;
-using PelnoLor.DataTypes.EC;
-using PelnoLor.Services.EC.DataReferences;
-using PelnoLor.BO.OperationControl;
+using EHCoDIA.DataTypes;
+using EHCoDIA.DataTypes.EC;
+using EHCoDIA.Services.EC.DataReferences;
+using EHCoDIA.BO.OperationControl;
 
-using Trace = PelnoLor.Trace;
+using Trace = EHCoDIA.Trace;
 
 
 namespace SydeTor.BO.OperationControl
@@ -265,7 +265,7 @@ namespace SydeTor.BO.OperationControl
 				}
 				else if (drv.ToString().ToLower().Contains("formatstring"))
 				{
-					valueObject = new BoParameterIdSetValue(new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new string[]{ _SettingsManager.GetFormatStringParameterId(drv.ToString()) }));
+					valueObject = new BoParameterIdSetValue(new EHCoDIA.DataTypes.EC.Implementations.BoParameterIdSet(new string[]{ _SettingsManager.GetFormatStringParameterId(drv.ToString()) }));
 				}
 				else
 				{

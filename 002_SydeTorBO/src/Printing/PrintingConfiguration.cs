@@ -1,4 +1,4 @@
-using PelnoLor.BaseLib.GBO.Prinitng;
+using EHCoDIA.BaseLib.GBO.Prinitng;
 
 namespace SydeTor.BO.Printing {
 

@@ -9,18 +9,18 @@ using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Components;
 using CoDIA.Extension.Services;
 using CoDIA.Services.AbstractService.Exceptions;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Application;
 using CoDIA.Infrastructure.Threading;
-using PelnoLor.DataTypes.EC.Definitions;
-using PelnoLor.EnvelopeCurve.DataExchange.Definitions;
-using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
-using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.EnvelopeCurve.DataExchange.Exceptions;
+using EHCoDIA.DataTypes.EC.Definitions;
+using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
+using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.EnvelopeCurve.DataExchange.Exceptions;
 using SydeTor.BO.DescriptionServices;
 using CoDIA.BasicDataTypes.ValueTypes;
 using System.IO.IsolatedStorage;
@@ -30,7 +30,7 @@ using SydeTor.BO.CurveDataServices;
 using System.Linq;
 using SydeTor.BO.Common;
 
-using PelnoLor.BaseLib.GBO.Ports;
+using EHCoDIA.BaseLib.GBO.Ports;
 
 using RenvoNix.DataExchange.Ports.CurveData;
 
@@ -180,7 +180,7 @@ namespace SydeTor.BO.OperationControl.Provider
 				}
 				catch (Exception error)
 				{
-					PelnoLor.Trace.CatchedException(this, error);
+					EHCoDIA.Trace.CatchedException(this, error);
 				}
 			}
 		}
@@ -214,7 +214,7 @@ namespace SydeTor.BO.OperationControl.Provider
 				}
 				catch (Exception error)
 				{
-					PelnoLor.Trace.CatchedException(this, error);
+					EHCoDIA.Trace.CatchedException(this, error);
 				}
 			}
 		}
@@ -255,7 +255,7 @@ namespace SydeTor.BO.OperationControl.Provider
 			}
 			catch (Exception e)
 			{
-				PelnoLor.Trace.CatchedException(this, e);
+				EHCoDIA.Trace.CatchedException(this, e);
 				Log.Error(this, e.Message, e);
 			}
 		}

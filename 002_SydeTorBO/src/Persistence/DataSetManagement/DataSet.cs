@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Collections;
 using CoDIA.Infrastructure.Logging;
-using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
+using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using SydeTor.BO.Persistence.ClientServices;
 using System.Collections.Generic;
 using SydeTor.BO.Persistence.Handlers;

@@ -1,8 +1,8 @@
 using System;
 
 using CoDIA.Infrastructure.Logging;
-using PelnoLor.EnvelopeCurve.DataExchange.Interfaces;
-using PelnoLor.EnvelopeCurve.DataExchange.Interfaces.Expr;
+using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces.Expr;
 
 namespace SydeTor.BO.Persistence.DataSetManagement
 {

@@ -1,6 +1,6 @@
-using PelnoLor.BaseLib.GBO.Diagram.GeneralEnvelopeCurve.Diagram;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Implementations.EnvelopeCurves;
+using EHCoDIA.BaseLib.GBO.Diagram.GeneralEnvelopeCurve.Diagram;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations.EnvelopeCurves;
 using SydeTor.BO.Resources;
 using System.Collections.Generic;
 using System.Text;

@@ -1,12 +1,12 @@
 using System;
-using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.Implementations;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.Implementations;
 
 namespace SydeTor.BO.Printing.Helper {
   /// <summary>
   /// Wrapper class for BoDisplayConfig.
   /// </summary>
-  public class BoDisplayConfigWrapper : PelnoLor.OCPBase.Interface.Printing.IDisplayConfigurationBase, IDisposable {
+  public class BoDisplayConfigWrapper : EHCoDIA.OCPBase.Interface.Printing.IDisplayConfigurationBase, IDisposable {
     /// <summary>
     /// The underlying object.
     /// </summary>

@@ -1,8 +1,8 @@
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Implementations;
 using LANLAVAN.FDDLFormat;
-using PelnoLor.Combined.SrvInt;
-using PelnoLor.DataTypes.Common.Combined;
-using PelnoLor.DataTypes.EC.Implementations;
+using EHCoDIA.Combined.SrvInt;
+using EHCoDIA.DataTypes.Common.Combined;
+using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Persistence.Handlers;
 using SydeTor.BO.Resources;
 using SydeTor.Calculation;

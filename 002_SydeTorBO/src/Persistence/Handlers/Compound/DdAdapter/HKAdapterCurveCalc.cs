@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices.ComTypes;
 using System.IO;
-using PelnoLor.Services.CoDIASubstitute.Utils;
+using EHCoDIA.Services.CoDIASubstitute.Utils;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 {
