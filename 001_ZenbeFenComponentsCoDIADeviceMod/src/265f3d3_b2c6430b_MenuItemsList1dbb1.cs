@@ -4,7 +4,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Reader;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 

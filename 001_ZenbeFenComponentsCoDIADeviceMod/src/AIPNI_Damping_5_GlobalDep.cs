@@ -5,10 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.Infrastructure.Serialization;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsEx;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Services.DataServices;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     
     

@@ -1,14 +1,10 @@
-using CoDIA.Infrastructure.EventManagement.EventManagerArgs;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.EventArgs.DeviceApplicationModule;
 using CoDIA.Extension.Interfaces.Frameworks;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.BasicDataTypes.Characteristcs;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.EDDDataTypes.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Logging;
 

@@ -5,34 +5,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	
 	using global::CoDIA.Extension.Interfaces;
 	
-	using global::CoDIA.Extension.BasicDataTypes;
-	using DataTypeType = global::CoDIA.Extension.DataTypes.DataTypeType;
-	using EDDDataTypeType = global::CoDIA.Extension.EDDDataTypes.EDDDataTypeType;
 	
 	using System;
 	using System.Xml.XPath;
 	using System.Linq;
 	
 	using global::CoDIA;
-	using global::CoDIA.Infrastructure.Types;
 	using global::CoDIA.Infrastructure.Localization;
-	using global::CoDIA.Services.FormatStringValidation;
 	using global::CoDIA.Infrastructure.Logging;
 	using global::CoDIA.Infrastructure.Exceptions;
-	using global::CoDIA.Infrastructure.Persistence;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataAccess;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.DataTypes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-	using global::CoDIA.Extension.EDDDataTypes.ComplexTypes;
-	using global::CoDIA.Extension.EDDDataTypes.Metadata;
 	
 		/// <summary>
 		/// Sets the unit and the display/edit format of this float process value. Both follow the

@@ -3,22 +3,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System;
 	using global::CoDIA.Infrastructure.Localization;
 	using global::CoDIA.Infrastructure.Logging;
-	using global::CoDIA.Infrastructure.Services;
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModule.Builder.Device;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Services;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ValueRanges;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Dependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DeviceModel;
 	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DataType;
-	using global::CoDIA.Extension.Interfaces.Frameworks.ValueRanges;
 
 	/// <summary>
 	/// Parameter: AIPNI_SimulateValue_2  start WriteProtection Dependency

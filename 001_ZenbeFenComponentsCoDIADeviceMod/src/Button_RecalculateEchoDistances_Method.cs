@@ -2,8 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
 	using global::CoDIA.BasicDataTypes;
 
 	/// <summary>

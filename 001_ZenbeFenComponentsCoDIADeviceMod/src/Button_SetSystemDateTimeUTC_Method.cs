@@ -2,14 +2,8 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Frameworks.DataObjects.Base;
-using CoDIA.Frameworks.DataObjects.EDD.Module;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Services;
-using CoDIA.Interfaces.Frameworks.DataObjects.EDD.Module;
 using CoDIA.Services;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -8,19 +8,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
    using global::CoDIA.BasicDataTypes;
 
    // DataObjects
-   using global::CoDIA.Frameworks.DataObjects;
    using global::CoDIA.Extension.Frameworks.DataObjects;
-   using global::CoDIA.Extension.Frameworks.DataObjects.Io;
-   using global::CoDIA.Extension.Frameworks.DataObjects.Symbols;
-   using global::CoDIA.Extension.Frameworks.DataObjects.Collections;
-   using global::CoDIA.Extension.Frameworks.DataObjects.Control;
-   using global::CoDIA.Extension.Frameworks.DataObjects.Graphic;
-   using global::CoDIA.Extension.Frameworks.DataObjects.List;
-   using global::CoDIA.Extension.Frameworks.DataObjects.StructureMember;
-   using global::CoDIA.Extension.Frameworks.DataObjects.DiagnosticsAndEvents;
-   using global::CoDIA.Extension.Frameworks.DataObjects.Visualization;
    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-   using global::CoDIA.Extension.Services.References;
 
    // EDDDataObjects
    using global::CoDIA.Extension.Frameworks.EDDDataObjects;

@@ -3,11 +3,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Units;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Helpers;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.References;
-using CoDIA.Extension.Frameworks.DataObjects.References;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 
 

@@ -1,5 +1,3 @@
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DtmGui.GuiMenuBuilder;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Localization;
 
 /// <summary>
 /// Members take implicit values from 0 in declaration order, so flow is 0 and analyser is 17;

@@ -6,8 +6,6 @@ using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Ports;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;

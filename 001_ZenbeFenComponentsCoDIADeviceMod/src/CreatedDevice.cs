@@ -1,13 +1,9 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes.GenericTypes.DeviceModel;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Tables.UnitRelations;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.CustomRelations;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Tables;
 using CoDIA.Infrastructure.Logging;
 using System;
 

@@ -1,18 +1,8 @@
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.Base;
-using CoDIA.Extension.Frameworks.TypeProviders;
-using CoDIA.Extension.Services.Dynamics;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.Providers;
-using CoDIA.Extension.Frameworks.StateProviders;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Base;
-using CoDIA.Extension.Services.DeviceApplicationModules;
-using CoDIA.Services.DeviceApplicationModules.Core;
-using CoDIA.Services.DeviceApplicationModules.DeviceIntegration;
-using CoDIA.Extension.Services.Test;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

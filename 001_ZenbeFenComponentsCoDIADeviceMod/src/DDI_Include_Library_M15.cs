@@ -4,7 +4,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Frameworks.DataObjects.PortableDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

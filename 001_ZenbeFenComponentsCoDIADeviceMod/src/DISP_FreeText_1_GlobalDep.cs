@@ -3,12 +3,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Services.ErrorWarning;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.App;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Complex;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.IOTypes;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Scope;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Types;
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

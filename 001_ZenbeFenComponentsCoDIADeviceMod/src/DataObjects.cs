@@ -1,26 +1,12 @@
-using CoDIA.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Services;
-using CoDIA.Infrastructure.Monitoring;
-using CoDIA.Infrastructure.Configuration;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.DataObjects;
-using CoDIA.Extension.BasicDataTypes.DataObjects;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.TableData;
-using CoDIA.Extension.DataTypes.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataModel;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.EDDDataFramework.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataModel;
-using CoDIA.Extension.EDDDataTypes.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using ZenbeFen.Components.CoDIA.DeviceModel.Generated_Code;
-using CoDIA.EDDDataObjects.ListItems;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

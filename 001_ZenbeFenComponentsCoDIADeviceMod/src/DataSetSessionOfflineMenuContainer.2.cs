@@ -13,7 +13,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using ResourceExtender;
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
@@ -29,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// resource lookup surfaces as a TypeInitializationException on first use of the class, and
         /// every later use fails the same way.
         /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel = new ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelResources(resourceManagerType:typeof(ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelResources)).Parameters_LocalUserLevel;
         /// <summary>
         /// Local Device: AnalogInputX_3
         /// Component Type: ConstantEDDMenuDefinition
@@ -47,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_4_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_4_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_4", "1a364f66-24f6-28fc-1f17-dcf8f8d1f49c", "Analog input 4", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -66,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_5_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_5_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_5", "1a364f66-24f6-28fc-1f17-dcf8f9d1f49c", "Analog input 5", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -85,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_5_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_5_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_5", "1a364f66-24f6-28fc-1f17-dcf8f9d1f49c", "Analog input 5", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -104,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_6_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_6_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_6", "1a364f66-24f6-28fc-1f17-dcf8fad1f49c", "Analog input 6", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -123,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_6_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_6_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_6", "1a364f66-24f6-28fc-1f17-dcf8fad1f49c", "Analog input 6", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -141,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_7_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_7_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_7", "1a364f66-24f6-28fc-1f17-dcf8fbd1f49c", "Analog input 7", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -158,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_7_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_7_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_7", "1a364f66-24f6-28fc-1f17-dcf8fbd1f49c", "Analog input 7", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -176,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_8_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_8_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_8", "1a364f66-24f6-28fc-1f17-dcf8fcd1f49c", "Analog input 8", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -194,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_8_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_8_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_8", "1a364f66-24f6-28fc-1f17-dcf8fcd1f49c", "Analog input 8", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -211,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_9_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_9_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_9", "1a364f66-24f6-28fc-1f17-dcf8fdd1f49c", "Analog input 9", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -228,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_9_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_9_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_9", "1a364f66-24f6-28fc-1f17-dcf8fdd1f49c", "Analog input 9", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -245,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_10_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_10_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_10", "1a364f66-24f6-28fc-1f17-dcf8f502f49c", "Analog input 10", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -262,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_10_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_10_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_10", "1a364f66-24f6-28fc-1f17-dcf8f502f49c", "Analog input 10", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -279,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_11_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_11_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_11", "1a364f66-24f6-28fc-1f17-dcf8f503f49c", "Analog input 11", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -296,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_ProfinetAnalogInputXPage_354722980_734989264_11_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_ProfinetAnalogInputXPage_354722980_734989264_11_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_11", "1a364f66-24f6-28fc-1f17-dcf8f503f49c", "Analog input 11", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -314,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VarEdit),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_Diagnostics20_357590111_0_1_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_Diagnostics20_357590111_0_1_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "cee3fc06-eece-0c76-3162-32585688746b", "Diagnostics", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -332,7 +330,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_UserManagement20_HelpArea_358930580_1905661665_1_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_UserManagement20_HelpArea_358930580_1905661665_1_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "UserManagement", "db022815-2818-c7b0-c4ea-999bcfbbbea0", "User management", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -350,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuTable),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_UserManagement20_358930580_1905661665_1_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_UserManagement20_358930580_1905661665_1_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "UserManagement", "db022815-2818-c7b0-c4ea-999bcfbbbea0", "User management", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -370,7 +368,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute("HELPPAGE"),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_MeasurementAdjustmentsLin_Table_HelpArea_515385031_989625503_1_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_MeasurementAdjustmentsLin_Table_HelpArea_515385031_989625503_1_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "8261618e-98a8-af61-8ebb-c6b12e2e1723", "Measurement adjustments", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -390,7 +388,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.COLLECTION),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_MeasurementAdjustmentsLin_Table_515385031_989625503_1_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_MeasurementAdjustmentsLin_Table_515385031_989625503_1_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "8261618e-98a8-af61-8ebb-c6b12e2e1723", "Measurement adjustments", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }
@@ -408,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDMenuConstraintAttribute(),
         new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VarEdit),
         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadAccess),
-        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOfflineMenuContainer.Offline_SensorSignalInformation_537806852_1800346767_1_MenuItemsList)),
+        new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Offline_SensorSignalInformation_537806852_1800346767_1_MenuItemsList)),
         new ConstantLabelAttribute("DeviceModelResources", "SignalInformation", "344e4647-21f7-25ee-ec18-0c013e295046", "Signal information", "no description available"),
         new UserLevelValidityAttribute(1, strFeatureName: _String_Parameters_LocalUserLevel) };
         }

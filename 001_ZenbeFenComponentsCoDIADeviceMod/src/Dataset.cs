@@ -2,18 +2,12 @@
  * Declares two online device-model types, one holding a fixed parameter path and one exposing a
  * dataset's parameters, with all behavior inherited from their base classes.
  */
-using CoDIA.DataObjects;
-using CoDIA.DataObjects.Framework;
-using CoDIA.Extension.EDDDataTypes.ServerTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModel;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModel.Device;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Services.EDD;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-  public class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
+  public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
     /// <summary>
     /// Path of the local user level parameter, shared by every instance.
     /// </summary>

@@ -26,7 +26,6 @@ public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBa
 /// this class, always paired with level 1, so changing it changes the user-level rule for all
 /// labelled menus here at once.
 /// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
 /// <summary>
 /// Help area for the echo-lost page: its style is given as the plain string "HELPPAGE" instead of
 /// an EnumMenuStyle value, while its label key, identifier and text match those of the echo-lost

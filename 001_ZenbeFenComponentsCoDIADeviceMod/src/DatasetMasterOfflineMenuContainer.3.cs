@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// static readonly, it can only be assigned by the type's static initialization, which has
         /// run before any of these static methods executes.
         /// </summary>
-        static readonly String _String_Parameters_LocalUserLevel;
         //;Menu
         static DataObjectDecoratorAttributeBase[] Offline_TankBottomEvalPage_HelpArea_804625463_293456544_1_Attrs()
         {

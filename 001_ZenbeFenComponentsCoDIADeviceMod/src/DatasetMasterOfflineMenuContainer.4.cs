@@ -14,47 +14,22 @@ using System;
 
 
 using CoDIA.Extension;
-using CoDIA.Infrastructure.Interfaces;
-using CoDIA.Infrastructure.Interfaces.EDDDataModel;
-using CoDIA.Infrastructure.Interfaces.Resources;
-using CoDIA.Infrastructure.Provider.Resources;
-using CoDIA.Extension.BasicDataTypes.BLOBDataTypes.Communication.DeviceAccess;
-using CoDIA.Extension.BasicDataTypes.BooleanDataTypes;
-using CoDIA.Extension.BasicDataTypes.DateDataTypes;
-using CoDIA.Extension.BasicDataTypes.DateTimeDataTypes;
-using CoDIA.Extension.BasicDataTypes.DurationDataTypes;
-using CoDIA.Extension.BasicDataTypes.FloatingPointDataTypes;
-using CoDIA.Extension.BasicDataTypes.FloatingPointDataTypes.Internal;
-using CoDIA.Extension.BasicDataTypes.IntegerDataTypes;
-using CoDIA.Extension.BasicDataTypes.IntegerDataTypes.Communication;
-using CoDIA.Extension.BasicDataTypes.TimeDataTypes;
-using CoDIA.Extension.BasicDataTypes.TimePeriodDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.DeviceSpecific;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Internal;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.TypeAccess;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Events;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.DataCategories;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Internal;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
-using CoDIA.Extension.Services.DeviceAccess;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
     {
 	    /* Attributes used for DataObject Getter and Setter. */
-    private static readonly string _String_Parameters_LocalUserLevel = "#Parameters.LocalUserLevel";
 
     /// <summary>
     /// Help-area page for device management. It copies the label resource key, identifier, text and

@@ -12,11 +12,7 @@ using System;
 
 using CoDIA.Services;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.Metadata;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Filtering;
-using CoDIA.BasicDataTypes.Globalization;
-using CoDIA.Extension.BasicDataTypes.InternalEnumeration;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -24,10 +20,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.LifeCycles;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
@@ -39,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// one field means all nodes read the same parameter, and changing this value moves the
 		/// visibility check of every node at once.
 		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 		
 		/// <summary>
 		/// Help page for the sphere measurement adjustments. The style is passed as the string

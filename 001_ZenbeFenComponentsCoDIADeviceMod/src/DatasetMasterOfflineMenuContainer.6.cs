@@ -10,22 +10,7 @@
  */
 using System;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.ErrorManagement;
-using CoDIA.Infrastructure.Mapping;
-using CoDIA.Infrastructure.RandomNumbers;
-using CoDIA.Infrastructure.Caching;
-using CoDIA.Infrastructure.Inheritance;
-using CoDIA.Infrastructure.Serialization;
-using CoDIA.Infrastructure.DictionaryLookup;
 using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DataAccess;
-using CoDIA.Services.Messaging;
-using CoDIA.Services.Cryptography;
-using CoDIA.Services.SecurityAccessControl;
-using CoDIA.Services.DataManagement;
-using CoDIA.Services.EngineeringTools;
-using CoDIA.Services.ProtocolAbstractionLayer;
-using CoDIA.Services.PluginManagement;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -35,11 +20,8 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Interfaces.Interface;
-using CoDIA.Extension.EDDDataTypes.Framework;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.MenuContainer;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -6,7 +6,6 @@
  * attributes. A picture's visibility path names either a whole parameter or a parameter plus a
  * selector value after a colon. The methods keep no state and can be called in any order.
  */
-using CoDIA.Frameworks.DeviceApplicationModules.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -16,7 +15,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.ProcessAutomation.DataObjects;
 using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

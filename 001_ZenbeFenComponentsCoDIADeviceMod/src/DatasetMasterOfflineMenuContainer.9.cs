@@ -8,43 +8,15 @@
  * leave out some attributes the other entries carry, so the attribute set is not the same for
  * every method.
  */
-using CoDIA.Frameworks.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.EDDDataObjects.EDDDataObjects;
-using CoDIA.Frameworks.Services.DeviceModelModule;
-using CoDIA.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelModules.Sinks;
-using Licensing;
-using Infrastructure;
-using Attributes;
-using CoDIA.Extension.Interfaces.Extentions.DataObjects;
-using CoDIA.Extension.Interfaces.Extentions.DataObjectModules;
-using CoDIA.Extension.Interfaces.Extentions.EDD.AccessTypes;
-using CoDIA.Extension.Interfaces.Protocoles;
-using CoDIA.Extension.Interfaces.Extentions.Features;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Factories;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Capabilities;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Roles;
-using CoDIA.Extension.Frameworks.DataObjects.Factories;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDMenuStyles;
 using CoDIA.BasicDataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.BaseModules.DataObjectModules.Sources;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Capabilities;
-using CoDIA.Extension.DataTypes.BaseTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseDataObjectModules.Sources;
-using CoDIA.Frameworks.Infrastructure.Attributes.SourcesGenerator;
-using CoDIA.Extension.Frameworks.DataObjects.Modules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseDeviceModelModules.Sinks;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelModules.Sinks;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseDeviceModelModules.Sources;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -57,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// runtime runs those before any static method here executes, so every array built below
 		/// reads the same value.
 		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Configuration menu entry: MENU style with DISPLAY access, items taken from its matching
 		/// item-list type, a resource-backed label, and a level-1 gate on the shared user-level

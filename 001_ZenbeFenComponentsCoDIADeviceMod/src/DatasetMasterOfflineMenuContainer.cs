@@ -10,17 +10,12 @@
  * members of a pair carry identical label arguments.
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.AutoGenerationHelpers;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Hart;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints.AttributeConstraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.ADIAdv;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.STANDARD;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase {
@@ -31,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// during the type's static initialization. So once any factory runs, all entries read one
         /// fixed value, and changing it affects every menu entry at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the page entry for analog input 4: page style, read-only access, items taken from

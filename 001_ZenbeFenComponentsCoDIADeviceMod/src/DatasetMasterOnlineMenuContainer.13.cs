@@ -18,7 +18,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Conditions;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 
 

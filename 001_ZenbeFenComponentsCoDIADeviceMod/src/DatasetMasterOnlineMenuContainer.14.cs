@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase {
         
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AnalogInputPNI_Menu_Instance_11_Attrs() {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {

@@ -11,26 +11,14 @@
 using System.Resources;
 
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.FrameworkManager;
 using CoDIA.Services;
-using CoDIA.Services.Interfaces;
-using CoDIA.Services.Devices;
-using CoDIA.Services.Miscellaneous;
-using CoDIA.Services.ApplicationFramework;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.Attributes;
-using CoDIA.Extension.Services.Framework;
-using CoDIA.Extension.Services.ApplicationFramework;
 
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Context;
-using CoDIA.Extension.Frameworks.DataObjects.ValueProcessing;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ItemCollections;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.MenuGenerator;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -56,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// when it builds its array. Changing this one value therefore changes the validity rule of
         /// every labeled menu at once, not of a single menu.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #endregion
 

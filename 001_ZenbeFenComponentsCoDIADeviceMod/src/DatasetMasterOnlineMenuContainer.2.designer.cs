@@ -15,11 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System;
 	
 	
-	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints.Base;
 	
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	
-	using global::CoDIA.Extension.Frameworks.DataObjects.Interface;
 	
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	
@@ -29,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
 		
-		private static readonly global::System.String _String_Parameters_LocalUserLevel;
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorLevelBasicSettings_1988386416_1477095387_1_Attrs()
 		{
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]

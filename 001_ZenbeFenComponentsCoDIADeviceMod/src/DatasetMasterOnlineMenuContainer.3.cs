@@ -32,7 +32,6 @@ public partial class DatasetMasterOnlineMenuContainer : DataObjects.ProtocolSpec
 	/// one static readonly field means a rename or a mismatch here affects all entries at once
 	/// rather than one by one.
 	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
     #region Online_UserManagement20_358930580_1905661665_1
     /// <summary>

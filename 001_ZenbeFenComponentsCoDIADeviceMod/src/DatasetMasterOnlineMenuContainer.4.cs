@@ -5,8 +5,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataTypes.GraphicsElements.Shapes;
-    using global::CoDIA.Extension.DataTypes.Interfaces;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -15,10 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Services.RulesAndDependencies;
 
-    using CIService = global::CoDIA.Extension.Frameworks.RulesAndDependencyInterface.RulesAndDependencyInterfaceService;
-    using DDService = global::CoDIA.Extension.Frameworks.DataObjects.DeviceDescriptions.DeviceDescriptionService;
     
     
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
@@ -29,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// field initializer or the class's static constructor can set it, and any such assignment
         /// must run before these attribute arrays are built.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the decorators for the "942 In safety distance" page, the help page in this group

@@ -11,27 +11,15 @@
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using System.AddIn;
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.EDDDataTypes;
 	using System.Resources;
-	using CoDIA.Extension.EDDapi.Menus;
-	using CoDIA.Extension.EDDapi.Methods;
-	using CoDIA.Extension.EDDapi;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Addin.Framework;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.CDI;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using Attributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.TransferObjects;
-	using CdiAttributes = CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.CDI.Attributes;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using Attributes = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
@@ -43,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// value once type initialization has run, and changing that value changes the user-level
 		/// check of every page at once.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
         // static constructors and methods to create the local attribute arrays used to create data object instances,
         // of type Online_ProfinetAnalogInputX_734989264_1287178540_11_MenuDataSet for type safe representation of
@@ -66,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetAnalogInputX_734989264_1287178540_11_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_11", "db27e822-480b-2cba-afc7-9bf40adad7bb", "Analog input 11", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_11", "db27e822-480b-2cba-afc7-9bf40adad7bb", "Analog input 11", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -90,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetBinaryOutputs_745144444_1388544186_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "BinaryOutputX", "0b03ef23-4f19-43f0-8ca5-bdc313f8ddf4", "Binary output", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "BinaryOutputX", "0b03ef23-4f19-43f0-8ca5-bdc313f8ddf4", "Binary output", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -115,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SWConfiguration_HelpArea_798261102_2048221837_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "SWConfiguration", "0a151825-fbd5-e8a0-e2c7-858fa3ccb2ae", "Software configuration", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "SWConfiguration", "0a151825-fbd5-e8a0-e2c7-858fa3ccb2ae", "Software configuration", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -140,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuOrFrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SWConfiguration_798261102_2048221837_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "SWConfiguration", "0a151825-fbd5-e8a0-e2c7-858fa3ccb2ae", "Software configuration", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "SWConfiguration", "0a151825-fbd5-e8a0-e2c7-858fa3ccb2ae", "Software configuration", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -164,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TankBottomEvalPage_HelpArea_804625463_293456544_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "TankBottomEvaluation", "11fa1c11-212e-4a23-2039-2fa702c18fc6", "Tank bottom evaluation", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "TankBottomEvaluation", "11fa1c11-212e-4a23-2039-2fa702c18fc6", "Tank bottom evaluation", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -187,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuOrFrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TankBottomEvalPage_804625463_293456544_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "TankBottomEvaluation", "11fa1c11-212e-4a23-2039-2fa702c18fc6", "Tank bottom evaluation", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "TankBottomEvaluation", "11fa1c11-212e-4a23-2039-2fa702c18fc6", "Tank bottom evaluation", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -233,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu_ServiceOrInspector),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentsEmptyFull_849350821_989625503_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "3f817ec2-ea68-c8a6-d0b2-f9172a363011", "Measurement adjustments", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "3f817ec2-ea68-c8a6-d0b2-f9172a363011", "Measurement adjustments", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -257,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues20_855999022_357590111_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumMaximumValuesX", "eff42d3c-7f55-37e3-d99a-69a0e09f9ed3", "Minimum/maximum values", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "MinimumMaximumValuesX", "eff42d3c-7f55-37e3-d99a-69a0e09f9ed3", "Minimum/maximum values", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -300,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu_ServiceOrInspector),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBEchoAmplitude_865575058_1267500468_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "Configuration", "0cf5ed09-4d17-09fd-ab9e-a89aefcfbdb3", "Configuration", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Configuration", "0cf5ed09-4d17-09fd-ab9e-a89aefcfbdb3", "Configuration", "no description available"),
                 new Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -322,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorLinearizationPage_HelpArea_865629728_1559040050_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "Linearization", "12361211-4c1b-3606-060d-8ba301bfd9fc", "Linearization", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Linearization", "12361211-4c1b-3606-060d-8ba301bfd9fc", "Linearization", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -344,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuOrFrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorLinearizationPage_865629728_1559040050_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "Linearization", "12361211-4c1b-3606-060d-8ba301bfd9fc", "Linearization", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Linearization", "12361211-4c1b-3606-060d-8ba301bfd9fc", "Linearization", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -367,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticSettings20_872131673_357590111_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticSettings", "182102fc-2419-42fc-3c14-22dcbfb5dcca", "Diagnostic settings", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "DiagnosticSettings", "182102fc-2419-42fc-3c14-22dcbfb5dcca", "Diagnostic settings", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -409,7 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu_ServiceOrInspector),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage2_896667572_27802516_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticSettings", "2e1f3923-7318-3df2-f700-cb0720202837", "Diagnostic settings", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "DiagnosticSettings", "2e1f3923-7318-3df2-f700-cb0720202837", "Diagnostic settings", "no description available"),
                 new Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -451,7 +438,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu_ServiceOrInspector),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_PSMainboard_910830650_1092631996_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "bcc8d0e3-15d9-be6b-9f95-8e87b2abb4bd", "Mainboard module", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "bcc8d0e3-15d9-be6b-9f95-8e87b2abb4bd", "Mainboard module", "no description available"),
                 new Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -473,7 +460,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_InfoDisplayBluetooth_HelpArea_929211363_1174546591_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "InfoDisplayBluetooth", "13240d05-62c8-3612-0142-0b5a7a5f87b8", "Display/Bluetooth", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "InfoDisplayBluetooth", "13240d05-62c8-3612-0142-0b5a7a5f87b8", "Display/Bluetooth", "no description available"),
                 new Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -496,7 +483,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuOrFrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_InfoDisplayBluetooth_929211363_1174546591_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "InfoDisplayBluetooth", "13240d05-62c8-3612-0142-0b5a7a5f87b8", "Display/Bluetooth", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "InfoDisplayBluetooth", "13240d05-62c8-3612-0142-0b5a7a5f87b8", "Display/Bluetooth", "no description available"),
                 new Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel) };
         }
 		
@@ -518,7 +505,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.FrameMenu),
                 new Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown),
                 new Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBook20_933868678_357590111_1_MenuItemsList)),
-                new Attributes.ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "9ba4a1c1-21de-c892-b09c-7baecec6af32", "Event logbook", "no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "9ba4a1c1-21de-c892-b09c-7baecec6af32", "Event logbook", "no description available"),
                 new Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
 		

@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Because the field is static readonly, only a static initializer or static constructor of
 		/// this class can set it, so every page receives the same value, read when its method runs.
 		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 
 		/// <summary>

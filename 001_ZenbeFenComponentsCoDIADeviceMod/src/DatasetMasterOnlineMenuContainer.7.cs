@@ -28,7 +28,6 @@ public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	/// moves the user-level check for all these menus at once. Being static readonly, it can be
 	/// assigned only in a static field initializer or a static constructor of this class.
 	/// </summary>
-	private static readonly String _String_Parameters_LocalUserLevel;
 
 	//-------------------Online.DiagnoseListPage_1327259176_258336684_1 Attributes-----------------
 

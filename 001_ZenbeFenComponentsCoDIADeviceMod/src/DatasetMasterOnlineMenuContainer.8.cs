@@ -18,7 +18,6 @@ using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Languages;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
@@ -36,7 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// constructor of this class, and those run before any of these static methods. Every page
 		/// therefore reads the same value.
 		/// </summary>
-		static readonly String _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Builds the echo tracking page in plain Menu style at level 1. Its label's last argument

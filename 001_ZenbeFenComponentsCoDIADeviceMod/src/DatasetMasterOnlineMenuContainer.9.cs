@@ -12,18 +12,13 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.DeviceApplicationModules.DataObjects.Framework.DataTypeEditors;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks.DataTypeEditors;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.General;
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Identification;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.BaseTypes;
 using CoDIA.Services;
 using CoDIA.Extension.Services;
 
@@ -38,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				/// dependency spells the same path as a string literal rather than using this
 				/// field, so renaming the parameter means changing both places.
 				/// </summary>
-				private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 		/// <summary>
 		/// Attributes for a Finish page shown in Menu style with a constant item list. Each call

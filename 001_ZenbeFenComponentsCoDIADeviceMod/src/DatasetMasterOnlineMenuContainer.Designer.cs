@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase {
         
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         private static DataObjectDecoratorAttributeBase[] Online_SensorAdditionalSettingsDistance_HelpArea_1058732820_1559027280_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {

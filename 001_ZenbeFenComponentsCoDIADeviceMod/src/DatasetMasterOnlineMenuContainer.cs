@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// every page that sets a level refers to this one value. The root, device-menu and
 		/// do-not-show-again methods never read it.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Top page with device image, with read access and a fixed entry list. Unlike the numbered
 		/// pages it has no UserLevelValidityAttribute. Each call builds a new array and new

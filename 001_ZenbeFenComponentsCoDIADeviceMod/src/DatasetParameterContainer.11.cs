@@ -14,7 +14,6 @@ using System.ComponentModel.Design.Serialization;
 using CoDIA.Extension.DataTypes;
 using System.Timers;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Services.BaseDeviceModule;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

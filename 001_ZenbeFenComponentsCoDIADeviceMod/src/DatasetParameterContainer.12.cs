@@ -49,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// CDI parameter STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attributes of CDI parameter CDIIP_IFace1RawTXPackets_1

@@ -26,9 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated8DataObject CDIIP_PhysicalTestModeOnOff_1;
-        public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
         public EDDU8DataObject CDIIP_WebserverAccess_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
         /// <summary>

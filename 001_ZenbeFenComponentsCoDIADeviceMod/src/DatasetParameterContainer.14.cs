@@ -26,7 +26,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// Dev_LocalTimeString_1 names this field by its string name in its DependencyAttribute.
     /// Renaming it without updating those strings breaks the dependency wiring.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Builds the attribute set for the location description text. It uses address 0x0037/0x008E

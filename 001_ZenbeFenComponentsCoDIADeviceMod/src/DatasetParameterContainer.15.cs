@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// dependency resolves only while the string matches a field name exactly, so renaming a
         /// field means editing every list that mentions it. The compiler will not flag a mismatch.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// The first display value. DISP_VisuFormat_1 lists it as a dependency, so changing the
         /// first value can change which number formats are offered.
@@ -17,18 +16,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Only DISP_MainMeasFormat_1 depends on this, so the page-layout choices can vary with it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DISP_DotMatrixDisplayAvailable_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_FoamDetection_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
         /// <summary>
         /// Every display parameter in this file lists this locking state as a dependency, except
         /// DISP_BluetoothDisplayAvailable_1, which has no dependency. A locking change therefore
         /// reaches nearly all of them.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
         #region DataObjectAttributes: DISP_InputSelector01_1
         /// <summary>

@@ -9,30 +9,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       /// <summary>
       /// This field is referenced by name from the language dependency list.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DISP_DotMatrixDisplayAvailable_1;
       /// <summary>
       /// Almost every display parameter lists this field by name in its dependencies, so renaming
       /// it breaks them all.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
       /// <summary>
       /// The input selector dependency lists this field by name.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_FoamDetection_1;
       /// <summary>
       /// The input selector dependency lists this field by name.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
       /// <summary>
       /// Every display parameter with dependencies, including the access code, lists this field by
       /// name.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
       /// <summary>
       /// As a 32-bit bit-enumerated value, each bit is a separate flag. The language dependency
       /// lists this field by name.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
     #region DataObject Decorator Definitions
 

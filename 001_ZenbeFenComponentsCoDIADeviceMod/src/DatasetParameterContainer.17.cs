@@ -1,37 +1,16 @@
 using System;
-using CoDIA.Infrastructure.TypeSystem.Framework;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Services;
-using CoDIA.Infrastructure.Services.DeviceApplicationModule.Framework;
-using CoDIA.Infrastructure.TypeSystem.DataObject;
-using CoDIA.Infrastructure.TypeSystem.Framework.Attributes;
-using CoDIA.Infrastructure.TypeSystem.Framework.Helper;
-using CoDIA.Infrastructure.TypeSystem.Framework.DataObject;
-using CoDIA.Extension.DataTypes.Helper;
-using CoDIA.Extension.DataTypes.HistoryAndAudit;
-using CoDIA.BasicDataTypes.Framework.AnyType;
-using CoDIA.Infrastructure.Services.DeviceApplicationModule;
-using CoDIA.Extension.Services.DeviceApplicationModule.Framework;
-using CoDIA.Infrastructure.TypeSystem.Framework.Attributes.Coupling;
-using CoDIA.BasicDataTypes.Framework.Behavior;
 
-using HARTConnectionPath = CoDIA.Extension.EDDDataTypes.HART.ConnectionPoints;
-using CDIConnectionPath = CoDIA.BasicDataTypes.CDI.ConnectionPoints;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDHelper;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using HARTAttributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 
 using CDIAttributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CDIRules = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Rules;
 
-using CoDIA.Extension.DataTypes.DeviceModelType.Menu;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -45,13 +24,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// HBTR_SMRFoamDetecThresholdValueMax_1, so renaming this field breaks that link without
         /// any compile error. The dependency class decides what the threshold does with this value.
         /// </summary>
-        public EDDEnumerated16DataObject SMR_FoamDetection_1;
         /// <summary>
         /// Referenced by name as a string in the dependencies of the sensor temperature, maximum
         /// sensor temperature and minimum electronics temperature parameters. Those parameters use
         /// DynamicUnitAttribute, so keep this field name and those string literals identical.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
 
 		#region DataObject instantiation

@@ -1,67 +1,25 @@
 using System;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.BaseModules.Presentation;
-using CoDIA.Frameworks.DeviceApplicationModules.EDDAdapter;
-using CoDIA.EDD.RuleEngine;
-using CoDIA.EDD.VariantResolution;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Presentation.VisualMap;
-using CoDIA.Extension.Frameworks.DataObjects.XDD;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using DataObjectsConstants = CoDIA.Extension.Frameworks.DataObjects.Constants;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Components.Submenu;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EddDataManager;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Component.DataSetLoader;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Model;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Visibility;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using DevelopmentHelper.EddManagement;
-using DevelopmentHelper.SubmenuMetadata;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Components.Submenu.VariableGroup;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Components.Submenu.Shared;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Components.SubTitle;
 using System.Dynamic;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Constraints;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DynamicAttributes;
-using CoDIA.Extension.DataTypes.Messages;
-using CoDIA.Extension.Frameworks.DataObjects.Adapter;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EddDataManager.Interfaces;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataServices.EDDProject.EDDDataManagement;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.CDIClientsDiagnostic;
-using DataObjectFramework = CoDIA.Extension.Frameworks.DataObjects.Framework.Constants;
 using ProtocolSpecific = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using CDI = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using DeviceCommunication = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DeviceCommunication;
-using Common = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Common;
 using EDD = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Rules = CoDIA.Extension.Frameworks.DataObjects.Rules;
 using Framework = CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Components.SubTitle.Shared;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserIdentifier;
-using CoDIA.Extension.Frameworks.DataObjects.NotificationDataSet;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitSystem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataServices;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ErrorValue;
-using MeasurementSensors = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.MeasurementSensors;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Messaging;
-using CoDIA.Extension.Frameworks.DataObjects.Messaging;
-using CoDIA.Extension.Frameworks.DataObjects.Simulation;
-using DataObjectsHelper = CoDIA.Extension.Frameworks.DataObjects.Helper;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Features;
 using CoDIA;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel{
@@ -81,14 +39,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 		/// <summary>
 		/// Sole dependency input of the hidden foam detection index.
 		/// </summary>
-		public EDDEnumerated16DataObject SMR_FoamDetection_1; // Foam Detection State
 		/// <summary>
 		/// Sole dependency input of the electronics temperature, whose unit is resolved at runtime
 		/// rather than fixed.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1; // Unit for temperature
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 		/// <summary>
 		/// The field names here are referenced as plain strings in the DependencyAttribute lists
 		/// below, so renaming any of them silently breaks those dependencies unless the strings are

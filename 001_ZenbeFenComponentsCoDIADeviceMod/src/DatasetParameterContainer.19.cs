@@ -32,14 +32,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
 	/// to its value reaches them through their global dependency classes, so its name must match
 	/// those strings.
 	/// </summary>
-	public EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
 	
 	/// <summary>
 	/// Sensor and electronics temperatures name this field as their dependency. Those temperatures
 	/// carry a DynamicUnitAttribute and a DynamicFloatDefaultAttribute, so their unit and default
 	/// can follow this selection rather than being fixed.
 	/// </summary>
-	public EDDEnumerated16DataObject SU_Temperature_1;
 
 	/// <summary>
 	/// Module voltage readback. It is marked readable-only on the device and not persisted, so it

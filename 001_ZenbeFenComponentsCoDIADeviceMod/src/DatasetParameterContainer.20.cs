@@ -1,5 +1,4 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes.DataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -22,17 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_1;
 
-		public EDDEnumerated16DataObject LE_CstLinType_1;
 
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
 
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLevelLinAuto_1;
 
 		/// <summary>
 		/// Attribute set for a read-only heartbeat value. Its default of -20 dB is shown through

@@ -2,14 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.ComponentModel.Design;
     using System.Collections;
     using System.Drawing;
-    using global::CoDIA.Infrastructure.PathManagement;
-    using global::CoDIA.Infrastructure.DynamicPathManagement;
-    using global::CoDIA.Infrastructure.LocalizationResources;
-    using global::CoDIA.Infrastructure.DynamicLocalizationResources;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.BaseModules;
-    using global::CoDIA.Extension.Frameworks.BaseModules.InformalFunctionality;
-    using global::CoDIA.Extension.Frameworks.BaseModules.InformalFunctionality.CommandFunctionality;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
@@ -21,12 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.DataTypes.CodiaTypes;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Interfaces.DeviceApplicationModules.DeviceApplicationModuleBuilder;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.InformalFunctionality;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.InformalFunctionality.CommandFunctionality;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {

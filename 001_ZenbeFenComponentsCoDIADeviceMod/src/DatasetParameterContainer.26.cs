@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataAccessTypedReferences;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.Common.Enums;
-    using BD = global::CoDIA.Extension.BasicDataTypes;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

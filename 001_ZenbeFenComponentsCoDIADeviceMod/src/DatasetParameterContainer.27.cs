@@ -2,14 +2,11 @@ using System;
 
 using CoDIA;
 using CoDIA.Services;
-using CoDIA.Services.Management;
-using CoDIA.Services.EDDEngine.DataTypes;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Framework;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -35,9 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Current user level, read by the global dependencies of the do-not-show-again and
         /// distance-unknown flags.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDEnumerated16DataObject LE_CstLinType_1;
         
         public EDDBitEnumerated8DataObject Local_SelectedDistance5_1;
         

@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDCodeGeneration.Enums;
     
     public partial class @DatasetParameterContainer : DataObjectContainerBase
     {
@@ -31,14 +30,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Availability flag for slot 3, read from address 34 at sub-index 2; its parameter set in
         /// this file consists of the build number and this flag only.
         /// </summary>
-        public EDDU8DataObject @MDI_ModuleAvailable_3;
         
         /// <summary>
         /// Shared locking state that the serial number and hardware version dependencies of slots 1
         /// and 2 take as a second input, so a lock change re-evaluates those parameters for every
         /// slot.
         /// </summary>
-        public EDDBitEnumerated16DataObject @STD_LockingState_1;
         
         /// <summary>
         /// Build number of slot 1, read from CDI address 35 at sub-index 0; the slot number always

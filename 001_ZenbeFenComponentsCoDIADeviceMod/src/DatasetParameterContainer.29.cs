@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// MDI_ModuleAvailable_3
         /// <para>Resource available</para></summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
 
         /// <summary>
         /// MDI_ModuleAvailable_4
@@ -34,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// STD_LockingState_1
         /// <para>Locking State</para></summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RecommendedVisualizationAttributes;
 
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

@@ -31,7 +31,6 @@ using global::CoDIA.Extension.EDDDataTypes.List;
         /// RefreshParametersAttribute entries below name these members, so renaming a field means
         /// updating every string that mentions it.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
         /// <summary>
         /// Its value drives the dependency of both IO controller IP address parameters. Those list
         /// "PNIO_ArState_1" as their only trigger.
@@ -42,7 +41,6 @@ using global::CoDIA.Extension.EDDDataTypes.List;
         /// Most writable parameters in this container list this field as a dependency trigger, so a
         /// change to it re-evaluates them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Named in the refresh list of PHYPNI_IMTagFunction_1, so it is re-read after the device
         /// tag changes.

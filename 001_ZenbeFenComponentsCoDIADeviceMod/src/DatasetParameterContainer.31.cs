@@ -14,18 +14,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.BasicDataTypes.Int;
-using CoDIA.BasicDataTypes.Float;
-using CoDIA.BasicDataTypes.Arrays;
-using CoDIA.BasicDataTypes.Date;
-using CoDIA.BasicDataTypes.String;
-using CoDIA.BasicDataTypes.Boolean;
-using CoDIA.BasicDataTypes.Enum;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UploadedClassObjects;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.RangeDefinedValues;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.PTSerializableCollection;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.UnitReferenceValues;
 using TopLevelNS = CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
@@ -36,13 +25,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Named in the DependencyAttribute of SMR_MappingRecordingStatus_1. Dependencies refer to
         /// fields by string name, so renaming this field breaks that link without a compile error.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject HBTR_CurrentSysConditionUnion_1;
         /// <summary>
         /// PNIO_IocMACAddressARPrimary_1 and PNIO_IocMACAddressSRBackupAR_1 both name this field in
         /// their dependencies. Keep the field name and those strings identical.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PNIO_ArState_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_EmptyExtentionLength_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_TbrThreshold_1;
         /// <summary>
@@ -60,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// SMR_EcStatisticOn_1 and SMR_EwcMaxValue_1. Check each of those strings before renaming
         /// it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SIL_CRCOperatorCurrent_1;
         /// <summary>
         /// The only setting here that depends on this field is SMR_FoamDetectedEventCategory_1,
         /// through its GlobalDep.
@@ -70,7 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Most editable settings here list this field in their GlobalDep. A rename has to be
         /// carried into every one of those string arguments.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_CurrentEventCategorySeparated_1;
         /// <summary>
         /// This field and the three that follow are the refresh targets of
@@ -82,7 +67,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// SMR_EmptyDistance_1 and SMR_MappingStartPointCtrl_1 both depend on this field and use
         /// dynamic unit, range and format attributes. Changing it affects both settings.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         /// <summary>
         /// Appears with SU_Length_1 in the GlobalDep lists of the two length settings. The
         /// dependency classes receive the names in the order given.

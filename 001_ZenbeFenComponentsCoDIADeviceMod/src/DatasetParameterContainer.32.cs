@@ -1,15 +1,11 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 
-using CoDIA.Extension.Frameworks.TDGroupInterface;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 // custom Dependencies managment
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ToolboxItemSupport.AttributeSupport;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -23,32 +23,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         public EDDEnumerated16DataObject SMR_EcStatisticOn_1;
         
-        public EDDEnumerated16DataObject SMR_FoamDetection_1;
         
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
         
         public EDDEnumerated16DataObject SMR_MediumType_1;
         
-        public EDDU16DataObject SIL_CRCOperatorCurrent_1;
         
         /// <summary>
         /// STD_LockingState_1 appears in most dependency lists in this file. A change to its type
         /// or name reaches nearly every writable parameter here.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// SU_Length_1 feeds every parameter that uses a DynamicUnitAttribute. Those parameters
         /// take their shown unit from it rather than from a fixed string.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// SU_DecimalPlacesLength_1 is listed together with SU_Length_1 wherever a
         /// DynamicEDDEditDisplayFormatAttribute is used. The "6.0f" given there is only the
         /// starting format.
         /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// This parameter is not persistent, and its enumerated list is the shared

@@ -3,23 +3,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System;
 	using System.Diagnostics.CodeAnalysis;
 	
-	using global::CoDIA.Classes.Attributes;
-	using global::CoDIA.Classes.Functions;
-	using global::CoDIA.Classes.Functions.ApplicationList;
-	using global::CoDIA.Classes.Functions.DeviceApplicationFunction;
-	using global::CoDIA.Classes.Functions.DeviceApplicationFunction.Configuration;
-	using global::CoDIA.Classes.Task;
 	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::CoDIA.Interfaces.Functions;
-	using global::CoDIA.Interfaces.Functions.DeviceApplication.Configuration;
-	using global::CoDIA.Interfaces.Functions.DeviceApplication;
-	using global::CoDIA.Interfaces.Task;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -27,16 +16,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Commands;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.InstructionBaseClass;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDInstructionBaseClass;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIDeviceDescriptions;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ApplicationFrameworkSpecific.WinForms;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using global::CoDIA.Extension.DataTypes.List;
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.List;
-	using global::CoDIA.Extension.Services.DataTypes.Framework.Exceptions;
 	using System.Collections.Generic;
 	using global::CoDIA.Extension.Interfaces;
 	
@@ -49,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// attributes below. The compiler does not check those strings, so a renamed field must be
 		/// renamed in every string list too.
 		/// </summary>
-		public EDDEnumerated16DataObject DISP_InputSelector01_1;
 		public EDDEnumerated16DataObject DISP_InputSelector02_1;
 		public EDDEnumerated16DataObject DISP_InputSelector03_1;
 		public EDDEnumerated16DataObject DISP_InputSelector04_1;
@@ -57,31 +38,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Read again after a write to the event category, together with the SPV condition and
 		/// event fields.
 		/// </summary>
-		public EDDEnumerated32DataObject HBTR_CurrentSysConditionUnion_1;
 		public EDDFloatDataObject SMR_EmptyDistance_1;
 		public EDDFloatDataObject SMR_FoamDetecThresholdValue_1;
 		public EDDU8DataObject SMR_NumberOfEchosFound_1;
-		public EDDEnumerated16DataObject SMR_FoamDetection_1;
-		public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-		public EDDEnumerated16DataObject SMR_MediumType_1;
 		public EDDEnumerated16DataObject SMR_DistanceSelectionCtrlCustomer_1;
 		public EDDEnumerated16DataObject SMR_InSafetyDistance_1;
-		public EDDU16DataObject SIL_CRCOperatorCurrent_1;
 		/// <summary>
 		/// Nearly every dependency list below names this field, so changing its name touches almost
 		/// all settings.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject SPV_CurrentEventCategorySeparated_1;
-		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
 		public EDDEnumerated16DataObject SPV_SimulationActivation_1;
-		public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 		/// <summary>
 		/// Length unit and decimal places drive every setting that uses Dynamic default, range,
 		/// format and unit attributes.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
 		/// <summary>
 		/// Attribute set for the event-category setting. It is a list choice checked by

@@ -6,11 +6,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Plain local data object that has no CDI attributes in this file.
         /// STD_SWOptionActiveOverview_1 depends on it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringPasswordDataObject STD_PasswordEnterOld_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringPasswordDataObject STD_PasswordDefine_1;
 
@@ -24,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Bit-enumerated locking state. The dependencies of the old-password field and the
         /// hardware version refer to it by name.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringPasswordDataObject STD_PasswordEnter_1;
 

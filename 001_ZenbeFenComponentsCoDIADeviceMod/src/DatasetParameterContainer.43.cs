@@ -1,9 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.DataTypes.Static.Units.Length;
-    using global::CoDIA.Extension.DataTypes.Static.Units;
-    using global::CoDIA.Extension.EDDDataTypes.Tablebased;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;

@@ -22,15 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// RefreshParametersAttribute entries below. Renaming a field without updating those
         /// strings breaks the link silently, with no compile error.
         /// </summary>
-        public EDDEnumerated8DataObject Dev_HasPowerMonitor_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         public EDDEnumerated16DataObject STD_WSCUpdateFileValidationCheck_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
         public EDDU32DataObject STD_LicenseCode_1;
         public EDDEnumerated16DataObject SPV_AdjEventTimeIncorrectCategory_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// On read, the device returns either the CDI or the fieldbus user level depending on the

@@ -52,18 +52,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// LocalUserLevel is one of the inputs of the simulation activation dependency.
 	/// </summary>
-	public EDDI32DataObject LocalUserLevel;
 	#endregion //Element 'LocalUserLevel'
 
 	#region Element 'Dev_HasPowerMonitor_1' -  [BinaryEnum8]
 	/// <summary>
 	/// The clamping voltage min and max pointer dependencies read this value.
 	/// </summary>
-	public EDDEnumerated8DataObject Dev_HasPowerMonitor_1;
 	#endregion //Element 'Dev_HasPowerMonitor_1'
 
 	#region Element 'LE_CstLinType_1' -  [enum16]
-	public EDDEnumerated16DataObject LE_CstLinType_1;
 	#endregion //Element 'LE_CstLinType_1'
 
 	#region Element 'LE_SimulatMode_1' -  [enum16]
@@ -83,7 +80,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	#endregion //Element 'SMR_SimulationBuildUpIndex_1'
 
 	#region Element 'SMR_FoamDetection_1' -  [enum16]
-	public EDDEnumerated16DataObject SMR_FoamDetection_1;
 	#endregion //Element 'SMR_FoamDetection_1'
 
 	#region Element 'SMR_SimulationFoamIndex_1' -  [float]
@@ -91,7 +87,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	#endregion //Element 'SMR_SimulationFoamIndex_1'
 
 	#region Element 'SMR_BuildUpMonitoring_1' -  [enum16]
-	public EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
 	#endregion //Element 'SMR_BuildUpMonitoring_1'
 
 	#region Element 'SMR_SimulationDistance_1' -  [float]
@@ -99,7 +94,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	#endregion //Element 'SMR_SimulationDistance_1'
 
 	#region Element 'STD_UserInterfaceWeb_1' -  [BinaryEnum8]
-	public EDDEnumerated8DataObject STD_UserInterfaceWeb_1;
 	#endregion //Element 'STD_UserInterfaceWeb_1'
 
 	#region Element 'STD_LockingState_1' -  [BitEnum16]
@@ -107,7 +101,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// The locking state is a bit enumeration. The simulated diagnostic code, simulation activation
 	/// and clear event list dependencies all read it.
 	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
 	#endregion //Element 'STD_LockingState_1'
 
 	#region Element 'SPV_SimulateDiagCode_1' -  [enum32]
@@ -119,11 +112,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// The field name must stay equal to the strings used in the dependency and refresh lists of
 	/// other parameters.
 	/// </summary>
-	public EDDEnumerated16DataObject SPV_SimulationActivation_1;
 	#endregion //Element 'SPV_SimulationActivation_1'
 
 	#region Element 'SPV_CurrentSysConditionUnion_1' -  [enum32]
-	public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 	#endregion //Element 'SPV_CurrentSysConditionUnion_1'
 
 	#region Element 'SPV_ClearEventList_1' -  [enum16]
@@ -135,7 +126,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// The temperature upper range limit and both temperature pointers take their dynamic unit and
 	/// default from this value.
 	/// </summary>
-	public EDDEnumerated16DataObject SU_Temperature_1;
 	#endregion //Element 'SU_Temperature_1'
 
 		#endregion //Data Set 'Device Parameter'

@@ -1,24 +1,19 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using System;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Enums;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework.Rules;
-	using CoDIA.Extension.Frameworks.DataObjects.GlobalDependencies;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Rules;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

@@ -1,26 +1,18 @@
 using System;
 using System.Xml.Serialization;
 
-using CoDIA.Extension.DataTypes.Frameworks.DataObjects.DataStorage;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ObjectReference;
-using CoDIA.Extension.Frameworks.DataObjects.Resources.Properties;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Resources.Properties;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ResourceIdConstants;
 
-using CoDIA.Extension.Interfaces.Services.Base;
-using CoDIA.Infrastructure.Configuration;
-using CoDIA.Infrastructure.ErrorHandling;
 using CoDIA.Services;
 
 using DataObjects = CoDIA.Extension.Frameworks.DataObjects;

@@ -1,5 +1,4 @@
 using CoDIA.Extension.Frameworks;
-using CoDIA.Extension.Frameworks.DataObjects.Basic.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -11,15 +10,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 
-using CoDIA.Extension.EDDDataTypes.EDDParameterToXMLHandling;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDToDataObject.Attributes;
-using CoDIA.Extension.EDDDataTypes.EDDParameterToXMLHandling.DictionaryClasses;
-using CoDIA.Extension.Services.VariableStorage;
-using CoDIA.Extension.Frameworks.DataObjects.Events.Attributes.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Events.Framework.Attributes.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Events;
-using CoDIA.Extension.Frameworks.DataObjects.Events.EventTriggerConditions;
-using CoDIA.Extension.Frameworks.DataObjects.Events.EventReactions;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

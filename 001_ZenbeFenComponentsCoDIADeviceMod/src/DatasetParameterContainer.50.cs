@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new DependencyAttribute(typeof(LE_CT_X_Point_1_GlobalDep), new string[3] { "$.Parameters.SU_DecimalPlacesLevelWithConv_1", "$.Parameters.SU_LevelWithConversion_1", "$.Parameters.STD_LockingState_1" }),
 					new DatasetAffinityAttribute(RulesDatasetAffinity.Online, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "Level", "5b4c7094-913f-7d19-3d76-3a5e241d1712", "Level", "Access of the X value (Level) of one point in the user table. The index number of the accessed point is given by the array index. "),
-					new UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.UserLevel.Analyst, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+					new UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.UserLevel.Analyst, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
 			}
 		}
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new DependencyAttribute(typeof(LE_CT_Y_Point_1_GlobalDep), new string[5] { "$.Parameters.LE_CustomUnit_1", "$.Parameters.SU_DecimalPlacesLevelLinAuto_1", "$.Parameters.STD_LockingState_1", "$.Parameters.SU_CustomVolumeOffset_1", "$.Parameters.SU_CustomVolumeScale_1" }),
 					new DatasetAffinityAttribute(RulesDatasetAffinity.Online, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "Volume", "5b4c7094-913f-7d23-476c-4a5f891e1712", "Volume", "Access of the Y value (custom) of one point in the user table. The index number of the accessed point is given by the array index. The value is in user unit. However, if the custom unit is changed there is no unit conversion because the list of the customer choices is totally mixed and has no base unit."),
-					new UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.UserLevel.Analyst, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+					new UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.UserLevel.Analyst, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
 			}
 		}
@@ -75,11 +75,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// These paths are shared by the attribute lists of many parameters. Changing a string here
 		/// redirects all of them at once.
 		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 
 		private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
 
-		public EDDI32DataObject LocalUserLevel;
 
 		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 

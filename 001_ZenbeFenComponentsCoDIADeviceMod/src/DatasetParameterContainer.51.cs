@@ -4,21 +4,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Visibility;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Inheritance;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDCommands;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelUniques;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ContextDependence;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Enums;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDMenus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDNumericAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDMethods;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDHandlingLogs;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

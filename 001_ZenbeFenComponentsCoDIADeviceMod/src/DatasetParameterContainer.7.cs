@@ -16,9 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
-        public EDDEnumerated16DataObject AIPNI_InternalChannel_1;
 
         public EDDEnumerated16DataObject AIPNI_InternalChannel_2;
 
@@ -46,29 +44,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDEnumerated16DataObject AIPNI_InternalChannel_10;
 
-        public EDDEnumerated16DataObject AIPNI_InternalChannel_11;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-        public EDDEnumerated16DataObject SMR_FoamDetection_1;
 
-        public EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
 
-        public EDDU16DataObject SIL_CRCOperatorCurrent_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLevelWithConv_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Shared dataset key handed to every DatasetAffinityAttribute, so all those parameters
@@ -81,13 +67,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// keys, text sizes, labels and a trailing flag. Both entries set the flag to true, while
         /// every entry in the internal channel list sets it to false.
         /// </summary>
-        public static EnumItemsList analoginputinputselector_enum32_list = new EnumItemsList(((uint)(31916032)), "DeviceModelResources", "RightRecency", "affccdd1-05b8-4ed3-a120-7fe79d985586", 16, 16, "Right recency", "no description available", true, ((uint)(31981568)), "DeviceModelResources", "RightFirst", "f681e67a-236e-47cc-8504-aacaaaa5feef", 16, 16, "Right first", "no description available", true);
         /// <summary>
         /// Eleven-entry enumeration shared by the internal channel parameters. Its values run from
         /// 33029 to 33051, with gaps in between, and the defaults elsewhere must match one of these
         /// entries.
         /// </summary>
-        public static EnumItemsList analoginputinternalchannel_enum16_list = new EnumItemsList(((ushort)(33029)), "DeviceModelResources", "Burst", "8f35ac0a-43ec-4747-8ac2-9b3e4a6d1245", 16, 16, "Burst", "no description available", false, ((ushort)(33041)), "DeviceModelResources", "SetPointSignalStep", "46237f5c-a134-471b-bac8-fb7e13d34f00", 16, 16, "Setpoint signal (step)", "no description available", false, ((ushort)(33042)), "DeviceModelResources", "SetPointSignalLinearGradient", "b73f3b63-4b97-45f4-8d26-f8eee5aeb849", 16, 16, "Setpoint signal (linear gradient)", "no description available", false, ((ushort)(33044)), "DeviceModelResources", "PrimaryValue", "c027716c-6167-4243-af8f-c10915941e74", 16, 16, "Primary value", "no description available", false, ((ushort)(33045)), "DeviceModelResources", "Volume", "7230e364-115f-48d8-8369-460b2b655a48", 16, 16, "Volume", "no description available", false, ((ushort)(33046)), "DeviceModelResources", "Mass", "1dbc06be-e925-431a-8ae3-46dd7cba81d1", 16, 16, "Mass", "no description available", false, ((ushort)(33047)), "DeviceModelResources", "MassFlow", "d6ab8eae-8c28-449b-aa63-78723824fa18", 16, 16, "Mass flow", "no description available", false, ((ushort)(33048)), "DeviceModelResources", "Density", "896d5b56-96b0-4ed7-9057-8ad86978dffd", 16, 16, "Density", "no description available", false, ((ushort)(33049)), "DeviceModelResources", "Var", "403d5a67-2d7e-4b3b-9406-860b28cde9c8", 16, 16, "Var", "no description available", false, ((ushort)(33050)), "DeviceModelResources", "Buffer_DeviceModel", "037de717-a2b6-4c1c-9ccb-6ff77f3ad984", 16, 16, "Buffer", "no description available", false, ((ushort)(33051)), "DeviceModelResources", "Shadow", "8d909e0a-8c10-4093-87b3-fa2e6a71da6d", 16, 16, "Shadow", "no description available", false);
 
         /// <summary>
         /// Attribute factory for simulation switch 6. Its read/write attribute uses the same first

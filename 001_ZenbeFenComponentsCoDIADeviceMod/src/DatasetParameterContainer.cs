@@ -1,11 +1,9 @@
 using System.Resources;
 using System.Drawing.Imaging;
 
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjectMenus.Menus;
 
@@ -13,7 +11,6 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Interfaces.DataPresentation;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.BasicDataTypes;
 

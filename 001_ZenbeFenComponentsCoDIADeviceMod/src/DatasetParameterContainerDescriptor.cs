@@ -10,19 +10,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryDataObjectAttributes;
-    using global::CoDIA.Extension.Frameworks.DataObjectsPresentation;
     using global::CoDIA.Extension.Services;
     using global::CoDIA.Extension.EDDDataTypes.List;
-    using global::CoDIA.DataTypes;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.Interfaces;
-    using ZenbeFen.Components.CoDIA.DeviceModel.DataObjectSpecificByteSequence;
-    using ZenbeFen.Components.CoDIA.DeviceModel.GlobalDependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
 
         public EDDFloatDataObject SMR_BuildUpThresholdValue_1;
 
@@ -32,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Sources named by the dependency and refresh lists of the settings below. Those lists
         /// refer to them by field-name strings, so renaming a field breaks the link silently.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1; 
-        public EDDBitEnumerated16DataObject STD_LockingState_1; 
-        public EDDEnumerated16DataObject STD_UserLevel_1; 
-        public EDDEnumerated16DataObject SU_Length_1; 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1; 
-        public EDDEnumerated16DataObject SU_Temperature_1; 
 
         /// <summary>
         /// Count of line-mapping points, 0..250. It is changed only at user level 3, and its global

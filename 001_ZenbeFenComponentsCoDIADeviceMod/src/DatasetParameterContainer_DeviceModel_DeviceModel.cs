@@ -23,14 +23,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		///Parameter Tag Standard
 		///</summary>
 		#region Parameter Tag Standard
-		public EDDStringASCIIDataObject Tag = null;
 		#endregion
 
 		///<summary>
 		///Parameter SimLock LockingState
 		///</summary>
 		#region Parameter SimLock LockingState
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 		#endregion
 
 		///<summary>

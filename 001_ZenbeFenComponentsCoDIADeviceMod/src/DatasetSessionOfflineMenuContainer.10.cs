@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// from one source. Being static readonly, it can only be set by a field initializer or a
         /// static constructor of this class.
         /// </summary>
-        static readonly String _String_Parameters_LocalUserLevel;
 
         #region Private DataObject Label static helpers
 #region Private Menu Definition Instance Type Attributes.

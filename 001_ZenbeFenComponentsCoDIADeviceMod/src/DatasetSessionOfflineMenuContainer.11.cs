@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
+    public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
         /// <summary>
         /// Static and readonly, so all instances share this one key and it cannot be reassigned.

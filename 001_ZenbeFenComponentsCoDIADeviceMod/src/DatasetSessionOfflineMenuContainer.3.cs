@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// field holds at that moment into the new attribute, so attributes built before the field
         /// is set keep the earlier value.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Help area of the echo-lost page. Its style is the literal string "HELPPAGE" rather than

@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// constructor of this partial class can set it. One assignment therefore reaches the level
         /// check of every menu in this file, so changing it changes them all at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Attributes for the help area beside the tank bottom evaluation page. It uses the same

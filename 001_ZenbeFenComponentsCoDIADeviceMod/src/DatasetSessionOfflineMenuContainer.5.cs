@@ -12,15 +12,10 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataAccess;
-using CoDIA.Extension.Frameworks.DataObjects.Decorator;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Resources;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataAccess;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.COMMDTM;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Services;
@@ -35,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// passed beside it differs per page (1, 2 or 3), so a page's threshold is changed there
         /// and not here.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         #region Methods
         

@@ -9,8 +9,6 @@
  */
 using System;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.Interfaces;
-using CoDIA.Description;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -19,10 +17,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.PhysicalTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.SpecialPhysicalTypes;
-using CoDIA.PCControls.Controls;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase {
@@ -33,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// or the static constructor of this partial class. Every descriptor built here therefore
         /// sees one value that is fixed once the type is initialized.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Help area paired with the Sphere measurement adjustment page built just below. It

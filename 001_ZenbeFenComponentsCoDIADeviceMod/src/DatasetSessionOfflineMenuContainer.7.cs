@@ -8,23 +8,15 @@
  * named in one shared static field, and the root image entry carries only an image path.
  */
 using System;
-using CoDIA.Extension.DataTypes.MenuDataTypes;
-using CoDIA.Extension.DataTypes.VariableDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.PropertyDescription;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.BaseControls;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.SpecializedControls;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.DataTypes.ValueDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.InformationWindows;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Descriptions;
 using CoDIA.Services;
 using System.ComponentModel;
 
@@ -37,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// dependency spells the same path as a literal, so renaming the parameter means changing both
     /// places.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
     #region OFFLINE_EndOfCommisioning_1824730765_989625503_1 members
     /// <summary>

@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// readonly, so its value is fixed once the type's static initialization has run, which happens
     /// before any of these static methods can execute. Every page therefore shares the same value.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// Root document page. It has no user-level rule, so it is not limited by the local user level

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// this class, so every array built later sees the same value. Changing how it is set
         /// changes the user-level check of every labelled page at once, not just one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the echo tracking page as a Dialog-style menu with device access and user level

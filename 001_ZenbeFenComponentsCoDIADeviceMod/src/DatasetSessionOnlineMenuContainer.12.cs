@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
   {
     // Local UserLevel
-    private static readonly string _String_Parameters_LocalUserLevel;
     /// <summary>
     /// Describes the Information menu as a form. The array order is constraint, style, access, item
     /// list, label, then user level, and the other builders in this class keep the same order. Keep

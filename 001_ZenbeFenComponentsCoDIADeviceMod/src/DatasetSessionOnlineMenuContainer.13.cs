@@ -13,49 +13,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using System.Drawing.Drawing2D;
 	
-	using global::CoDIA.Services.ExperimentManager.Test;
-	using global::CoDIA.Extension.Interfaces.DeviceInterface;
-	using global::CoDIA.Infrastructure.PluginManagement;
-	using global::CoDIA.Infrastructure.Utils;
-	using global::CoDIA.Infrastructure.ExceptionManagement;
-	using global::CoDIA.Infrastructure.Globalisation;
 	using global::CoDIA.Infrastructure;
-	using global::CoDIA.Extension.Services.DataTransfer;
-	using global::CoDIA.Extension.Services.ParameterManager;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.OnlineObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Online.OnlineRules;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::CoDIA.Extension.DataTypes.DeviceInformation;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-	using global::CoDIA.Extension.DataTypes.OnlineManagement;
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-	using global::CoDIA.Extension.DataTypes.EDDDataTypes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Online.OnlineRules.CDI;
-	using global::CoDIA.Extension.DataTypes.EDDDataTypes.OnlineManagement.OnlineTasks;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Services;
-	using global::CoDIA.Extension.Services.ApplicationManager;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Device;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Releases;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.Device;
-	using global::CoDIA.Extension.DataTypes.EDDDataTypes.OnlineManagement;
-	using global::CoDIA.Extension.DataTypes.EDDDataTypes.OnlineManagement.OnlineComponents;
-	using global::CoDIA.Extension.Frameworks.DataObjects.OnlineObjects.OnlineComponents;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineParameters;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
-	using global::CoDIA.Infrastructure.UnitManagement;
-	using global::CoDIA.Extension.Frameworks.DataObjects.StateMachines;
-	using global::CoDIA.Services.ProjectManagement;
-	using global::CoDIA.Extension.DataTypes.DataTransfer;
 	
 	
 	

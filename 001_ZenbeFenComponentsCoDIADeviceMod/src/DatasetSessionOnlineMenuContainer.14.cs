@@ -17,7 +17,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.TableSupport;
 using CoDIA.Extension.Frameworks.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -18,15 +18,10 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Generics;
-using CoDIA.Extension.Frameworks.DataObjects.Session;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Helper;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.RAD;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Session.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -38,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// dependency list spells out the same path as a literal, so a change here must be made
 		/// there too.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 		#region Menu<###>_Attrs methods
 

@@ -8,7 +8,6 @@
  */
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -28,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// so it is set before any method below can read it. Every UserLevelValidityAttribute here
     /// pairs its level number with this string.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = DatasetSessionMenuContainer._String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// Topic header for the Information page. Every array in this class keeps the same order: the

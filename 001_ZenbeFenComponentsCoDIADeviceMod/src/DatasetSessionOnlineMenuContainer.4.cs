@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// menus see the same value; being static readonly, it can be assigned only by a static
         /// initializer or the static constructor of this class, never after type initialization.
         /// </summary>
-        static readonly System.String _String_Parameters_LocalUserLevel;
         /// <summary>
         /// A proxy list class wrapping a factory method that instantiates decorator attribute instances defined on OnlineTreeNode instance fields. The factory method is the same for all instances of a list class.
         /// This particular proxy list class encapsulates the factory for instances/fields with signature 'MenuItem/User management'

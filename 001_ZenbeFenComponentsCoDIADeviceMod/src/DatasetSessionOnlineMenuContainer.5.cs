@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// constructor of this partial class. Every UserLevelValidityAttribute below receives this same
     /// reference as its second argument, so one value here applies to all pages at once.
     /// </summary>
-    private static readonly global::System.String _String_Parameters_LocalUserLevel;
     
     /// <summary>
     /// Builds the attributes for the "942 In safety distance" page. This is the only page here with

@@ -10,37 +10,14 @@
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using global::CoDIA.BasicDataTypes.DataTypes;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Structures;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Structures.Device.DataObjectRelationships.Containment;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.DataVisitor;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.ExporterUtilities.DataVisitor;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.GuiVisitor;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.Infrastructure;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.Infrastructure.Visitors;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.ModelToDataVisitor;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.ModelTransformation;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Visitors.ValidationVisitor;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Helper;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Visitors.Infrastructure;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Visitors.Infrastructure.Visitors;
-	using global::CoDIA.Extension.Frameworks.ProtocolSpecific.CDI.DataObjects.Structures.Device.Profiles;
 	using global::CoDIA.Extension.Interfaces;
-	using global::CoDIA.Extension.Services.CDI.Editor.Request;
-	using global::CoDIA.Extension.Services.Global.Troubleshooting.Log;
-	using global::CoDIA.Extension.Services.Global.Troubleshooting.Log.Message;
 	using global::CoDIA.Infrastructure;
-	using global::CoDIA.Infrastructure.Attributes;
-	using global::CoDIA.Infrastructure.ValueExceptions;
-	using global::CoDIA.Services.Global.ResourceLocator;
 
 	/// <summary>
 	/// Online session menu container for CDI devices.
@@ -54,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// constructor of this partial class. After type initialization, every node therefore reads
 		/// the same value.
 		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel;
 		
 	    /// <summary>
 	    /// Create attribute array for Online_ProfinetAnalogInputX_734989264_1287178540_11 data object instance.

@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// it is static readonly, its value is fixed once for the whole type, so every page pairs
         /// its level number (1 or 2) with the same string.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Measurement adjustments page in SUBMENU style at user level 1; four adjustment pages

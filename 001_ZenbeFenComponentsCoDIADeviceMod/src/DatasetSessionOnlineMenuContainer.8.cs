@@ -11,32 +11,18 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Services;
-    using global::CoDIA.Services.DataObjects;
-    using global::CoDIA.Services.Log;
-    using global::CoDIA.Services.Log.Attributes;
-    using global::CoDIA.Services.State;
-    using global::CoDIA.Services.State.EventArguments;
-    using global::CoDIA.Services.State.Exceptions;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.EventArguments;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Exceptions;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.EventArguments;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.As;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DependencyChecks;
     
 	using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
 		using global::System.ComponentModel.Design;
-using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EventsAndInterfaces;
-using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.View;
-using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.View.EventArguments;
 
 	    public partial class DatasetSessionOnlineMenuContainer: CDIOnlineSessionBase
 	    {
@@ -49,7 +35,6 @@ using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleB
 	        /// each attribute receives the value the field holds at that moment. Renaming or
 	        /// removing the field breaks every user-level entry at once.
 	        /// </summary>
-	        private static readonly string _String_Parameters_LocalUserLevel;
 	        #endregion
 	    
 	        /// <summary>

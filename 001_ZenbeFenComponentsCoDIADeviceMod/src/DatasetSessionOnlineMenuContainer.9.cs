@@ -8,19 +8,11 @@
  * receives.
  */
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Data;
-using CoDIA.Extension.DataHandler.DataContainers;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Utilities;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.UserManager;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.Infrastructure;
-using DeviceApplicationModules.DeviceApplicationModuleBuilder.Commands;
-using DeviceApplicationModules.DeviceApplicationModuleBuilder.Commands.Protocols.CDI;
-using DeviceApplicationModules.DeviceApplicationModuleBuilder.Commands.Result;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -31,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// test their required level against the same value. Because it is static readonly, only a
 		/// static initializer or static constructor of this class can set it.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		/// <summary>
 		/// Describes the diagnostic list page as an APPLICATION-style, read-only menu at user level
@@ -44,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// The label takes a resource set name, a resource key, an identifier and two literal
 			// texts. Every labelled page below repeats this five-argument shape, always with
 			// "DeviceModelResources" as the set.
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnoseListPage_1327259176_258336684_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnoseList", "19a784aa-0ec6-e1b0-d3cd-acadc09baaca", "Diagnostic list", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnoseListPage_1327259176_258336684_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnoseList", "19a784aa-0ec6-e1b0-d3cd-acadc09baaca", "Diagnostic list", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -54,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentUnits_HelpArea_1353730953_989625503_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentUnits_HelpArea_1353730953_989625503_1_MenuItemsList))};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentUnits_HelpArea_1353730953_989625503_1_MenuItemsList))};
 		}
 		
 		/// <summary>
@@ -65,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentUnits_1353730953_989625503_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentUnits_1353730953_989625503_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "a1a9bbd8-f4ed-32f6-1f14-d10b263a5c3e", "Measurement adjustments", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentUnits_1353730953_989625503_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "a1a9bbd8-f4ed-32f6-1f14-d10b263a5c3e", "Measurement adjustments", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -74,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_PortInformation_1380561658_606140845_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PortInformation_1380561658_606140845_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "PortInformation", "031f16d9-ecf1-04d1-bcc7-86addfc27ec7", "Port information", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PortInformation_1380561658_606140845_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "PortInformation", "031f16d9-ecf1-04d1-bcc7-86addfc27ec7", "Port information", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -83,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_Profinet_1388544186_1770481524_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Profinet_1388544186_1770481524_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "PROFINET", "afc6a88c-b799-5822-3d2b-1f4368755975", "PROFINET", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Profinet_1388544186_1770481524_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "PROFINET", "afc6a88c-b799-5822-3d2b-1f4368755975", "PROFINET", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -93,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentMappingActive_1394514508_989625503_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentMappingActive_1394514508_989625503_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "66904c7e-b85f-a07d-c19d-b3c0d0302f13", "Measurement adjustments", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentMappingActive_1394514508_989625503_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "66904c7e-b85f-a07d-c19d-b3c0d0302f13", "Measurement adjustments", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -102,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_PSResult_HelpArea_1402497909_1092631996_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PSResult_HelpArea_1402497909_1092631996_1_MenuItemsList))};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PSResult_HelpArea_1402497909_1092631996_1_MenuItemsList))};
 		}
 		
 		/// <summary>
@@ -111,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_PSResult_1402497909_1092631996_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PSResult_1402497909_1092631996_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "VerificationResult", "d9e9c5a7-cea8-ce8d-a799-7590c0e9d504", "Verification result", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_PSResult_1402497909_1092631996_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "VerificationResult", "d9e9c5a7-cea8-ce8d-a799-7590c0e9d504", "Verification result", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -121,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_EchoEvaluationPage_1469180319_293456544_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EchoEvaluationPage_1469180319_293456544_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "EchoEvaluation", "f1221513-52ab-f6a1-b8c3-b5ac03b28ad3", "Echo evaluation", "no description available"), new UserLevelValidityAttribute((uint)3, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EchoEvaluationPage_1469180319_293456544_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "EchoEvaluation", "f1221513-52ab-f6a1-b8c3-b5ac03b28ad3", "Echo evaluation", "no description available"), new UserLevelValidityAttribute((uint)3, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -129,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_SensorBasicSettings_1477095387_1800346767_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_SensorBasicSettings_1477095387_1800346767_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "e1121019-3c0c-c399-d8a5-bcde10e593c4", "Basic settings", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_SensorBasicSettings_1477095387_1800346767_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "e1121019-3c0c-c399-d8a5-bcde10e593c4", "Basic settings", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -138,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_Geolocation_1502321571_1271045606_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Geolocation_1502321571_1271045606_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Geolocation", "bbc7ceeb-16dc-bc81-b094-80a669523f4e", "Geolocation", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_Geolocation_1502321571_1271045606_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Geolocation", "bbc7ceeb-16dc-bc81-b094-80a669523f4e", "Geolocation", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -147,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ProfinetOutputSettings_HelpArea_1510734063_989625503_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetOutputSettings_HelpArea_1510734063_989625503_1_MenuItemsList))};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetOutputSettings_HelpArea_1510734063_989625503_1_MenuItemsList))};
 		}
 		
 		/// <summary>
@@ -156,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ProfinetOutputSettings_1510734063_989625503_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetOutputSettings_1510734063_989625503_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "OutputSettings", "340dec30-5a1a-41fe-fb92-bdd413f8e00c", "Output settings", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetOutputSettings_1510734063_989625503_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "OutputSettings", "340dec30-5a1a-41fe-fb92-bdd413f8e00c", "Output settings", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -166,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ProfinetConfigurationPage_HelpArea_1513792202_1944708254_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetConfigurationPage_HelpArea_1513792202_1944708254_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "31560f45-4223-38ea-2606-f226d2b9d6b6", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetConfigurationPage_HelpArea_1513792202_1944708254_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "31560f45-4223-38ea-2606-f226d2b9d6b6", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -176,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ProfinetConfigurationPage_1513792202_1944708254_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetConfigurationPage_1513792202_1944708254_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "31560f45-4223-38ea-2606-f226d2b9d6b6", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfinetConfigurationPage_1513792202_1944708254_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "31560f45-4223-38ea-2606-f226d2b9d6b6", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -185,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_BuildUpDetectionFMR6xPage1_HelpArea_1519390708_27802516_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage1_HelpArea_1519390708_27802516_1_MenuItemsList))};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage1_HelpArea_1519390708_27802516_1_MenuItemsList))};
 		}
 		
 		/// <summary>
@@ -195,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_BuildUpDetectionFMR6xPage1_1519390708_27802516_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage1_1519390708_27802516_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "3b1e341a-7516-3504-0e0a-c592b6b1bfc9", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage1_1519390708_27802516_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "3b1e341a-7516-3504-0e0a-c592b6b1bfc9", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -204,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ReferenceCurvePage_1529567627_539264969_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ReferenceCurvePage_1529567627_539264969_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "ReferenceCurve", "de1b0c00-4cb9-fda5-bac1-b8dbefb8a8b8", "Reference curve", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.APPLICATION), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_ReferenceCurvePage_1529567627_539264969_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "ReferenceCurve", "de1b0c00-4cb9-fda5-bac1-b8dbefb8a8b8", "Reference curve", "no description available"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -212,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_FDFMR6xBLevelRange_HelpArea_1539360583_1267500468_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBLevelRange_HelpArea_1539360583_1267500468_1_MenuItemsList))};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBLevelRange_HelpArea_1539360583_1267500468_1_MenuItemsList))};
 		}
 		
 		/// <summary>
@@ -222,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_FDFMR6xBLevelRange_1539360583_1267500468_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBLevelRange_1539360583_1267500468_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "0cf7e512-54a9-cc9f-a9d7-b5aed3959993", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBLevelRange_1539360583_1267500468_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Configuration", "0cf7e512-54a9-cc9f-a9d7-b5aed3959993", "Configuration", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -230,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_EndOfFoamDetectionFMR6xB_HelpArea_1541075588_1267500468_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfFoamDetectionFMR6xB_HelpArea_1541075588_1267500468_1_MenuItemsList))};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfFoamDetectionFMR6xB_HelpArea_1541075588_1267500468_1_MenuItemsList))};
 		}
 		
 		/// <summary>
@@ -238,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_EndOfFoamDetectionFMR6xB_1541075588_1267500468_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfFoamDetectionFMR6xB_1541075588_1267500468_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Finish", "511940ea-d2b8-c486-a993-82b1a7ab9e9a", "Finish", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfFoamDetectionFMR6xB_1541075588_1267500468_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Finish", "511940ea-d2b8-c486-a993-82b1a7ab9e9a", "Finish", "no description available"), new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)};
 		}
 		
 		/// <summary>
@@ -248,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_EchoTrackingPage_HelpArea_1556639836_293456544_1_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EchoTrackingPage_HelpArea_1556639836_293456544_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "f9a49faa-09ba-dbb7-dbb3-b095c9bd91ca", "Echo tracking", "Tooling Page #71"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute("HELPPAGE"), new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ), new ConstantEDDMenuValueListAttribute(typeof(Online_EchoTrackingPage_HelpArea_1556639836_293456544_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "f9a49faa-09ba-dbb7-dbb3-b095c9bd91ca", "Echo tracking", "Tooling Page #71"), new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)};
 		}
 	}
 }

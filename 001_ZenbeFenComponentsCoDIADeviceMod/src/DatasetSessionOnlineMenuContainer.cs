@@ -9,46 +9,18 @@
  */
 using System.Resources;
 using System.Security.AccessControl;
-using CoDIA.Extension.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.UI;
-using CoDIA.Extension.EDDDataTypes.UI.Behavior;
-using CoDIA.Extension.EDDDataTypes.UI.EDDLayouts;
-using CoDIA.Extension.EDDDataTypes.UI.ToolChain;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.DataPlugAndPlayInformation;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.i18n;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplications;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFINETIO;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceApplications.ProtocolSpecific.PROFINETIO;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFIPA.DevicePA;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIPA.DevicePA;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.HostSlave;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HostSlave;
-using CoDIA.Extension.EDDDataTypes.TableOperations;
-using CoDIA.Extension.EDDDataTypes.UI.BargraphBehaviors;
-using CoDIA.Extension.EDDDataTypes.UI.Formatters;
-using CoDIA.Extension.EDDDataTypes.UI.Images;
-using CoDIA.Extension.EDDDataTypes.UI.NumericEntryBehaviors;
-using CoDIA.Extension.EDDDataTypes.UI.ParameterListingBehaviors;
-using CoDIA.Extension.EDDDataTypes.UI.TextEntryBehaviors;
-using CoDIA.Extension.Frameworks.DataObjects.ExtensionInterfaces.UI;
-using CoDIA.Extension.Frameworks.DataObjects.MassMutationRules;
 using System.Linq;
-using CoDIA.Extension.Frameworks.DataObjects.Collections;
-using CoDIA.Components.Diagnostics.POST.DataObjects;
-using CoDIA.Components.Diagnostics.POST;
-using CoDIA.Extension.Frameworks.RulesAndDependencies.DataObjects;
 using CoDIA.Services;
 
 
@@ -62,7 +34,6 @@ public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
         /// pages, the root help area and the DoNotShowAgainGroup never read it, because they carry
         /// no user-level rule.
         /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         /// <summary>
         /// Attributes for the root page that shows the device image. It is always reachable: there
         /// is no user-level rule and no dependency, and its items come from a fixed list type.

@@ -1,11 +1,8 @@
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.PropertyProviders;
-using CoDIA.Extension.Interfaces.BasicDataTypes.BasicDataTypes.Enumerations;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectContainers.Standard.Implementation;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

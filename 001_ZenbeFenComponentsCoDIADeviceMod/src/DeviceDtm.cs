@@ -1,23 +1,6 @@
-using CoDIA.Extension.Services.Application.Administration.GdeviceResourceService;
-using CoDIA.Extension.Services.Application.Controlling.ParameterService;
-using CoDIA.Extension.Services.Application.Controlling.ManualControlService;
-using CoDIA.Extension.Services.Application.Controlling.ManualControlService.ManualControlServiceExtension;
-using CoDIA.Extension.Services.Application.Controlling.DeviceControlService;
-using CoDIA.Extension.Services.Application.Administration.OperationPhaseService;
-using CoDIA.Extension.Services.Application.Administration.LocalUserDbService;
-using CoDIA.Extension.Services.Application.Event.DeviceSpecificEvent;
-using CoDIA.Services.Application.Diagnosis.DeviceStatusService;
-using CoDIA.Extension._Class_.Communication;
-using CoDIA.Extension._Interface_.DeviceGui;
-using CoDIA.Extension._Interface_.EventManagment;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.Events;
-using CoDIA.Extension.Services.Application.Diagnosis.DiagnosisService;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessClient;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Cache;
-using CoDIA.Extension.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -25,14 +8,6 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
-using CoDIA.Services.Application.Diagnosis.DiagnosisService;
-using CoDIA.Services.Application.Installation.InstallationService;
-using CoDIA.Services.Application.Management.HostInformationService;
-using CoDIA.Services.Application.Management.ProjectService;
-using CoDIA.Services.Application.Management.UserService;
-using CoDIA.Services.Application.Services.ProxyService;
-using CoDIA.Services.Infrastructure.Communication;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -3,21 +3,13 @@ using System.Drawing;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using System.ComponentModel;
 	using global::CoDIA.Extension.EDDDataTypes;
-	using global::CoDIA.Extension.EDDDataTypes.DatasetListItem;
-	using global::CoDIA.Extension.EDDDataTypes.DatasetData;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using global::CoDIA.Extension.EDDDataTypes.MethodRequest;
-	using global::CoDIA.Extension.EDDDataTypes.ProgramMessage;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
-	using global::CoDIA.Extension.EDDDataTypes.ValueAndStatus;
-	using global::CoDIA.Extension.Interfaces.Device;
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::CoDIA.Infrastructure;
 	using global::CoDIA.Infrastructure.Localization;
-	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Parameters.DataObject;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.GenXml.Infrastructure.Model;
 
 	/// <summary>
 	/// Help pane for the angled-bottom linearization page. It is referenced by name from the last

@@ -1,10 +1,6 @@
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.BasicTypes;
-using CoDIA.Extension.EDDDataTypes.InfoParameters;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.ValueParameters;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.VariableTypes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -9,9 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::System.Drawing;
 	using global::CoDIA.Infrastructure.Localization;
-	using global::CoDIA.Extension.Services.Language;
-	using global::CoDIA.Extension.Frameworks.BaseModules.ExceptionExtensions;
-	using global::CoDIA.Frameworks.DeviceApplicationModules.BaseExceptions;
 	using global::CoDIA.Infrastructure.Logging;
 	using global::CoDIA.BasicDataTypes;
 	using global::System.Threading;

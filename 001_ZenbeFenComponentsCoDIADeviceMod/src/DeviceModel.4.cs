@@ -4,8 +4,6 @@ using dyz = global::CoDIA.BasicDataTypes.CoDIAValue;
 using dtz = global::System.DateTime;
 
 using global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
-using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.PublishingManager;
-using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.TransactionMgmt;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// one page's text or order has to be made in the other as well, or the online and offline
     /// views will differ.
     /// </summary>
-    internal class Online_952_Record_SMR_FoamDetectedEventCategory_Helparea_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Online_952_Record_SMR_FoamDetectedEventCategory_Helparea_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
         /// <summary>
@@ -20,41 +20,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// help text and a separator line. The first block belongs to SMR_FoamDetectedEventClass_1
         /// and the second to SMR_FoamDetectedEventCategory_1.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The array length has to equal the number of rows filled in below. Adding a row
             // without raising the length throws IndexOutOfRangeException, and raising it without
             // filling the slot leaves a null element in the returned list.
-            CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[6];
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[6];
             // Heading rows use the Font(true, false, true, ...) flag set and body rows use
             // Font(false, false, false, ...). Keep that pattern so headings stay set apart from
             // the help text beneath them.
-            meLi[0] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_952XDiagnosticBehavior_952", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[0] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_952XDiagnosticBehavior_952", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventClass_1");
-            meLi[1] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[1] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventClass_1");
             // Separator row: the WizardEmptyLine resource with an empty id and the literal "\n*
             // *    *" as its text. The same row closes every block in these help areas.
-            meLi[2] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[2] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventClass_1");
             // The second block starts here, and from here on every row points at the category
             // parameter instead of the class parameter.
-            meLi[3] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XEventCategory_952XEventCategory_952", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[3] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XEventCategory_952XEventCategory_952", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventCategory_1");
-            meLi[4] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventCategoryX_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[4] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventCategoryX_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventCategory_1");
-            meLi[5] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[5] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventCategory_1");
             return meLi;
         }
@@ -67,12 +67,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// has to match that menu's name exactly, because the reference is resolved by name and not by
     /// type.
     /// </summary>
-    internal class Offline_NE107Configuration_462730563_872131673_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_NE107Configuration_462730563_872131673_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_NE107_EmbeddedModule_Menu_AutoGenerated")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_NE107_EmbeddedModule_Menu_AutoGenerated")
             };
         }
         #endregion
@@ -84,16 +84,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// names a menu defined in this file, so renaming one of those menus means updating its entry
     /// here too.
     /// </summary>
-    internal class Offline_NE107_EmbeddedModule_Menu_AutoGenerated_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_NE107_EmbeddedModule_Menu_AutoGenerated_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_168_Record_SMR_BuildUpEventDiagCategory_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_941_Record_SMR_AdjEventDiagEchoLost_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_942_Record_SMR_AdjEventDiagInSafetyDistance_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_952_Record_SMR_FoamDetectedEventCategory_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_168_Record_SMR_BuildUpEventDiagCategory_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_941_Record_SMR_AdjEventDiagEchoLost_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_942_Record_SMR_AdjEventDiagInSafetyDistance_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_952_Record_SMR_FoamDetectedEventCategory_1")
             };
         }
         #endregion
@@ -105,22 +105,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// category parameter with its help area in the second column. Moving the
     /// ColumnbreakMenuListItem changes which items end up in which column.
     /// </summary>
-    internal class Offline_168_Record_SMR_BuildUpEventDiagCategory_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_168_Record_SMR_BuildUpEventDiagCategory_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_BuildUpEventDiagClass_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_BuildUpEventDiagCategory_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_168_Record_SMR_BuildUpEventDiagCategory_Helparea_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_BuildUpEventDiagClass_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_BuildUpEventDiagCategory_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_168_Record_SMR_BuildUpEventDiagCategory_Helparea_1")
             };
         }
         #endregion
     }
     #endregion
     #region Menu : Offline_168_Record_SMR_BuildUpEventDiagCategory_Helparea_1
-    internal class Offline_168_Record_SMR_BuildUpEventDiagCategory_Helparea_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_168_Record_SMR_BuildUpEventDiagCategory_Helparea_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
         /// <summary>
@@ -128,34 +128,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// SMR_BuildUpEventDiagClass_1 and SMR_BuildUpEventDiagCategory_1. Row 0 passes the same id
         /// string as row 0 in the other help areas, and only the resource key differs.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The length of 6 has to match the number of rows filled in below.
-            CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[6];
-            meLi[0] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_168XDiagnosticBehavior_168", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[6];
+            meLi[0] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_168XDiagnosticBehavior_168", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_BuildUpEventDiagClass_1");
-            meLi[1] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[1] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_BuildUpEventDiagClass_1");
-            meLi[2] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[2] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_BuildUpEventDiagClass_1");
             // Start of the category block. Its rows point at the category parameter, not the class
             // parameter used above.
-            meLi[3] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XEventCategory_168XEventCategory_168", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[3] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XEventCategory_168XEventCategory_168", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_BuildUpEventDiagCategory_1");
-            meLi[4] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventCategoryX_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[4] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventCategoryX_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_BuildUpEventDiagCategory_1");
-            meLi[5] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[5] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_BuildUpEventDiagCategory_1");
             return meLi;
         }
@@ -167,43 +167,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// Settings page for this event. The left column holds SPV_RTCEventTimeIncorrectBehavior_1, and
     /// the help-area rows below are bound to that parameter as well.
     /// </summary>
-    internal class Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_RTCEventTimeIncorrectBehavior_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_AdjEventTimeIncorrectCategory_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_Helparea_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_RTCEventTimeIncorrectBehavior_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_AdjEventTimeIncorrectCategory_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_Helparea_1")
             };
         }
         #endregion
     }
     #endregion
     #region Menu : Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_Helparea_1
-    internal class Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_Helparea_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_436_Record_SPV_AdjEventTimeIncorrectCategory_Helparea_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
         /// <summary>
         /// Only the first block of three rows (heading, help text, separator) is built here, all
         /// bound to SPV_RTCEventTimeIncorrectBehavior_1.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The length of 3 has to match the rows filled in below. A fourth row needs a larger
             // array.
-            CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
-            meLi[0] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_436 XDiagnosticBehavior_436 ", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
+            meLi[0] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_436 XDiagnosticBehavior_436 ", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SPV_RTCEventTimeIncorrectBehavior_1");
-            meLi[1] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[1] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SPV_RTCEventTimeIncorrectBehavior_1");
-            meLi[2] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[2] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SPV_RTCEventTimeIncorrectBehavior_1");
             return meLi;
         }
@@ -215,22 +215,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// Settings page with LE_ErrorMode_1 in the left column and SMR_AdjEventDiagEchoLost_1 in the
     /// right column, followed by its help area.
     /// </summary>
-    internal class Offline_941_Record_SMR_AdjEventDiagEchoLost_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_941_Record_SMR_AdjEventDiagEchoLost_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_ErrorMode_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_AdjEventDiagEchoLost_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_941_Record_SMR_AdjEventDiagEchoLost_Helparea_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_ErrorMode_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_AdjEventDiagEchoLost_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_941_Record_SMR_AdjEventDiagEchoLost_Helparea_1")
             };
         }
         #endregion
     }
     #endregion
     #region Menu : Offline_941_Record_SMR_AdjEventDiagEchoLost_Helparea_1
-    internal class Offline_941_Record_SMR_AdjEventDiagEchoLost_Helparea_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_941_Record_SMR_AdjEventDiagEchoLost_Helparea_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
         /// <summary>
@@ -238,20 +238,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// place of the event-behaviour remark that the other help areas use, but passes the same
         /// id string.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The length of 3 has to match the rows filled in below.
-            CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
-            meLi[0] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_941XDiagnosticBehavior_941XDiagnosticBehavior_941", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
+            meLi[0] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_941XDiagnosticBehavior_941XDiagnosticBehavior_941", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.LE_ErrorMode_1");
-            meLi[1] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ErrorMode_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[1] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ErrorMode_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.LE_ErrorMode_1");
-            meLi[2] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[2] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.LE_ErrorMode_1");
             return meLi;
         }
@@ -262,14 +262,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>
     /// Two parameters separated by a column break, with no help-area item after them.
     /// </summary>
-    internal class Offline_942_Record_SMR_AdjEventDiagInSafetyDistance_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_942_Record_SMR_AdjEventDiagInSafetyDistance_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_InSafetyDistance_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_AdjEventDiagInSafetyDistance_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_InSafetyDistance_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_AdjEventDiagInSafetyDistance_1")
             };
         }
         #endregion
@@ -279,54 +279,54 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>
     /// Offline foam-detection settings page. Its help area is the menu defined directly below.
     /// </summary>
-    internal class Offline_952_Record_SMR_FoamDetectedEventCategory_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_952_Record_SMR_FoamDetectedEventCategory_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_FoamDetectedEventClass_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_FoamDetectedEventCategory_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_952_Record_SMR_FoamDetectedEventCategory_Helparea_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_FoamDetectedEventClass_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_FoamDetectedEventCategory_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_952_Record_SMR_FoamDetectedEventCategory_Helparea_1")
             };
         }
         #endregion
     }
     #endregion
     #region Menu : Offline_952_Record_SMR_FoamDetectedEventCategory_Helparea_1
-    internal class Offline_952_Record_SMR_FoamDetectedEventCategory_Helparea_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_952_Record_SMR_FoamDetectedEventCategory_Helparea_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
         /// <summary>
         /// The rows match the online foam-detection help area one for one. Keep both pages in step
         /// when editing either one.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The length of 6 has to match the rows filled in below.
-            CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[6];
-            meLi[0] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_952XDiagnosticBehavior_952", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] meLi=new  global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[6];
+            meLi[0] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XDiagnosticBehavior_952XDiagnosticBehavior_952", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventClass_1");
-            meLi[1] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[1] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventBehaviourWarningRemark_DigitalCommunication_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventClass_1");
-            meLi[2] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[2] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventClass_1");
-            meLi[3] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XEventCategory_952XEventCategory_952", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[3] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "XEventCategory_952XEventCategory_952", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventCategory_1");
-            meLi[4] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventCategoryX_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[4] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EventCategoryX_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventCategory_1");
-            meLi[5] = new  CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
-                new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
+            meLi[5] = new  global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"),
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true,
                     "Parameters.SMR_FoamDetectedEventCategory_1");
             return meLi;
         }
@@ -338,16 +338,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// Collects the five password menus in display order. Each entry is resolved by its full name,
     /// including the numeric parts, so those names have to be copied exactly.
     /// </summary>
-    internal class Online_AdditionalMenusDTM_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Online_AdditionalMenusDTM_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordDelete_428946691_1905661665_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHResetPassword_1036143230_1905661665_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordChange_1230038192_1905661665_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordEnter_1640380388_1905661665_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordDefine_2101205755_1905661665_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordDelete_428946691_1905661665_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHResetPassword_1036143230_1905661665_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordChange_1230038192_1905661665_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordEnter_1640380388_1905661665_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordDefine_2101205755_1905661665_1")
             };
         }
         #endregion
@@ -358,14 +358,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// Online root page: device image, then the commissioning hint group, then the online help
     /// area. It differs from the offline root page only in its last item.
     /// </summary>
-    internal class OnlineRootPageWithDeviceImage_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class OnlineRootPageWithDeviceImage_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem("Root_Image"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("DoNotShowAgainGroup"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("OnlineRootPageWithDeviceImage_HelpArea")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem("Root_Image"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("DoNotShowAgainGroup"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("OnlineRootPageWithDeviceImage_HelpArea")
             };
         }
         #endregion
@@ -375,14 +375,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>
     /// Offline counterpart of the online root page. Only the help area entry differs.
     /// </summary>
-    internal class OfflineRootPageWithDeviceImage_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class OfflineRootPageWithDeviceImage_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem("Root_Image"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("DoNotShowAgainGroup"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("OfflineRootPageWithDeviceImage_HelpArea")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem("Root_Image"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("DoNotShowAgainGroup"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("OfflineRootPageWithDeviceImage_HelpArea")
             };
         }
         #endregion
@@ -393,17 +393,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// Commissioning hint group: the hint text in the first column, then the commissioning method
     /// button and the Local_DoNotShowAgain_1 parameter in the second column.
     /// </summary>
-    internal class DoNotShowAgainGroup_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class DoNotShowAgainGroup_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Member
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
-                    new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "InfoWizard", "", "The commissioning for this device has not yet taken place. It is recommended to use the commissioning wizard.", "no description available"),
-                    new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Online_Commissioning20_Button",150,20),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_DoNotShowAgain_1")
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "InfoWizard", "", "The commissioning for this device has not yet taken place. It is recommended to use the commissioning wizard.", "no description available"),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Online_Commissioning20_Button",150,20),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_DoNotShowAgain_1")
             };
         }
         #endregion

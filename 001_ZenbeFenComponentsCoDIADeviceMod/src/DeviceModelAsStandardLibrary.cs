@@ -1,21 +1,11 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Attribute;
-using CoDIA.Extension.Frameworks.DataObjects.VisualComponents.Command;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.Qualifiers;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;   
-using CoDIA.Extension.Frameworks.DataObjects.Gui.Menu;
-using CoDIA.Extension.Frameworks.DataObjects.VisualComponents;
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Extension.EDDDataTypes.Variable;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Rule;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Diagnostics;
-using CoDIA.Extension.DataTypes.Legacy.Format;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Frameworks.DataObjects.VisualComponents.Gui.Common;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -4,11 +4,9 @@ using System.Xml.Serialization;
 
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.CodeDom;
 using CoDIA.Services;
 using CoDIA.Extension.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.DevDescSource;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.DataTypes;
@@ -17,11 +15,6 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Context;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Application;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Client;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Communication;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

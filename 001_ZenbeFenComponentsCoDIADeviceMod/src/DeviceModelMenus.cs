@@ -1,6 +1,7 @@
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using System.Drawing;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

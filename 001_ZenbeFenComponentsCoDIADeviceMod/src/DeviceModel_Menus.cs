@@ -3,27 +3,18 @@ using System.Linq;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.Images;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Services.FactoryInterfaces;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.Service;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menu;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menu.HierarchyEntries;
-using CoDIA.Extension.Simulation;
-using CoDIA.Extension.Simulation.InstrumentSimulator;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.Service;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.DesignerTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Messages;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Console;
 using CoDIA.BasicDataTypes;
 
 
@@ -32,21 +23,7 @@ using CoDIA.BasicDataTypes;
 
 
 
-using CoSActuatorCmds = CoDIA.Extension.PA.DataTypes.CoSActuatorCmds;
-using FunctionBlockParameterManagement = CoDIA.Extension.PA.FunctionBlockParameterManagement.FunctionBlockParameterManagement;
-using DataChangeLock = CoDIA.Extension.PA.FunctionBlockParameterManagement.DataChangeLock;
-using SystemFunctions = CoDIA.Extension.SystemFunctions.SystemFunctions;
-using CoDIA.Extension.Audit;
-using EDDSafetyFirstAuditHelper = CoDIA.Extension.EDDAuditHelper.EDDSafetyFirstAuditHelper;
-using IEDDSafetyFirstAuditHelper = CoDIA.Extension.EDDAuditHelper.IEDDSafetyFirstAuditHelper;
-using IEDDVariableBase = CoDIA.Extension.EDDAuditHelper.IEDDVariableBase;
-using IEDDVariable = CoDIA.Extension.EDDAuditHelper.IEDDVariable;
-using IEDDDeviceVariableBase = CoDIA.Extension.EDDAuditHelper.IEDDDeviceVariableBase;
-using IEDDDeviceVariable = CoDIA.Extension.EDDAuditHelper.IEDDDeviceVariable;
-using IEDDLocalVariableBase = CoDIA.Extension.EDDAuditHelper.IEDDLocalVariableBase;
-using IEDDLocalVariable = CoDIA.Extension.EDDAuditHelper.IEDDLocalVariable;
 
-using ZenbeFen.Components.CoDIA.CoDIADataWrapper;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -5,7 +5,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.MethodCall;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;

@@ -2,24 +2,11 @@ using System;
 using CoDIA.Extension.DataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Services.Metadata.FieldPropertiesService;
-using CoDIA.Extension.Services.Metadata.RulesService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
-using CoDIA.Services.Metadata.FieldPropertiesService;
-using CoDIA.Services.Metadata.RulesService;
-using CoDIA.Services.Metadata.SerialDatabaseService;
-using CoDIA.Services.Metadata.SignalStatusService;
-using CoDIA.Services.Metadata.StringsService;
-using CoDIA.Services.Metadata.UnitsService;
-using CoDIA.Services.Metadata.VariablesService;
-using CoDIA.Services.Metadata.TagsService;
 
-using CoDIA.Infrastructure.TimedExecution;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.ParameterBlocks;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleBase;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 

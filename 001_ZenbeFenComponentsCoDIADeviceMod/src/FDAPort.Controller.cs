@@ -1,6 +1,5 @@
 using System;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;

@@ -1,20 +1,10 @@
-using ZenbeFen.MSRComSDK.Communication;
 
-using CoDIA.Extension.DataTypes.ProcessValue;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.PreDefinedValues;
-using CoDIA.Extension.EDDDataTypes.RefDataTypes;
-using CoDIA.Extension.EDDDataTypes.Visitors;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DialogObjects;
-using CoDIA.Extension.Frameworks.DtmData;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectProviders;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectProviders.Communication;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Visitors;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Services;
 using CoDIA.Infrastructure;

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Infrastructure.Logging;
     using System;

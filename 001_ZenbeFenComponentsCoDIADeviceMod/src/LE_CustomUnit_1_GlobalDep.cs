@@ -1,17 +1,11 @@
 using System;
-using CoDIA.Accessibility.AccessibilityServices;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Enums;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Services.FidldbusDSApplicationModule;
-using CoDIA.Extension.Services.PlantIntegrationServices;
-using CoDIA.Infrastructure.Events;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.FeatureManagement;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -3,15 +3,10 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Parameter;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectValues;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Services.ServiceMessages.RequestMessages;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Services.ServiceMessages.Events;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     #region (LE_EchoLevel1)

@@ -3,10 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsDictionary;
-    using global::CoDIA.Extension.Frameworks.BaseModules.Builders;
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Implementation.ServiceModules;
     using global::CoDIA.Infrastructure.Logging;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -2,12 +2,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.CoDIA.LanguageResources;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Attributes.DTM;
-using ZenbeFen.Components.CoDIA.Extension.Util;
-using CoDIA.Extension.Services.Misc;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Attributes.Device;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 

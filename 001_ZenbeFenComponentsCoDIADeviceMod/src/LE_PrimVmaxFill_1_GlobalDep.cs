@@ -1,12 +1,9 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Config;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Properties;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.DataObjects;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

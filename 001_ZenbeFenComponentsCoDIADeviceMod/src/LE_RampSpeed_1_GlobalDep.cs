@@ -1,6 +1,5 @@
 using System.Diagnostics;
 
-using ZenbeFen.Components.CoDIA.DeviceApplicationService;
 
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
@@ -8,60 +7,22 @@ using CoDIA.Infrastructure.Logging;
 
 
 using CoDIA.BasicDataTypes;
-using CoDIA.Services.Communication.Dynamic;
-using CoDIA.Services.Communication;
-using CoDIA.Services.Communication.DataSupplyService;
-using CoDIA.Services.Communication.Exceptions;
-using CoDIA.Services.Communication.Helpers;
-using CoDIA.Services.OnlineServices;
 
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Contativ.Service;
-using CoDIA.Extension.EDDDataTypes.Contativ.Dynamic;
-using CoDIA.Extension.EDDDataTypes.Contativ.Device;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.Communication;
-using CoDIA.Extension.Services.Communication.ApplicationConditionService;
-using CoDIA.Extension.Services.Communication.ApplicationConditionService.Exceptions;
-using CoDIA.Extension.Services.Communication.Exceptions;
-using CoDIA.Extension.Services.Security;
-using CoDIA.Extension.Services.Logging;
 
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Base;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Base;
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Interactive;
-using CoDIA.Extension.Frameworks.DataObjects.Interactive.Notification;
-using CoDIA.Extension.Frameworks.DataObjects.ImplementationInfo;
-using CoDIA.Extension.Frameworks.DataObjects.StorageObject;
-using CoDIA.Extension.Frameworks.DataObjects.Collection;
-using CoDIA.Extension.Frameworks.DataObjects.Operation;
 
 using CoDIA.Extension.Frameworks.DeviceApplicationModules;
 
-using CoDIA.Extension.Interfaces.Base;
-using CoDIA.Extension.Interfaces.Services.Interactive;
-using CoDIA.Extension.Interfaces.Services.Communication;
-using CoDIA.Extension.Interfaces.Services.Operative;
-using CoDIA.Extension.Interfaces.Services.Operative.ProcessingPipelineData;
-using CoDIA.Extension.Interfaces.Services;
-using CoDIA.Extension.Interfaces.Services.ApplicationCondition;
-using CoDIA.Extension.Interfaces.Services.DataObject;
-using CoDIA.Extension.Interfaces.Services.Localization;
-using CoDIA.Extension.Interfaces.Services.Logging;
-using CoDIA.Extension.Interfaces.Services.Security;
-using CoDIA.Extension.Interfaces.Services.ServiceFactory;
-using CoDIA.Extension.Interfaces.Frameworks.StorageOject;
-using CoDIA.Extension.Interfaces.Frameworks.Collection.StorageObject;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

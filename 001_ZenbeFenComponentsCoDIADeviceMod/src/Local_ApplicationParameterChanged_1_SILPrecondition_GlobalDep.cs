@@ -1,23 +1,12 @@
-using CoDIA.Extension.DataTypes.BasicTypes;
-using CoDIA.Extension.DataTypes.Compounds;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes.Base.Channel;
-using CoDIA.Extension.Frameworks.DataObjects.Base;
-using CoDIA.Extension.Frameworks.DataObjects.Base.Compounds;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Device;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Services.DynPropsUIs.Default;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
 using System.Windows.Forms;
-using CoDIA.Services.Models.ApplicationDataModel;
-using CoDIA.Services.Models.ApplicationDataModel.DataModel;
-using CoDIA.Services.Images.Default;
-using CoDIA.Extension.Frameworks.DataObjects.Device.CDI;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

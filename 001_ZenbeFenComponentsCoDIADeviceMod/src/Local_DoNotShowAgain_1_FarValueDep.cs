@@ -1,15 +1,9 @@
-using ZenbeFen.Components.CoDIA.Extension.Util;
-using ZenbeFen.Components.CoDIA.LanguageResources;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Attributes.Device;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Attributes.DTM;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Services.Misc;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,16 +1,9 @@
-using CoDIA.Extension.Frameworks.DataObjects.Events;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.BasicDataTypes;
-using CoDIA.DataObjects.DataTypes;
-using CoDIA.DataObjects.DataValues;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEvents;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using ZenbeFen.Components.CoDIA.DeviceModel.Shared;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

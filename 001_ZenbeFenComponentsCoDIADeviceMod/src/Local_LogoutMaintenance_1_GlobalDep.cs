@@ -1,14 +1,10 @@
-using ZenbeFen.Components.CoDIA.DeviceModel.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
-using CoDIA.Forms.UIPattern;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Frameworks.DataObjects.Utilities;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,4 +1,3 @@
-using CoDIA.Extension.Frameworks.DataObjects.Device;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;

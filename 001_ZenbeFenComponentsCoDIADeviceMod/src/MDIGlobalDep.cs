@@ -1,23 +1,9 @@
-using CoDIA.Extension.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Modules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Modules.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Logging;
-using CoDIA.Extension.Services.Interfaces;
-using CoDIA.Infrastructure.Factories.Interfaces;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.ModuleManagement.GlobalParameterCache;
-using CoDIA.Infrastructure.ModuleManagement.HelperClass;
-using CoDIA.Infrastructure.ModuleManagement.HelperClass.Interfaces;
-using CoDIA.Infrastructure.Services.Container;
-using CoDIA.Infrastructure.Services.Container.Interfaces;
-using CoDIA.Services.Interfaces.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

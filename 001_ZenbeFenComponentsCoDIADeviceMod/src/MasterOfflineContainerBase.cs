@@ -1,29 +1,9 @@
-using CoDIA.Extension.DataTypes.BasicTypes;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes.Base.Channel;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.CommunicationManager.OfflineManagerInterfaces.Context;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.CommunicationManager.OnlineManagerInterfaces.Context;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.CommonCommunicationManagerInterfaces.OfflineManagerInterfaces.Context;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.OfflineSessionFactoryModule.Contexts;
-using CoDIA.Extension.Frameworks.DataObjects.Base;
-using CoDIA.Extension.Frameworks.DataObjects.Base.Compounds;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Device;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Infrastructure.EventArguments;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Services.Communication.Common;
-using CoDIA.Services.Communication.Common.Interfaces;
-using CoDIA.Services.Communication.Common.Message.Interfaces;
-using CoDIA.Services.Communication.Common.Message.Service.BytePayloadReader;
-using CoDIA.Services.Communication.Common.Message.Service.TypedPayloadReader;
-using CoDIA.Services.Models.ApplicationDataModel;
-using CoDIA.Services.Models.ApplicationDataModel.DataModel;
-using CoDIA.Services.Communication.Common.Message.Out;
-using CoDIA.Services.Communication.Common.Message.Out.Default;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Contexts;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (o1.Value != 33080)
 			{
 				// Medium Type is not Solid
-				me.Path = (new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Liquid_D_L_EDD.svg"));
+				me.Path = (new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Liquid_D_L_EDD.svg"));
 			}
 
             Log.Debug(this, "Dependency:IsMediumTypeSolid started to change image path of page MeasurementAdjustmentUnits_1353730953_989625503_1");
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (o1.Value == 33080)
 			{
 				// Medium Type is Solid
-				me.Path = (new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Solid_D_L_EDD.svg"));
+				me.Path = (new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Solid_D_L_EDD.svg"));
 			}
 
 			// Reports the Path change each pass even when the medium type is unchanged.

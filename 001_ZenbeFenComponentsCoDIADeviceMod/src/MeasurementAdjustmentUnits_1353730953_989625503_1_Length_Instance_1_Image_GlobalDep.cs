@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (o1.Value != 33080)
 			{
 				// Medium Type is not Solid
-				me.Path = (new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Liquid_Distance.svg"));
+				me.Path = (new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Liquid_Distance.svg"));
 			}
 
             Log.Debug(this, "Dependency:IsMediumTypeSolid started to change image path of page MeasurementAdjustmentUnits_1353730953_989625503_1_Length_Instance_1");
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (o1.Value == 33080)
 			{
 				// Medium Type is Solid
-				me.Path = (new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Solid_Distance.svg"));
+				me.Path = (new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Solid_Distance.svg"));
 			}
 
 			calcInfo.CheckAttribute(me, "Path");

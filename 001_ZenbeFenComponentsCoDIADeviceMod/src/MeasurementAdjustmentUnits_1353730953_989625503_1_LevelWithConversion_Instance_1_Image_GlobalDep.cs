@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (o1.Value != 33080)
 			{
 				// Medium Type is not Solid
-				me.Path = (new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Liquid_Level.svg"));
+				me.Path = (new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Liquid_Level.svg"));
 			}
 
             Log.Debug(this, "Dependency:IsMediumTypeSolid started to change image path of page MeasurementAdjustmentUnits_1353730953_989625503_1_LevelWithConversion_Instance_1");
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (o1.Value == 33080)
 			{
 				// Medium Type is Solid
-				me.Path = (new CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Solid_Level.svg"));
+				me.Path = (new global::CoDIA.BasicDataTypes.LocalizedImageValue("ImageResources", "2_1_Solid_Level.svg"));
 			}
 
 			calcInfo.CheckAttribute(me, "Path");

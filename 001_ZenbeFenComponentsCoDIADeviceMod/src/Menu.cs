@@ -2,18 +2,11 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjectServices;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Assistant;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.AttributeValues;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Attributes;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Mime;
-using CoDIA.Infrastructure.Records;
-using CoDIA.Infrastructure.TypeConversion;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

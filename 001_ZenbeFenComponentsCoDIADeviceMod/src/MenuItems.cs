@@ -1,12 +1,10 @@
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.SiteTypeDefinitions;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
 
 using System.Drawing;
-using CoDIA.Extension.EDDDataTypes.SiteTypeDefinitions.ImageProperties;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

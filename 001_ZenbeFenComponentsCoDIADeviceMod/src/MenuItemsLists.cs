@@ -4,12 +4,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     using global::CoDIA;
     using global::CoDIA.Services;
-    using global::CoDIA.DataObjects;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.Services;
-    using global::CoDIA.Services.Parameter;
-    using global::CoDIA.Extension.Services.Parameter;
 
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;

@@ -1,11 +1,8 @@
 using System.Drawing;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.MenuPathLists;
-using CoDIA.Extension.EDDDataTypes.Values;
-using CoDIA.Extension.Frameworks.DataObjects.BaseDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Modules.TypeIdentification;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Localization;
 

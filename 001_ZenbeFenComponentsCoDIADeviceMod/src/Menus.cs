@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using global::CoDIA.Services;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.EDDDataTypes.ListElement;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;

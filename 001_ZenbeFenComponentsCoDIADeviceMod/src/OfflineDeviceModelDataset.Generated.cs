@@ -1,8 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.PropertyProviders;
-using CoDIA.Extension.Interfaces.BasicDataTypes.BasicDataTypes.Enumerations;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.EDDDataTypes.EDDDataTypes.Enumerations;
 using CoDIA.Extension.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,14 +1,10 @@
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Interfaces.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.CodeDom;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataComponents.ListComponents;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.GraphComponents;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataComponents;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,14 +1,11 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ComponentException = CoDIA.Infrastructure.ComponentException;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Exception;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.LocalUiDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    /// <summary>

@@ -8,11 +8,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
   internal class Offline_Compare_MENU_MenuItemsList : IEDDMenuItemsListProvider {
     #region IEDDMenuItemsListProvider Members
 
-    public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
       // The string names a menu, not a class, so it must match the menu name exactly or the link
       // finds nothing.
-      return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-      new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Additional_Function")
+      return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+      new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Additional_Function")
       };
     }
 

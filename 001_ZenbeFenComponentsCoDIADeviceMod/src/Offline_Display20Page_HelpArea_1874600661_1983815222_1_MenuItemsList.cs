@@ -1,10 +1,8 @@
 using System;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
-using CoDIA.Infrastructure.CollectionExtensions;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {

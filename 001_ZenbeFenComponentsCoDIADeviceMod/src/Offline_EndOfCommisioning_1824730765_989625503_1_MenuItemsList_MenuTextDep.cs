@@ -1,24 +1,10 @@
 using System;
-using CoDIA.Device.CommAPI;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ModuleHandling;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
 using CoDIA.Extension.Frameworks.DataObjects; 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.ReferenceListObjectHandling;
-using CoDIA.Extension.Services.Frameworks.EDDInformation;
-using CoDIA.Extension.Services.Frameworks.DeviceModelInformation;
-using CoDIA.Extension.Services.Frameworks.EDDManager;
-using CoDIA.Extension.Services.Frameworks.EDDWrapper;
-using CoDIA.Extension.Services.Frameworks.Logbook;
-using CoDIA.Frameworks.Interfaces.DeviceApplicationModules.ModuleHandling;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Labels;
-using CoDIA.Extension.Services.Frameworks.Resources;
-using ZenbeFen.Components.CoDIA.EDDValidationAddOn;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

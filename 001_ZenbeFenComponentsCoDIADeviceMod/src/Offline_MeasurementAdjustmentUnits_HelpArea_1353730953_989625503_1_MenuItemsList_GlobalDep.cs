@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			//-----L1---------------------------------------------------
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject o1 = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject o1 = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 			// Mirrors the online rule: item 6 is never printed, and its indices must match the
 			// offline menu layout.
 			o1.SetItemPrintability(6,false);

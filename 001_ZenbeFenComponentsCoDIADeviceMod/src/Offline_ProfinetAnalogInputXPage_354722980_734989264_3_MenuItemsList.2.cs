@@ -3,19 +3,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -50,19 +43,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -110,19 +96,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -152,19 +131,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -200,19 +172,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -240,19 +205,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -285,19 +243,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -325,19 +276,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -369,19 +313,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -410,19 +347,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -453,19 +383,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -493,19 +416,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -536,19 +452,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -576,19 +485,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -622,19 +524,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -662,19 +557,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
@@ -707,19 +595,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169
@@ -747,19 +628,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.ComponentModel;
     using System.Drawing;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Converters;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension;
     using global::CoDIA.Services;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Extension.EDDDataTypes.Components;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Events;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.Parameter;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Invoke;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #pragma warning disable 169

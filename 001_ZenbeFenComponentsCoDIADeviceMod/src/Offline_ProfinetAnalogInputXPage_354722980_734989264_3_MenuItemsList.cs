@@ -30,6 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
+#if SECOND_COPY // second copy of Offline_ProfinetAnalogInputXPage_354722980_734989264_3_MenuItemsList (built from the .2.cs file)
     /// <summary>
     /// Channel 3 page. The selector is Selectable, and the page is followed by its help area.
     /// </summary>
@@ -40,4 +41,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[2]{new ParameterMenuListItem(ParameterAttribute.None, MenuListItemAttribute.Selectable, "AIPNI_InputSelector_3"), new MenuMenuListItem("Offline_ProfinetAnalogInputXPage_HelpArea_354722980_734989264_3")};
         }
     }
+#endif
 }

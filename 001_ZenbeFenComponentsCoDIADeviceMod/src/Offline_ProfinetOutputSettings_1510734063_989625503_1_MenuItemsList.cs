@@ -1,37 +1,14 @@
 using System.Drawing;
 using CoDIA.Infrastructure;
 using CoDIA.Services;
-using CoDIA.Infrastructure.Authority;
-using CoDIA.Infrastructure.Helpers;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Monitoring;
-using CoDIA.Infrastructure.Settings;
-using CoDIA.Infrastructure.Threading;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.EDDDataTypes.DataTypes;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.ParameterTypes;
-using CoDIA.Extension.Collections;
-using CoDIA.Extension.Data.EDD;
-using CoDIA.Extension.EDDDataTypes.DeviceModel;
-using CoDIA.Extension.EDDDataTypes.MethodConfiguration;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.Adapters;
-using CoDIA.Extension.EDDDataTypes.DataConversion;
-using CoDIA.Extension.DataValues;
-using CoDIA.Extension.Frameworks.DataObjects.Data.EDD;
-using CoDIA.Extension.Frameworks.DataObjects.Utilities;
-using CoDIA.Extension.Frameworks.DataObjects.Resources;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Utilities;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Menus;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Methods;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Methods.Wizards;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Methods.Wizards.Workflow;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Customizations;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

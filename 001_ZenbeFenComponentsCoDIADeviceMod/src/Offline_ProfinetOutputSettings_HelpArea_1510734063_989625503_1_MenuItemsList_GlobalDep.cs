@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			//-----L1---------------------------------------------------
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject o1 = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject o1 = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 			// Same index as the online rule, so both menus must keep the image at position 23.
 			o1.SetItemPrintability(23,false);
 		}

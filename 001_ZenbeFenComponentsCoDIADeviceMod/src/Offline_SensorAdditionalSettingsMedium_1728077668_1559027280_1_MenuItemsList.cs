@@ -1,19 +1,8 @@
-using CoDIA.Infrastructure.Injection;
-using CoDIA.Extension.Frameworks.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataTypes.EDDItem;
-using CoDIA.Extension.Frameworks.EDDDataTypes.EDDMethod;
-using CoDIA.Extension.Frameworks.EDDDataTypes.EDDDocumentation;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectManagers.DeviceIdentifier;
-using CoDIA.Extension.Frameworks.PrimitiveTypes.Comparer;
-using CoDIA.Extension.Frameworks.EDDDataTypes.CallListType;
-using CoDIA.Extension.Frameworks.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.EDDDataTypes.ServiceSignal;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Infrastructure.CollectionExtensions;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

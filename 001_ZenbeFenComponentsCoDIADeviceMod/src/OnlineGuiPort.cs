@@ -1,30 +1,15 @@
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Extension.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.DataCommons;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
-using CoDIA.Services.Application.Installation.InstallationService;
-using CoDIA.Extension.Services.Application.Controlling.ParameterService;
-using CoDIA.Extension.Services.Application.Administration.OperationPhaseService;
-using CoDIA.Extension.Services.Application.Diagnosis.DiagnosisService;
-using CoDIA.Extension.Services.Application.Diagnosis.ComponentManagementService;
-using CoDIA.Extension.Services.Application.Services.ProxyService;
-using CoDIA.Extension.Services.Application.Controlling.ManualControlService;
-using CoDIA.Extension.Services.Application.Administration.DeviceAdministrationService;
-using CoDIA.Extension.Services.Application.Administration.GdeviceResourceService;
-using CoDIA.Extension.Services.Application.Administration.LocalUserDbService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
-using CoDIA.Services.Application.Diagnosis.DiagnosisService;
-using CoDIA.Services.Application.Services.ProxyService;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CoDIA.Extension.Frameworks.DataObjects.DataCommons.DeviceModel2;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;

@@ -1,10 +1,7 @@
 using System.Drawing;
-using ZenbeFen.EDDCreatorTools;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
-using EDDOptionManager = CoDIA.Extension.Interfaces.Utility.EDDOptimization.EDDOptimizationManager;
-using EDDDataObjectProvider = CoDIA.Services.EDDDataObject.EDDDataObjectProvider;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

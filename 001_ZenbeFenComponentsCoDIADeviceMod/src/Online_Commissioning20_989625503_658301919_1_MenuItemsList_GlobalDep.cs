@@ -1,19 +1,10 @@
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.DataTypes;
-using CoDIA.Extension.Interfaces.Frameworks.Builders;
-using CoDIA.Extension.Frameworks.DataObjects.GraphicTypes;
-using CoDIA.Extension.DataTypes.GraphicTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Adopters;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Interfaces.Frameworks;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDValueObjects;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Frameworks.Adopters;
-using CoDIA.Extension.Interfaces.Infrastructure.Live;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Components.CoDIA.WrappingLogic;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel  
 {

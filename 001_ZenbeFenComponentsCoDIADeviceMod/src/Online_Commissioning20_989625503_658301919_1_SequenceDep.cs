@@ -1,6 +1,5 @@
 using System;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.Frameworks.BaseDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

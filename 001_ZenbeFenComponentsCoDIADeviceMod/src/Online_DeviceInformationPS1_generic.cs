@@ -3,16 +3,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.GenericConditionTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.DataTypes.Constraints;
-    using global::CoDIA.Extension.EDDDataTypes.Enumerations;
-    using global::CoDIA.Extension.EDDDataTypes.MethodCommunicationDataTypes;
-    using global::CoDIA.Extension.DataTypes.UnitRelations;
-    using global::CoDIA.Extension.DataTypes.UnitRelations.UnitList;
-    using global::CoDIA.Extension.EDDDataTypes.ReferenceType;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     #region DataObjects

@@ -1,15 +1,9 @@
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.DataTypes.MenuItems;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes.Operation;
-using CoDIA.Extension.DataTypes.Security;
-using CoDIA.Extension.DataTypes.ReadOnly;
-using CoDIA.Extension.DataTypes.ObjectControl;
-using CoDIA.Extension.DataTypes.Information;
 using CoDIA.Extension.Frameworks.DataObjects;
 using System.Drawing.Drawing2D;
 

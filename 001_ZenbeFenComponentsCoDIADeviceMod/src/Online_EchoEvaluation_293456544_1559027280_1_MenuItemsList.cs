@@ -1,16 +1,9 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Filter;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Extension;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterReference;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterReference.IOMapping;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Visitor;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

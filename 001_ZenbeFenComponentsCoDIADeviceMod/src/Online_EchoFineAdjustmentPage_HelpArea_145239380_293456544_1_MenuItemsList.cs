@@ -3,7 +3,6 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Collections;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

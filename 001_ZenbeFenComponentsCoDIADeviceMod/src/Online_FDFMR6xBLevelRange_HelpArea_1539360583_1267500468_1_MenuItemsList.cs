@@ -4,12 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDD;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsWithChildren.Button;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsWithChildren.Menu;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsWithChildren.MethodInvocation;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectsWithChildren.Parameter;
     using global::CoDIA.Infrastructure.Localization;
     using System.Windows.Forms;
     using System.Drawing;

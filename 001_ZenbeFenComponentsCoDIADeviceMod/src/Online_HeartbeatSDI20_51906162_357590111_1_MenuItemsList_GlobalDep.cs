@@ -2,11 +2,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.BasicDataTypes;
-	using global::CoDIA.Infrastructure.Expressions;
-	using global::CoDIA.Infrastructure.Expressions.Variables;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Infrastructure.Logging;
-	using global::CoDIA.Infrastructure.Value;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

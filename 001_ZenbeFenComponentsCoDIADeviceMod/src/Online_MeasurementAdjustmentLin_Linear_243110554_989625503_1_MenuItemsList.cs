@@ -1,23 +1,11 @@
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ChartObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Publishing;
-using CoDIA.Extension.EDDDataTypes.RangeData;
 using CoDIA.Services;
-using CoDIA.Services.EntityFactories.DataObjects;
 using CoDIA.Services.Extension;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Model;
-using CoDIA.Infrastructure.Utilities;
-using CoDIA.Extension.EDDDataTypes.ComplexDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.BasicDataTypes;
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ControlModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.PublishingModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RangeDataModules;
-using CoDIA.Application.BaseModules.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
  namespace ZenbeFen.Components.CoDIA.DeviceModel
     {

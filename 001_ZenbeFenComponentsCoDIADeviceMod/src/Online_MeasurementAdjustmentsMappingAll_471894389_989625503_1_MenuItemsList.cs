@@ -1,20 +1,10 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.DataObjectTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Services;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Localization.Expressions;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ObjectOutput;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Localization.Expressions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services.Expressions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services.Properties;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services.PropertyApplications;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services.DataObjectReference;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services.DataObjectReference.Expressions;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	/// <summary>

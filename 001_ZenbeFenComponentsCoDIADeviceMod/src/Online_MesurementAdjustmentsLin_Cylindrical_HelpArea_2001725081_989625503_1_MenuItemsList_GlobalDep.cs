@@ -2,18 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.Constants;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.PhysicalQuantities;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Infrastructure.Exceptions;
-using CoDIA.Extension.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Configuration;
 using CoDIA.Infrastructure;
-using CoDIA.Extension.Infrastructure;
-using CoDIA.Frameworks.DataObjects.Constants;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

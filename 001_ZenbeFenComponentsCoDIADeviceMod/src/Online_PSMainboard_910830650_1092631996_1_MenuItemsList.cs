@@ -1,8 +1,5 @@
-using ZenbeFen.EDDCreatorTools;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using EDDOptionManager = CoDIA.Extension.Interfaces.Utility.EDDOptimization.EDDOptimizationManager;
-using EDDDataObjectProvider = CoDIA.Services.EDDDataObject.EDDDataObjectProvider;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,6 +1,7 @@
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.BasicDataTypes;
 using System.Drawing;
 using CoDIA.Infrastructure.Localization;

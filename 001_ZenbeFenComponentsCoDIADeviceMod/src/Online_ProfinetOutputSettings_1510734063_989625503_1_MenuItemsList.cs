@@ -1,5 +1,6 @@
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;

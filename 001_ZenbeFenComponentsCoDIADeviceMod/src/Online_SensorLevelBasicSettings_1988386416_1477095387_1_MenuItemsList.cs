@@ -1,10 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.BasicDataTypes;
-	using global::CoDIA.Infrastructure.Instrumentation;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Interfaces.DataObjects;
 	using global::CoDIA.Infrastructure.Localization;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	

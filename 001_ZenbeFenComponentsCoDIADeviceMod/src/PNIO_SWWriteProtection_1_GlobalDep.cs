@@ -1,6 +1,5 @@
 using CoDIA.Infrastructure.Logging;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

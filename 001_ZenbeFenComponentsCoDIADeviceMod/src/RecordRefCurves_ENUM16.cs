@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DC.Enums;
     using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>

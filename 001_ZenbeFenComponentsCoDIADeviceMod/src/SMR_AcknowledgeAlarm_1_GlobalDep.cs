@@ -1,15 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.FunctionModel;
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using CoDIA.Infrastructure.Logging;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Infrastructure.Logging;
 
 
 	/// <summary>

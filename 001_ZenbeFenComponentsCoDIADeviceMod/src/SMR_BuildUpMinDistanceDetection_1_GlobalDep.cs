@@ -1,8 +1,6 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SelfDescribingParameterNamespace;
-using CoDIA.Extension.Frameworks.DataObjects.CommunicationLog;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
 	

@@ -3,10 +3,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.HierarchicalList;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.List;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.ApplicationModules;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Infrastructure.Logging;
 

@@ -6,13 +6,8 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Framework;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Services.Interfaces;
-using CoDIA.Extension.PropertyListConverters.DataTypes;
 
 using ZenbeFen.Components.CoDIA.DeviceModel;
 

@@ -5,7 +5,6 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Services.Enumerations;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 // concrete extension assemblies
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

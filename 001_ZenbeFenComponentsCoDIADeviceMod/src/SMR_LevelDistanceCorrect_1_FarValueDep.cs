@@ -8,11 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.RuleEvaluationReason;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceCommunicationModule;
-using CoDIA.Frameworks.DeviceApplicationModules.BusinessLogicModule;
-using CoDIA.Extension.Frameworks.DataTypes.CommunicationLogModel;
 
 
 #endregion

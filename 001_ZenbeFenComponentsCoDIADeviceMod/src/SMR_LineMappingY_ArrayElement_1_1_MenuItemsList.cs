@@ -1,19 +1,12 @@
 using System;
 
-using CoDIA.Extension.Interfaces.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.DataTypes.TypeDef;
-using CoDIA.Extension.Interfaces.AssemblyWorkers;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.VariablesType;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Enums;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.TextMessage;
-    using global::CoDIA.Infrastructure.Util.Enum;
 
 /// <summary>
 /// This class has no fields and no constructor logic, so any instance is interchangeable with

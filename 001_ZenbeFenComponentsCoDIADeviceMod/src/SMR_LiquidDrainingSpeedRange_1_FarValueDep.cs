@@ -1,46 +1,13 @@
 #region Using Directives
 
 using System;
-using CoDIA.Data;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DynamicDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.GlobalManagerObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.GlobalManagerObjects.Channel;
-using CoDIA.Extension.Frameworks.EDDDataObjects.GlobalManagerObjects.Device;
-using CoDIA.Extension.Frameworks.EDDDataObjects.GlobalManagerObjects.Function;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.Companions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.Companions.DataRelation;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.Labels;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.Lists;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.Relations;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.References;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ViewTreeObjects;
-using CoDIA.Extension.Frameworks.EditorObjects;
-using CoDIA.Extension.Frameworks.EditorObjects.DefaultEditors.ColumnLayout;
-using CoDIA.Extension.Frameworks.EditorObjects.DefaultEditors.DownloadEditor;
-using CoDIA.Extension.Frameworks.EditorObjects.DefaultEditors.Flash;
-using CoDIA.Extension.Frameworks.EditorObjects.DefaultEditors.LabeledMembers;
-using CoDIA.Extension.Frameworks.EditorObjects.DefaultEditors.StartPage;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Metadata.Frames;
-using CoDIA.Extension.Frameworks.EditorObjects.DefaultEditors.UserTexts;
-using CoDIA.Extension.Frameworks.PluginStates;
-using CoDIA.Extension.Frameworks.PluginStates.DialogStates;
-using CoDIA.Extension.Frameworks.Serializer.MetadataSerializer;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Generic;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Infrastructure;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.COM;
-using CoDIA.Extension.Services.Frameworks.Localization;
-using CoDIA.Extension.Services.Frameworks.PluginNotification;
-using CoDIA.Extension.Services.Frameworks.Serializer;
-using CoDIA.Extension.Services.Logging;
 using CoDIA.Infrastructure;
-using HartCommand;
 #endregion
 #region Code
 namespace ZenbeFen.Components.CoDIA.DeviceModel

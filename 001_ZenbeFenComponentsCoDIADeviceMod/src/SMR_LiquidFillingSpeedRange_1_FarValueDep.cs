@@ -4,8 +4,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Device;
-using CoDIA.Extension.EDD12DataTypes;
 
 /// <summary>
 /// <para>DD Item type: Dependency</para>

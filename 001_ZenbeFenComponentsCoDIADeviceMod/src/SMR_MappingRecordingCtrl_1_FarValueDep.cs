@@ -1,27 +1,10 @@
-using CoDIA.Extension.Frameworks.DataObjects.Events;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.BasicDataTypes;
-using CoDIA.DataObjects.DataTypes;
-using CoDIA.DataObjects.DataValues;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEvents;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.DataObjects.DataTypes.CustomDataTypes;
-using CoDIA.DataObjects.DataValues.CustomDataValues;
-using CoDIA.Extension.BasicDataTypes.FFT.Serialization;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Availability;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataSet;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.RuntimeActions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEvents.EventNotifications;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEvents.EventSuppressionHandlers;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Validity;
 using CoDIA.Infrastructure.Logging;
-using ZenbeFen.Components.CoDIA.DeviceModel.Shared;
-using CoDIA.Extension.BasicDataTypes.Dip.Serialization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

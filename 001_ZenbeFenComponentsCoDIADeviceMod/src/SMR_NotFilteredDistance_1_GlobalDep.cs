@@ -6,11 +6,8 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Services;
-using CoDIA.Services.Logging;
-using CoDIA.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Services.Device;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

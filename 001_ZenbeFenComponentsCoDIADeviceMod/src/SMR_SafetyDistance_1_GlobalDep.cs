@@ -2,7 +2,6 @@ using System;
 
 using CoDIA.Infrastructure.Logging;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,5 +1,3 @@
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjectValidationType;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjectValidationType.Implementation;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
     /// <summary>
     /// Writes a fixed preset into the dependent whenever the guard passes, with no check of the

@@ -6,18 +6,10 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Boolean;
-using CoDIA.Extension.Frameworks.DataObjects.ByteArray;
-using CoDIA.Extension.Frameworks.DataObjects.Float;
-using CoDIA.Extension.Frameworks.DataObjects.IDataObjectTypeCreator;
-using CoDIA.Extension.Frameworks.DataObjects.Index;
-using CoDIA.Extension.Frameworks.DataObjects.Integer;
-using CoDIA.Extension.Frameworks.DataObjects.Word;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.GDDObjRefList;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -3,9 +3,6 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using EDDDataTypes.Enumerations;
-using EDDDataTypes.StandardDictionary;
-using CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -13,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     ///When the length unit is changed while offline, convert the displayed data of the
     /// Length Parameters from the old unit to the new one.
     ///</summary> 
-    public class SU_Length_1_OfflineUnitDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class SU_Length_1_OfflineUnitDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
         #region Length Unit Codes
 
@@ -112,91 +109,91 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         ///
         ///   </summary>
         ///   <param name="calcInfo"></param>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             // Object Definition
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_1_OfflineUnitDep = this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_1_OfflineUnitDep = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             // Arguments
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Ref_Length_Unit_1 = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Ref_Length_Unit_1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             // Each argument is cast with "as", so a wrong type or order in _arguments gives null
             // here. The first .Default or .Value read on it then throws NullReferenceException.
             // The argument order must match the list in the summary above.
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt0_AModel_1 = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt1_AModel_1 = _arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt2_AModel_1 = _arguments[3] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt3_AModel_1 = _arguments[4] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt4_AModel_1 = _arguments[5] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt5_AModel_1 = _arguments[6] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt6_AModel_1 = _arguments[7] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt7_AModel_1 = _arguments[8] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt8_AModel_1 = _arguments[9] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt9_AModel_1 = _arguments[10] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt10_AModel_1 = _arguments[11] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt11_AModel_1 = _arguments[12] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt12_AModel_1 = _arguments[13] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt13_AModel_1 = _arguments[14] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt14_AModel_1 = _arguments[15] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt15_AModel_1 = _arguments[16] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt16_AModel_1 = _arguments[17] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt17_AModel_1 = _arguments[18] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt18_AModel_1 = _arguments[19] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt19_AModel_1 = _arguments[20] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt20_AModel_1 = _arguments[21] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt21_AModel_1 = _arguments[22] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt22_AModel_1 = _arguments[23] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt23_AModel_1 = _arguments[24] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt24_AModel_1 = _arguments[25] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt25_AModel_1 = _arguments[26] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt26_AModel_1 = _arguments[27] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt27_AModel_1 = _arguments[28] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt28_AModel_1 = _arguments[29] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt29_AModel_1 = _arguments[30] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt30_AModel_1 = _arguments[31] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt31_AModel_1 = _arguments[32] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt32_AModel_1 = _arguments[33] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt33_AModel_1 = _arguments[34] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt34_AModel_1 = _arguments[35] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt35_AModel_1 = _arguments[36] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt36_AModel_1 = _arguments[37] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt37_AModel_1 = _arguments[38] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt38_AModel_1 = _arguments[39] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt39_AModel_1 = _arguments[40] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt40_AModel_1 = _arguments[41] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt41_AModel_1 = _arguments[42] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt42_AModel_1 = _arguments[43] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt43_AModel_1 = _arguments[44] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt44_AModel_1 = _arguments[45] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt45_AModel_1 = _arguments[46] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt46_AModel_1 = _arguments[47] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt47_AModel_1 = _arguments[48] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt48_AModel_1 = _arguments[49] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt49_AModel_1 = _arguments[50] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt50_AModel_1 = _arguments[51] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt51_AModel_1 = _arguments[52] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt52_AModel_1 = _arguments[53] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt53_AModel_1 = _arguments[54] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt54_AModel_1 = _arguments[55] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt55_AModel_1 = _arguments[56] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt56_AModel_1 = _arguments[57] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt57_AModel_1 = _arguments[58] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt58_AModel_1 = _arguments[59] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt59_AModel_1 = _arguments[60] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt60_AModel_1 = _arguments[61] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt61_AModel_1 = _arguments[62] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt0_AModel_1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt1_AModel_1 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt2_AModel_1 = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt3_AModel_1 = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt4_AModel_1 = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt5_AModel_1 = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt6_AModel_1 = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt7_AModel_1 = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt8_AModel_1 = _arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt9_AModel_1 = _arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt10_AModel_1 = _arguments[11] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt11_AModel_1 = _arguments[12] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt12_AModel_1 = _arguments[13] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt13_AModel_1 = _arguments[14] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt14_AModel_1 = _arguments[15] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt15_AModel_1 = _arguments[16] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt16_AModel_1 = _arguments[17] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt17_AModel_1 = _arguments[18] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt18_AModel_1 = _arguments[19] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt19_AModel_1 = _arguments[20] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt20_AModel_1 = _arguments[21] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt21_AModel_1 = _arguments[22] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt22_AModel_1 = _arguments[23] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt23_AModel_1 = _arguments[24] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt24_AModel_1 = _arguments[25] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt25_AModel_1 = _arguments[26] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt26_AModel_1 = _arguments[27] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt27_AModel_1 = _arguments[28] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt28_AModel_1 = _arguments[29] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt29_AModel_1 = _arguments[30] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt30_AModel_1 = _arguments[31] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt31_AModel_1 = _arguments[32] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt32_AModel_1 = _arguments[33] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt33_AModel_1 = _arguments[34] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt34_AModel_1 = _arguments[35] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt35_AModel_1 = _arguments[36] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt36_AModel_1 = _arguments[37] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt37_AModel_1 = _arguments[38] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt38_AModel_1 = _arguments[39] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt39_AModel_1 = _arguments[40] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt40_AModel_1 = _arguments[41] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt41_AModel_1 = _arguments[42] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt42_AModel_1 = _arguments[43] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt43_AModel_1 = _arguments[44] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt44_AModel_1 = _arguments[45] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt45_AModel_1 = _arguments[46] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt46_AModel_1 = _arguments[47] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt47_AModel_1 = _arguments[48] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt48_AModel_1 = _arguments[49] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt49_AModel_1 = _arguments[50] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt50_AModel_1 = _arguments[51] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt51_AModel_1 = _arguments[52] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt52_AModel_1 = _arguments[53] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt53_AModel_1 = _arguments[54] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt54_AModel_1 = _arguments[55] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt55_AModel_1 = _arguments[56] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt56_AModel_1 = _arguments[57] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt57_AModel_1 = _arguments[58] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt58_AModel_1 = _arguments[59] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt59_AModel_1 = _arguments[60] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt60_AModel_1 = _arguments[61] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sU_Length_Cmpnt61_AModel_1 = _arguments[62] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             // Arguments 63 to 73 are enumerated gates, not lengths. Each one gates two length
             // parameters: Cmpnt62_Units gates Cmpnt3 and Cmpnt21, and so on up to Cmpnt72_Units,
             // which gates Cmpnt13 and Cmpnt31.
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt62_Units_1 = _arguments[63] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt63_Units_1 = _arguments[64] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt64_Units_1 = _arguments[65] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt65_Units_1 = _arguments[66] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt66_Units_1 = _arguments[67] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt67_Units_1 = _arguments[68] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt68_Units_1 = _arguments[69] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt69_Units_1 = _arguments[70] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt70_Units_1 = _arguments[71] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt71_Units_1 = _arguments[72] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt72_Units_1 = _arguments[73] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt62_Units_1 = _arguments[63] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt63_Units_1 = _arguments[64] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt64_Units_1 = _arguments[65] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt65_Units_1 = _arguments[66] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt66_Units_1 = _arguments[67] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt67_Units_1 = _arguments[68] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt68_Units_1 = _arguments[69] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt69_Units_1 = _arguments[70] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt70_Units_1 = _arguments[71] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt71_Units_1 = _arguments[72] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject sU_Length_Cmpnt72_Units_1 = _arguments[73] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             
 
             //Store our "old" values

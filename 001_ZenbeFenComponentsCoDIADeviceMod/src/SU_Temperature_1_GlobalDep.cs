@@ -3,10 +3,8 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Expressions;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

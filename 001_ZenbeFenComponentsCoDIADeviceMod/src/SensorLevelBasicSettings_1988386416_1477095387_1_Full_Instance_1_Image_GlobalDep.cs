@@ -1,18 +1,12 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Configuration;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Infrastructure;
-using CoDIA.Extension.Infrastructure.Exceptions;
-using CoDIA.Frameworks.DataObjects.Constants;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.PhysicalQuantities;
 using CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

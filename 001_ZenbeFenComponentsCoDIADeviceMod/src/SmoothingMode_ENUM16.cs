@@ -1,8 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ListItems;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Infrastructure.Localization;

@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
-using CoDIA.Extension.Frameworks.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.ProtocolProject.DTM;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.ProtocolProject.DeviceModel;
 using CoDIA.Extension.Services.Application.DataAccess;
-using CoDIA.Extension.Services.Application.Persistence;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;

@@ -4,24 +4,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.Drawing;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Infrastructure.Logging;
-    using global::CoDIA.Infrastructure.ObjectModel;
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.Infrastructure.Serialization;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.TypeAdapters;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.ValueConverter.Service;
-    using global::CoDIA.Extension.EDDDataTypes.ValueConverter.Converter;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Frameworks.DeviceApplicationModules;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Repository.SourceCode;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Repository.Translation;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Repository.Translation.Model;
     using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
     /// <summary>

@@ -2,7 +2,6 @@
  * Offline upload and download session for the device dataset, built on
  * UpDownloadDatasetOfflineMenuContainer and exposing one public parameter container.
  */
-using CoDIA.Extension.Frameworks.DataObjects.WorkingContainers;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 

@@ -12,9 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    using System.Runtime;
    
-   using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-   using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+   using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
    
    public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
    {

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// cached. Changing how it is set therefore changes the user-level check of every menu in
         /// the class, not just one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>Decorator attributes used on the item to set category and max. user level.</summary>
         static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorLevelBasicSettings_1988386416_1477095387_1_Attrs()
@@ -431,7 +430,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                             new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", @"2_7_Solid_Level.svg"),
-                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DatasetSessionOnlineMenuContainer.MeasurementAdjustmentsMappingAll_471894389_989625503_1_ShowPossibleSignalsIn_Instance_1_Image_GlobalDep), new string[] {
+                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MeasurementAdjustmentsMappingAll_471894389_989625503_1_ShowPossibleSignalsIn_Instance_1_Image_GlobalDep), new string[] {
                                                     @"Parameters.SMR_MediumType_1",
                                                     @"Parameters.SMR_ShowPossibleSignalsIn_1"}),
                             new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {

@@ -1,14 +1,8 @@
-using CoDIA.Device.CommAPI;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.ReferenceListObjectHandling;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Labels;
-using CoDIA.Extension.Services.Frameworks.Resources;
-using CoDIA.Extension.Services.Frameworks.DeviceModelInformation;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -2,8 +2,8 @@ using System;
 using System.Xml;
 using System.IO;
 using System.Globalization;
-using EH.PCSW.Common;
-using EH.PCSW.Common.Exceptions;
+using LANLAVAN.PCSW.Common;
+using LANLAVAN.PCSW.Common.Exceptions;
 using LANLAVAN.CoDIA.Base.BO.Common;
 
 using CoDIA.Infrastructure;
@@ -19,16 +19,13 @@ using CoDIA.Infrastructure.Localization;
 
 using EHCoDIA;
 using EHCoDIA.BaseLib.GBO.Interfaces;
-using EHCoDIA.BaseLib.GBO.Orchestration;
 using EHCoDIA.BaseLib.GBO.Ports;
 using LANLAVAN.CoDIA.Base.BO.Common.Orchestration;
 using LANLAVAN.CoDIA.Base.BO.Common.Orchestration.Requests;
 
 using LANLAVAN.CoDIA.Base.Common.TransmissionSequences;
-using EHCoDIA.BaseLib.GBO.Orchestration.DataAccess;
 using EHCoDIA.BaseLib.GBO.UserInteraction;
 using EHCoDIA.BaseLib.GBO.Interfaces.Ports;
-using EHCoDIA.BaseLib.GBO.UiDataAccessSystem;
 using SydeTor.BO.Common;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
@@ -44,8 +41,6 @@ using EHCoDIA.Services.EC.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
 
-using Ec = EHCoDIA.Services.Interfaces.EC;
-using Ap = EHCoDIA.Services.Application;
 
 namespace SydeTor.BO
 {

@@ -18,7 +18,7 @@ namespace SydeTor.BO
     using CoDIA.Services.Infrastructure.Base.ServiceProvider;
     using CoDIA.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 
-    using EH.PCSW.Common;
+    using LANLAVAN.PCSW.Common;
 
     using EHCoDIA;
     using EHCoDIA.BaseLib.GBO.Ports;

@@ -2,7 +2,6 @@ using System.Collections;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 
-using CoDIA.Infrastructure.Resource;
 using CoDIA.Infrastructure.Logging;
 using SydeTor.BO.DescriptionServices;
 using EHCoDIA;

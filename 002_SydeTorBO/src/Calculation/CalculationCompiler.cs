@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.IO;
 using System.Reflection;
-using CoDIA.Infrastructure.Resource;
 using CoDIA.Infrastructure.Logging;
 using SydeTor.BO.DescriptionServices;
 using EHCoDIA;

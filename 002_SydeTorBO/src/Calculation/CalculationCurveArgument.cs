@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Interfaces;
 using CoDIA.Infrastructure.Logging;
 using EHCoDIA;
 

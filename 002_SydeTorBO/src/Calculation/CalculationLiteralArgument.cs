@@ -3,7 +3,6 @@ using System.Collections;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Interfaces;
 using CoDIA.Infrastructure.Logging;
 using EHCoDIA;
 

@@ -7,7 +7,6 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Exceptions;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
-using SydeTor.BO.DescriptionServices.File;
 using SydeTor.BO.DescriptionServices.Calculation.JavaScript;
 using System.Text;
 

@@ -2,17 +2,12 @@ using System.Collections;
 
 using CoDIA.Infrastructure.DesignByContract;
 
-using EHCoDIA.Frameworks.BasicDataObjects.Implementations;
 using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Definitions;
-using EHCoDIA.Frameworks.BasicDataObjects.Implementations.Options;
-using EHCoDIA.Frameworks.BasicDataObjects.Implementations.Clauses;
-using EHCoDIA.Frameworks.BasicDataObjects.Implementations.Relationships;
 
 using SydeTor.Calculation.Common;
 
 using LANLAVAN.PCSW.Common.Converter;
-using LANLAVAN.FDDLFormat;
 
 namespace SydeTor.BO.Calculation
 {

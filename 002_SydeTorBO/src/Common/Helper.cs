@@ -15,7 +15,7 @@ namespace SydeTor.BO.Common
         {
             try
             {
-                return EH.PCSW.Common.Converter.UnitCalculationHelper.UnitCodeFromEnumValue(enumValue);
+                return LANLAVAN.PCSW.Common.Converter.UnitCalculationHelper.UnitCodeFromEnumValue(enumValue);
             }
             catch (Exception e)
             {
@@ -28,7 +28,7 @@ namespace SydeTor.BO.Common
         {
             try
             {
-                return EH.PCSW.Common.Converter.UnitCalculationHelper.ConvertDistanceToMeter(distance, unitCode);
+                return LANLAVAN.PCSW.Common.Converter.UnitCalculationHelper.ConvertDistanceToMeter(distance, unitCode);
             }
             catch (Exception e)
             {
@@ -41,7 +41,7 @@ namespace SydeTor.BO.Common
         {
             try
             {
-                double convdist = EH.PCSW.Common.Converter.UnitCalculationHelper.ConvertDistanceFromMeter(distance, unitCode);
+                double convdist = LANLAVAN.PCSW.Common.Converter.UnitCalculationHelper.ConvertDistanceFromMeter(distance, unitCode);
                 // Results at or above Single.MaxValue cannot be stored as a float, so the input
                 // value is returned unchanged instead; with 1e38 m and a factor of 10 the result
                 // 1e39 is dropped and 1e38 comes back.
@@ -62,7 +62,7 @@ namespace SydeTor.BO.Common
         {
             try
             {
-                return EH.PCSW.Common.Converter.UnitCalculationHelper.GetDistanceToMeterConversion(unitCode);
+                return LANLAVAN.PCSW.Common.Converter.UnitCalculationHelper.GetDistanceToMeterConversion(unitCode);
             }
             catch (Exception e)
             {

@@ -1,11 +1,9 @@
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
-using JsonS5;
 using System;
 using System.Xml.Serialization;
 using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Common;
 using CoDIA.Infrastructure.Logging;
-using CoDIA_Automation;
 using Newtonsoft.Json;
 
 namespace SydeTor.BO.CurveDataServices

@@ -8,13 +8,12 @@ using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
-using EHCoDIA.Basic.ServiceDelegates;
 using EHCoDIA.DataTypes.EC.ResultTypes;
 using EHCoDIA.DataTypes.EC.Common;
-using EHCoDIA.Basic;
 
 using SydeTor.BO.Common;
 using SydeTor.BO.DescriptionServices.Model;
+using SydeTor.BO.DescriptionServices;
 
 namespace SydeTor.BO.CurveDataServices
 {

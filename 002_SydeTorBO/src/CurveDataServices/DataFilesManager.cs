@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CoDIA.Infrastructure.Logging;
-using SydeTor.BO.DataExport;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
 using EHCoDIA.BaseLib.GBO.Interfaces;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FDDLFormat.Base;
 using FDDLFormat.DataLogging;
 
 namespace SydeTor.BO.CurveDataServices

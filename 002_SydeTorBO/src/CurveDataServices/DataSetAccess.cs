@@ -9,10 +9,10 @@ namespace SydeTor.BO.CurveDataServices{
 	using CoDIA.Infrastructure.DesignByContract;
 	using CoDIA.Infrastructure.Localization;
 	using EHCoDIA;
-	using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+	using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 	using SydeTor.BO.Common;
 	using SydeTor.BO.DescriptionServices.Model;
-	using EHCoDIA.EnvelopeCurve.Remoting.Channels.InteropChannel;
+	using LANLAVAN.CoDIA.EnvelopeCurve.Remoting.Channels.InteropChannel;
 
 	using ECEnums = EHCoDIA.DataTypes.EC.Enumerations;
 	using ECImpl = EHCoDIA.DataTypes.EC.Implementations;

@@ -4,7 +4,6 @@ namespace SydeTor.BO.CurveDataServices {
     using CoDIA.Infrastructure.Logging;
     using EHCoDIA;
     using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
-    using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces.CurveDataServices;
     using EHCoDIA.DataTypes.EC.Implementations;
 
     /// <summary>

@@ -1,8 +1,7 @@
 using System;
 
-using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
-using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 
 namespace SydeTor.BO.CurveDataServices
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
 
 namespace SydeTor.BO.CurveDataServices

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using CoDIA.Infrastructure.Logging;
 using SydeTor.BO.Common;
 using SydeTor.BO.CurveDataServices;
-using CoDIA_Automation;
-using EHCoDIA.Util;
 using Newtonsoft.Json;
 
 namespace SydeTor.BO.CurveDataServices

@@ -7,7 +7,6 @@ using EHCoDIA.DataTypes.EC.Enumerations;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using EHCoDIA.BaseLib.GBO;
 using SydeTor.BO.Common;
-using SydeTor.BO.DataExchange;
 using CoDIA.Infrastructure.Logging;
 
 namespace SydeTor.BO.CurveDataServices

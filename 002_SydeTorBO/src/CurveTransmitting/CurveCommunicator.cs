@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using CoDIA.Frameworks.BasicDataObjects.Services.AbstractServices;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.AbstractService;

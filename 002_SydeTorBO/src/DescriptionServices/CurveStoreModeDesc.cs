@@ -9,6 +9,9 @@ namespace SydeTor.BO.DescriptionServices
 		GlobalReplicate,
 		GlobalTransient,
 		Record,
-		RecordAndGlobal
+		RecordAndGlobal,
+		// Other names of the global (kept, not transient) store mode.
+		GlobalPersistent = Global,
+		WriteProtected = Global
 	}
 }

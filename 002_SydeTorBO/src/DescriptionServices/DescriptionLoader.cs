@@ -5,8 +5,8 @@ using SydeTor.BO.DescriptionServices.Model;
 using CoDIA.Infrastructure.DesignByContract;
 using SydeTor.BO.Common;
 using System.IO;
-using EH.PCSW.Common;
-using EH.PCSW.Common.SecureXmlParsing;
+using LANLAVAN.PCSW.Common;
+using LANLAVAN.PCSW.Common.SecureXmlParsing;
 
 namespace SydeTor.BO.DescriptionServices
 {

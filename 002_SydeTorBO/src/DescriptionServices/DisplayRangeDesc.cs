@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.DataTypes;
 
 namespace SydeTor.BO.DescriptionServices
 {

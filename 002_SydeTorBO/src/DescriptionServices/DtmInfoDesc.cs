@@ -1,13 +1,9 @@
 using System;
-using DraroRex.PrinoRa.DataStructures;
-using DraroRex.PrinoRa.DataStructures.CurveSet;
 #region Using
 
 using System.Xml;
-using CoDIA.Frameworks.DeviceApplicationModules.Utilities;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Supervision.Util;
 
 #endregion Using
 

@@ -4,7 +4,7 @@ using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using BasicDataTypes = CoDIA.BasicDataTypes;
 using DataTypes = EHCoDIA.DataTypes;
-using PCSW = EH.PCSW.Common;
+using PCSW = LANLAVAN.PCSW.Common;
 using System.Globalization;
 
 namespace SydeTor.BO.DescriptionServices

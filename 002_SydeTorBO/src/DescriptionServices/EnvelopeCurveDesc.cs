@@ -2,7 +2,6 @@ using System.Xml;
 using System.Collections.Generic;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.DesignByContract;
-using SydeTor.BO.DescriptionServices.EDDParserModel;
 
 namespace SydeTor.BO.DescriptionServices
 {

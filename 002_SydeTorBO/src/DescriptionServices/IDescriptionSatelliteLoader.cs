@@ -1,9 +1,6 @@
 using EHCoDIA.DataTypes.EC.Implementations;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.ValueTypes;
-using CoDIA.BasicDataTypes.Expressions;
 
-using RenvoNix.DataExchange.Definitions;
 using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 using SydeTor.BO.DescriptionServices.Model;
 

@@ -2,18 +2,11 @@ using System;
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.DataTypes;
-using CoDIA.Infrastructure.DataExchange;
-using EHCoDIA.BaseLib.GBO.DataAccess.Deprecated;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.DataTypes.EC.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
-using CoDIA.DataTypes.Interfaces;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Util.Extension.DataTypes;
-using EHEnvelopeCurve.DataExchange;
 
-using BaseDataTypes = CoDIA.DataTypes;
 using BoUiTypes = EHCoDIA.DataTypes.EC;
 
 namespace SydeTor.BO.DescriptionServices

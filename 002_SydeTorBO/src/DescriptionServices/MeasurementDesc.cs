@@ -4,7 +4,6 @@ using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using EHCoDIA.BaseLib.GBO.Interfaces;
-using DraroRex.PrinoRa.DataStructures.CurveSet;
 
 #endregion Using
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.DataTypes.Interfaces;
 
 namespace SydeTor.BO.DescriptionServices
 {

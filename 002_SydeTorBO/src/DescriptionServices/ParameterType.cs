@@ -8,6 +8,8 @@ namespace SydeTor.BO.DescriptionServices
 		floatParameter,
 		integerParameter,
 		stringParameter,
-		enumParameter
+		enumParameter,
+		dateTimeParameter,
+		unknownParameter
 	}
 }

@@ -7,6 +7,7 @@ namespace SydeTor.BO.Exporters
 	using System.Collections.Generic;
 	using System.Globalization;
 	using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
+	using SydeTor.BO.Persistence.DataSetManagement;
 
 	/// <summary>
 	/// Exporter for excel .csv file; values are separated by semicolons

@@ -217,8 +217,8 @@ namespace MelveVio
         /// </summary>
 		public DdManager()
 		{
-            // Gemeinsamen Heap fuer alle DDs anlegen
-            _heap = HeapCreate(HEAP_GROWABLE, InitialDdHeapSize, 0);
+            // Gemeinsamen Heap fuer alle DDs anlegen (only Windows has Kernel32 heaps)
+            _heap = IsWindows ? HeapCreate(HEAP_GROWABLE, InitialDdHeapSize, 0) : IntPtr.Zero;
 
             // Liste der DD-Kapselobjekte
             _dds = new List<DdAccess>();
@@ -230,9 +230,8 @@ namespace MelveVio
         /// </summary> 
         ~DdManager()
         {
-            // An IntPtr is never null, so this test always passes; HeapDestroy runs even when
-            // HeapCreate returned zero.
-            if (_heap != null)
+            // Only a heap that was created is destroyed.
+            if (_heap != IntPtr.Zero)
             {
                 HeapDestroy(_heap);
             }
@@ -245,6 +244,11 @@ namespace MelveVio
         /// </summary>
         public void Populate()
         {
+            // The driver category manager is a COM class of Windows; elsewhere no driver is
+            // installed, and compound files use the description embedded in them.
+            if (!IsWindows)
+                return;
+
             // Zum Auflisten der DDs Category Manager instanziieren
             Type ivarType = Type.GetTypeFromCLSID(new Guid("0002e005-0000-0000-c000-000000000046")); 
             ICatInformation comCategory = (ICatInformation)Activator.CreateInstance(ivarType);
@@ -289,6 +293,11 @@ namespace MelveVio
 		[DllImport("Kernel32.dll")]
 		static extern IntPtr HeapDestroy(IntPtr handle);
 			
+		protected static bool IsWindows
+		{
+			get { return Environment.OSVersion.Platform == PlatformID.Win32NT; }
+		}
+
 		//--------------------------------------------------------------------
 		// Private Data
 		protected List<DdAccess> _dds; 

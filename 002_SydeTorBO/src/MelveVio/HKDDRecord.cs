@@ -1,4 +1,3 @@
-using SydeTor.BO.Persistence.Handlers.EnvelopeCurves;
 
 namespace MelveVio {
     /// <summary>

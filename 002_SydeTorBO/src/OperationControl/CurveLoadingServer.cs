@@ -9,7 +9,6 @@ namespace SydeTor.BO.OperationControl
     using EHCoDIA.DataTypes.EC.Implementations;
     using EHCoDIA.Services.EC.Interfaces;
     using SydeTor.BO.Common;
-    using SydeTor.BO.DatabaseWrapper;
 
     /// <summary>
     /// Service that loads a stored curve on a client's request and reports the result through

@@ -27,10 +27,8 @@ using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.BO.OperationControl;
 using SydeTor.BO.Printing;
-using SydeTor.BO.Services.Availability;
 using EHCoDIA.BaseLib.GBO.UserInteraction;
 using EHCoDIA.Services.EC.Interfaces;
-using EHCoDIA.BaseLib.GBO.Services;
 using EHCoDIA.BaseLib.GBO.Ports;
 
 #endregion

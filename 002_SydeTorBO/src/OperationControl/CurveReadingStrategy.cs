@@ -10,7 +10,6 @@ using CoDIA.Extension.DataTypes;
 using System.Timers;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Infrastructure.Threading;
 using EHCoDIA.BaseLib.GBO.Ports;
 using CoDIA.Infrastructure.Logging;
 

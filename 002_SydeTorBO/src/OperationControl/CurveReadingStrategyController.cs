@@ -8,10 +8,8 @@ using EHCoDIA.DataTypes.EC.Definitions;
 using SydeTor.BO.CurveDataServices;
 using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 using SydeTor.BO.Common;
-using CoDIA.Infrastructure.Threading;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Components;
 using EHCoDIA.BaseLib.GBO.Ports;
 using CoDIA.Infrastructure.Logging;
 
@@ -31,7 +29,9 @@ namespace SydeTor.BO.OperationControl
 		Idle = 1,
 		Retrieving = 2,
 		Transmitting = 3,
-		Terminating = 4
+		Terminating = 4,
+		// A started sequence waiting for its next cycle.
+		Running = Idle
 	}
 
 
@@ -43,7 +43,8 @@ namespace SydeTor.BO.OperationControl
 		OneShotSeqRead = 0,
 		CyclicSeqRead = 1,
 		OneShotSpecialRead = 2,
-		OneShotSpecialWrite = 3
+		OneShotSpecialWrite = 3,
+		CyclicOneShot = 4
 	}
 
 	/// <summary>

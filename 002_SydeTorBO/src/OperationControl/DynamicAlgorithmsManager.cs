@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.Logging;
 
 using CoDIA.BasicDataTypes;
 
-using EH.PCSW.Common.Converter;
+using LANLAVAN.PCSW.Common.Converter;
 
 using SydeTor.BO.Common;
 using SydeTor.BO.DescriptionServices;

@@ -1,4 +1,3 @@
-using EHCoDIA.BaseLib.GBO.DataObject.Parameters;
 using EHCoDIA.BaseLib.GBO.UserInteraction;
 using EHCoDIA.DataTypes.EC.Implementations;
 

@@ -1,5 +1,3 @@
-using SydeTor.BO.OperationControl.DynamicAlgorithms.FunctionBlocks.FunctionBlocks;
-using SydeTor.BO.OperationControl.Sequences;
 namespace SydeTor.BO.OperationControl {
 
     /// <summary>

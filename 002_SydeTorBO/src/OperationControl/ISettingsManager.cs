@@ -1,18 +1,6 @@
 using EHCoDIA.DataTypes.EC.Implementations;
-using EHCoDIA.BaseLib.GBO.DataObject.Parameters;
-using EHCoDIA.BaseLib.G.Resources;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using LANLAVAN.FDDLFormat;
 using static SydeTor.BO.OperationControl.SettingsManager;
-using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.ProcessKeys.DeviceProcessKeys;
-using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.ProcessKeys.CurveProcessKeys;
-using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.ProcessKeys.PhysicalValueKeys;
-using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.HostingKeys;
-using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.CrvConfigKeys;
-using static LANLAVAN.PCSW.Common.Constants.LayoutKeys.AddressSpecKeys;
-using static LANLAVAN.PCSW.Common.Constants.ResourceIds.Globals.GlobalResourceId;
-using static LANLAVAN.PCSW.Common.Constants.ResultCodeConstant;
-using static LANLAVAN.PCSW.Common.Constants.GAContentTypeConstant.Scalaire;
 
 namespace SydeTor.BO.OperationControl {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
-using CoDIA.Frameworks.BasicDataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -22,7 +21,6 @@ using CoDIA.Services;
 using EHCoDIA.DataTypes.EC.Implementations;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.BasicDataTypes;
-using SydeTor.BO.BoException;
 
 namespace SydeTor.BO.OperationControl
 {

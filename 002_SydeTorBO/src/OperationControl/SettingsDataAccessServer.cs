@@ -15,7 +15,6 @@ using CoDIA.Services.Implementation;
 using EHCoDIA.DataTypes;
 using EHCoDIA.DataTypes.EC;
 using EHCoDIA.Services.EC.DataReferences;
-using EHCoDIA.BO.OperationControl;
 
 using Trace = EHCoDIA.Trace;
 

@@ -1,10 +1,7 @@
 using System;
-using CoDIA.Services.SecurityService.Interface;
-using OneClickPrint.Services;
 using EHCodia.BaseLib.GBO.Interfaces;
 using EHCoDIA.BaseLib.GBO;
 using EHCoDIA.BaseLib.GBO.Diagram;
-using EHCodia.Services;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
@@ -12,7 +9,6 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services;
-using CoDIA.Utilities;
 
 using LANLAVAN.CoDIA.Base.BO.Common.Port;
 using LANLAVAN.CoDIA.Base.BO.Common;

@@ -3,7 +3,6 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.DataAccess;
-using EHEnvelopeCurve.DataExchange;
 using EHCoDIA.Services.EC.Interfaces;
 using SydeTor.BO.CurveDataServices;
 

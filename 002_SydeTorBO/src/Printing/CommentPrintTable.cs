@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using CoDIA.Frameworks.BasicDataObjects;
-using CoDIA.Frameworks.BasicDataObjects.Framework;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
 using LANLAVAN.CoDIA.Base.BO.Enhancements;

@@ -1,5 +1,4 @@
 using System.Collections;
-using CoDIA.Frameworks.BasicDataObjects;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
 using LANLAVAN.CoDIA.Base.BO.Enhancements;

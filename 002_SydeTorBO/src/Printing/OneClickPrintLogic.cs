@@ -1,7 +1,5 @@
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Diagnostics;
-using CoDIA.Infrastructure.Util;
 using LANLAVAN.CoDIA.OCPBase.Interface.Printing;
 using LANLAVAN.CoDIA.OCPBase.Printing;
 using LANLAVAN.CoDIA.OCPBase.Server;

@@ -4,7 +4,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
 using CoDIA.Services;
-using EH.PCSW.Common;
+using LANLAVAN.PCSW.Common;
 using SydeTor.BO.DescriptionServices.Model;
 using System;
 using System.Globalization;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EHCoDIA.BaseLib.GBO.Interfaces;
 using CoDIA.Infrastructure.Localization;
-using SydeTor.BO.DescriptionServices.Converter;
 using SydeTor.BO.DescriptionServices;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.BO.CurveDataServices;

@@ -1,5 +1,3 @@
-using CoDIA.Frameworks.BasicDataObjects;
-using CoDIA.Frameworks.BasicDataObjects.Framework;
 using CoDIA.Infrastructure.Localization;
 using LANLAVAN.CoDIA.OCPBase.Printing;
 using LANLAVAN.CoDIA.OCPBase.Interface.Printing;

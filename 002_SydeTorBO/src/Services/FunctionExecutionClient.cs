@@ -1,5 +1,3 @@
-using CoDIA.Frameworks.BasicDataObjects;
-using CoDIA.Frameworks.BasicDataObjects.Framework;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
-using EH.PCSW.Common;
+using LANLAVAN.PCSW.Common;
 
 
 namespace SydeTor.BO.DescriptionServices.Model

@@ -6,25 +6,19 @@ using System.Timers;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Components;
 using CoDIA.Extension.Services;
-using CoDIA.Services.AbstractService.Exceptions;
 using EHCoDIA.DataTypes.EC.Implementations;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.Application;
-using CoDIA.Infrastructure.Threading;
 using EHCoDIA.DataTypes.EC.Definitions;
 using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.EnvelopeCurve.DataExchange.Exceptions;
 using SydeTor.BO.DescriptionServices;
-using CoDIA.BasicDataTypes.ValueTypes;
 using System.IO.IsolatedStorage;
-using CoDIA.BasicDataTypes.Expressions;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.BO.CurveDataServices;
 using System.Linq;
@@ -32,7 +26,6 @@ using SydeTor.BO.Common;
 
 using EHCoDIA.BaseLib.GBO.Ports;
 
-using RenvoNix.DataExchange.Ports.CurveData;
 
 namespace SydeTor.BO.OperationControl.Provider
 {

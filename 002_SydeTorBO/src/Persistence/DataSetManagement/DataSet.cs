@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Collections;
 using CoDIA.Infrastructure.Logging;
-using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using SydeTor.BO.Persistence.ClientServices;
 using System.Collections.Generic;
 using SydeTor.BO.Persistence.Handlers;

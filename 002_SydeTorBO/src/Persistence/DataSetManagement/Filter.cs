@@ -1,8 +1,8 @@
 using System;
 
 using CoDIA.Infrastructure.Logging;
-using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces;
-using EHCoDIA.EnvelopeCurve.DataExchange.Interfaces.Expr;
+using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces.Expr;
 
 namespace SydeTor.BO.Persistence.DataSetManagement
 {

@@ -6,6 +6,7 @@ using CoDIA.Infrastructure.Logging;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces.Expr;
 using SydeTor.BO.Persistence.ClientServices;
+using SydeTor.BO.Exporters;
 
 namespace SydeTor.BO.Persistence.DataSetManagement
 {

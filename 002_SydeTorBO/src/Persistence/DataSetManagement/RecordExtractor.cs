@@ -4,8 +4,6 @@ using System.Linq;
 using CoDIA.Infrastructure.Logging;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces.Expr;
-using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Model;
-using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Model.Expr;
 using ClientSession = SydeTor.BO.Persistence.ClientServices.Session;
 
 namespace SydeTor.BO.Persistence.DataSetManagement

@@ -1,6 +1,3 @@
-using EHCoDIA.BaseLib.GBO.Diagram.GeneralEnvelopeCurve.Diagram;
-using EHCoDIA.DataTypes.EC.Implementations;
-using EHCoDIA.DataTypes.EC.Implementations.EnvelopeCurves;
 using SydeTor.BO.Resources;
 using System.Collections.Generic;
 using System.Text;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using CoDIA.Infrastructure.AssemblyUtils;
 using CoDIA.Infrastructure.Logging;
 using SydeTor.BO.Calculation;
 using SydeTor.BO.CurveTransmitting;

@@ -1,12 +1,9 @@
-using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Implementations;
 using LANLAVAN.FDDLFormat;
-using EHCoDIA.Combined.SrvInt;
 using EHCoDIA.DataTypes.Common.Combined;
 using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Persistence.Handlers;
 using SydeTor.BO.Resources;
 using SydeTor.Calculation;
-using static LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.CombinedText.CombinedTextDecodingContainer;
 
 namespace SydeTor.BO.Persistence.DataSetManagement.Contexts {
     /// <summary>

@@ -7,6 +7,8 @@ namespace SydeTor.BO.Persistence.Handlers.Common
     {
         public abstract void Close();
 
+        public abstract bool IsOpen { get; }
+
         public virtual System.Collections.Generic.HashSet<SydeTor.BO.Persistence.Handlers.ItemInfo> AllItemInfos 
         { 
             get

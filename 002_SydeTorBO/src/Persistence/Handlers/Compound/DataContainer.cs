@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
@@ -11,6 +12,7 @@ using CoDIA.Infrastructure.Logging;
 using MelveVio;
 using LANLAVAN.CoDIA.Base.BO.Common;
 using SydeTor.BO.Persistence.Handlers.Compound.DdAdapter;
+using SydeTor.BO.Resources;
 using System.Configuration;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound
@@ -750,6 +752,114 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
         {
             return TempStorageFileExtension;
         }
+
+        #region Content the compound format does not hold
+        // Compound files are the legacy format: they are read, and only record info is written
+        // back (through the device description). Everything else the format has no place for.
+
+        protected override void OnWriteGlobalInfo(string content)
+        {
+            throw new NotSupportedException("Compound files cannot store a changed global info.");
+        }
+
+        protected override void OnWriteEcDescription(string content)
+        {
+            throw new NotSupportedException("Compound files take their description from the device description.");
+        }
+
+        protected override void OnWriteEcDescriptionSchema(string content)
+        {
+            throw new NotSupportedException("Compound files take their description from the device description.");
+        }
+
+        protected override Hashtable OnReadEcCalculationSource()
+        {
+            throw new NotImplementedException("Compound files hold no calculation source.");
+        }
+
+        protected override void OnWriteEcCalculationSource(Hashtable ecCalculationSource)
+        {
+            throw new NotSupportedException("Compound files hold no calculation source.");
+        }
+
+        protected override string OnReadTranslationContext()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>Compound records have no short info; ReadSeqRecord then uses the full info.</summary>
+        protected override string OnReadSeqRecordShortInfo(uint seqIndex)
+        {
+            return null;
+        }
+
+        protected override void OnWriteSeqRecordShortInfo(uint seqIndex, string content)
+        {
+            throw new NotSupportedException("Compound files hold no short record info.");
+        }
+
+        protected override void OnWriteSeqRecordCurveData(uint seqIndex, string content)
+        {
+            throw new NotSupportedException("Curves of compound files cannot be written.");
+        }
+
+        protected override void OnWriteSpecialRecordCurveData(string specialId, string content)
+        {
+            throw new NotSupportedException("Curves of compound files cannot be written.");
+        }
+
+        protected override void OnDeleteSpecialRecord(string specialId)
+        {
+            // Ids not in the mapping have no storage (for example after a failed add).
+            if (!_specialRecordIdMapping.ContainsKey(specialId))
+                return;
+            DeleteRecordInStorage((CompoundAccess)_workingStorage, BuildSpecialRecordBasePath(specialId));
+            _specialRecordIdMapping.Remove(specialId);
+        }
+
+        protected override uint OnWriteDeviceRecordCurveData(uint deviceSize, byte[] content, string fileName)
+        {
+            throw new NotSupportedException("Compound files hold no device data.");
+        }
+
+        protected override void OnWriteRecordDictionaryData(string content)
+        {
+            throw new NotSupportedException("Compound files hold no device data.");
+        }
+
+        protected override string OnReadRecordDictionaryData()
+        {
+            return string.Empty;
+        }
+
+        protected override HashSet<string> OnGetDeviceDataFilesNames()
+        {
+            throw new NotImplementedException("Compound files hold no device data.");
+        }
+
+        public override void AppendDeviceDataFrom(IDataContainer dataContainer)
+        {
+            throw new NotSupportedException("Compound files hold no device data.");
+        }
+
+        protected override byte[] OnReadResourceFile(string resDomain, string filePath)
+        {
+            throw new NotSupportedException("Compound files hold no resource files.");
+        }
+
+        protected override void OnWriteResourceFile(string resDomain, string filePath, byte[] content)
+        {
+            throw new NotSupportedException("Compound files hold no resource files.");
+        }
+
+        /// <summary>There are no resource files, so there is nothing to delete.</summary>
+        protected override void OnDeleteResourceFiles(string resDomain)
+        {
+            if (OnGetResourceFilePaths(resDomain).Count != 0)
+                throw new NotSupportedException("Compound files hold no resource files.");
+        }
+
+        #endregion
 
         public virtual void BuildDdInformation()
         {

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using EHCodia.DataTypes;
-using EHCodia.Services;
 using MelveVio;
 using EHCoDIA.BaseLib.GBO.Interfaces;
-using CoDIA.Services.DD;
 using EHCoDIA.BaseLib.GBO;
-using EHCodia.ResultTypes;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound
 {

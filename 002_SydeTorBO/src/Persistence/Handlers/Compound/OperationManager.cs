@@ -1,6 +1,5 @@
 using System;
 using MelveVio;
-using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Persistence;
 namespace SydeTor.BO.Persistence.Handlers.Compound
 {
   public class OperationManager : IOperationManager

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using static LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.EtherXmlConstants.ExchangeTagConstants;
 using static SydeTor.BO.Persistence.Handlers.GeneralConstants;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound {

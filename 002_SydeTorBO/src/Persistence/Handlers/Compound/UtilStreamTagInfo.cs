@@ -1,4 +1,3 @@
-using static LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.EtherXmlConstants.ExchangeTagConstants;
 using static SydeTor.BO.Persistence.Handlers.GeneralConstants;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound {

@@ -1,5 +1,4 @@
 using System;
-using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Persistence;
 namespace SydeTor.BO.Persistence.Handlers.Packaging
 {
   /// <summary>

@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using IXRORO.Common;
-using Org.OpenAPITools.Converters;
 
 namespace Org.OpenAPITools.Models
 { 

@@ -5,11 +5,6 @@ using System.Xml.Serialization;
 using System.IO;
 using ee = System.Diagnostics;
 
-using EHCodia.BaseLib.GBO.Interfaces;
-using SydeTor.BO.Persistence.Mediator.Update;
-using EH.FDDLFormat;
-using EH.PCSW.Common;
-using EHCodia.BaseLib.GBO;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 {

@@ -2,10 +2,6 @@ using System.Xml.Serialization;
 
 using ee = System.Diagnostics;
 
-using EHCodia.BaseLib.GBO.Interfaces;
-using SydeTor.BO.Persistence.Mediator.Update;
-using EH.FDDLFormat;
-using EH.PCSW.Common;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices.ComTypes;
 using System.IO;
-using EHCoDIA.Services.CoDIASubstitute.Utils;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 {

@@ -1,4 +1,3 @@
-using SydeTor.BO.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO;

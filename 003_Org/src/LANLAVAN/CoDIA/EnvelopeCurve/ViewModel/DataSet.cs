@@ -21,8 +21,8 @@ using System.Text;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Services.Interfaces;
 using ParameterData = LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions.ParameterData;
+using Point = Org.OpenAPITools.Models.Point;
 
 namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
 {

@@ -727,6 +727,10 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             };
 
             this.boCurveDataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, dataAccessReference);
+            if (context.ExecutionResult.IsSuccessful() && this.GetBoxedValue(context) is uint total)
+            {
+                this.dataSet.SequentialRecordTotal = total;
+            }
         }
 
         [Sequence]
@@ -1529,6 +1533,30 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
 
                     this.waitingForSave = CoRoutine.UndefinedRequestIdentifier;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Saves the curves into the file chosen in the Save dialog (empty when it was cancelled) and
+        /// resumes Sequence_SaveBeforeClose waiting for it.
+        /// </summary>
+        [Sequence]
+        internal void Sequence_SaveCurvesFile(SequenceContext context, string filePath)
+        {
+            if (!string.IsNullOrEmpty(filePath))
+            {
+                this.boPersistenceProviderServer.SaveAsDataSetRequest(context.RequestIdentifier, filePath, false);
+                var saveResult = context.ExecutionResult;
+                this.Sequence_SaveAsCurves(context);
+                if (!saveResult.IsSuccessful())
+                {
+                    this.messagingServer.ShowErrorMessageRequest(context.RequestIdentifier, Resources.Localization.ErrorMessage, Resources.Localization.CurvesSaveFailed(saveResult.Result.ResponseCode.Message));
+                }
+            }
+
+            if (this.waitingForSave != CoRoutine.UndefinedRequestIdentifier)
+            {
+                CoRoutine.ContinueSequence(this.waitingForSave);
             }
         }
 

@@ -4,14 +4,12 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.Interpreter;
     using global::CoDIA.Infrastructure.AsynchronousExecution;
-    using global::CoDIA.Infrastructure.AsynchronousExecution.Extension;
     using global::CoDIA.Infrastructure.AsynchronousExecution.Implementation;
     using global::CoDIA.Services.Application.DataAccess.DataAccessService;
     using LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Helpers;
     using EHCoDIA.DataTypes.Implementations;
     using EHCoDIA.DataTypes.Interfaces;
     using EHCoDIA.DataTypes.PathAdressing.Helpers;
-    using FluentEHCodia.DataTypes;
     using Newtonsoft.Json;
     using Org.OpenAPITools.Models;
     using System;

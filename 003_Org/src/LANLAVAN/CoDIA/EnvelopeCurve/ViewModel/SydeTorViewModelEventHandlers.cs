@@ -2,8 +2,6 @@ using System;
 
 
 
-using PELNOLOR.DataTypes;
-using PELNOLOR.ResultTypes;
 
 
 namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel

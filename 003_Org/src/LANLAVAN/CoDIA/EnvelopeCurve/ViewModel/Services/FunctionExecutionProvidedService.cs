@@ -8,7 +8,6 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Services
     using LANLAVAN.PCSW.Common;
     using System;
     using System.Linq;
-    using EHCoDIA.BaseLib.GBO.Domain.Connection.ProtocolDTM.Common.Entities.GBOs.Device;
     using LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Port;
 
     /// <summary>

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Helper
+{
+    /// <summary>
+    /// Reads the record info (the XML form of a record) for the exporter and the filter: its time
+    /// stamp and its parameters by unique id, with label, quality, value and unit. Names are looked
+    /// up as attributes first and child elements second, so either XML form of a property is read.
+    /// </summary>
+    public class RecordDOMParser
+    {
+        protected XDocument _RecordDocument;
+
+        public RecordDOMParser(string recordInfo)
+        {
+            _RecordDocument = XDocument.Parse(recordInfo);
+        }
+
+        public void Close()
+        {
+            _RecordDocument = null;
+        }
+
+        /// <summary>The record time stamp; DateTime.MinValue when the record has none.</summary>
+        public DateTime GetRecordTimeStamp()
+        {
+            XElement info = _RecordDocument.Descendants("Info").FirstOrDefault() ?? _RecordDocument.Root;
+            string text = Property(info, "TimeStamp") ?? _RecordDocument.Descendants("TimeStamp").Select(e => e.Value).FirstOrDefault();
+            DateTime timeStamp;
+            if (text != null && DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out timeStamp))
+                return timeStamp;
+            return DateTime.MinValue;
+        }
+
+        /// <summary>The unique ids of all parameters, in document order.</summary>
+        public List<string> GetAllParametersNames()
+        {
+            return Parameters().Select(p => Property(p, "Id") ?? Property(p, "UniqueId")).Where(id => id != null).ToList();
+        }
+
+        /// <summary>
+        /// Value of a parameter with its quality ("Readable"...; "Invalid" when none is stored) and the
+        /// type of the value; false when the record has no such parameter.
+        /// </summary>
+        public bool GetParameterValue(string uniqueId, out string quality, out object value, out Type valueType)
+        {
+            string label, unit;
+            return GetParameterLabelAndValue(uniqueId, out label, out quality, out value, out valueType, out unit);
+        }
+
+        public bool GetParameterLabelAndValue(string uniqueId, out string label, out string quality, out object value, out Type valueType, out string unit)
+        {
+            label = quality = unit = null;
+            value = null;
+            valueType = typeof(object);
+
+            XElement parameter = Parameters().FirstOrDefault(p => (Property(p, "Id") ?? Property(p, "UniqueId")) == uniqueId);
+            if (parameter == null)
+                return false;
+
+            label = Property(parameter, "Label") ?? uniqueId;
+            quality = Property(parameter, "Quality") ?? "Invalid";
+            unit = Property(parameter, "Unit") ?? String.Empty;
+            string text = Property(parameter, "Value") ?? Property(parameter, "SerializeValue");
+            if (text == null)
+                return true;
+
+            float number;
+            DateTime dateTime;
+            bool flag;
+            // Numbers are read as Single, the type the filter compares numeric parameters in.
+            if (Single.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+                value = number;
+            else if (Boolean.TryParse(text, out flag))
+                value = flag;
+            else if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out dateTime))
+                value = dateTime;
+            else
+                value = text;
+            valueType = value.GetType();
+            return true;
+        }
+
+        protected IEnumerable<XElement> Parameters()
+        {
+            return _RecordDocument.Descendants().Where(e => e.Name.LocalName == "Parameter" || e.Name.LocalName == "BoParameter");
+        }
+
+        protected static string Property(XElement element, string name)
+        {
+            if (element == null)
+                return null;
+            XAttribute attribute = element.Attribute(name);
+            if (attribute != null)
+                return attribute.Value;
+            XElement child = element.Elements().FirstOrDefault(e => e.Name.LocalName == name);
+            return child != null ? child.Value : null;
+        }
+    }
+}

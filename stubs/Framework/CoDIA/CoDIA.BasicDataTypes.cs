@@ -1,0 +1,136 @@
+// Stand-in for the host framework (CoDIA): basic value types. Called members only.
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.BasicDataTypes
+{
+    /// <summary>A typed value that travels between data objects, devices and the user interface.</summary>
+    public abstract class CoDIAValue
+    {
+        public abstract object BoxedValue { get; }
+        public ValueFlags Flags { get; set; } = new ValueFlags();
+        public override bool Equals(object obj) { var o = obj as CoDIAValue; return o != null && o.GetType() == GetType() && object.Equals(o.BoxedValue, BoxedValue); }
+        public override int GetHashCode() { return BoxedValue == null ? 0 : BoxedValue.GetHashCode(); }
+        public override string ToString() { return System.Convert.ToString(BoxedValue, System.Globalization.CultureInfo.InvariantCulture); }
+    }
+
+    public class U8Value : CoDIAValue
+    {
+        public U8Value(int value) { Value = checked((byte)value); }
+        public byte Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class U16Value : CoDIAValue
+    {
+        public U16Value(int value) { Value = checked((ushort)value); }
+        public U16Value(ushort value) { Value = value; }
+        public ushort Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class U32Value : CoDIAValue
+    {
+        public U32Value(int value) { Value = checked((uint)value); }
+        public U32Value(uint value) { Value = value; }
+        public uint Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class FloatValue : CoDIAValue
+    {
+        public FloatValue(float value) { Value = value; }
+        public float Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    /// <summary>A reference to a data object by its name or path.</summary>
+    public class DataObjectReferenceValue : CoDIAValue
+    {
+        public DataObjectReferenceValue(string reference) { Reference = reference; }
+        public string Reference { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+        public string Value { get { return Reference; } }
+    }
+
+    public class LocalizedStringValue : CoDIAValue
+    {
+        public LocalizedStringValue(string resourceSet, string key, string id, string text, string description, params object[] args)
+        {
+            Value = new LocalizedString(resourceSet, key, id, text, description, args);
+        }
+        public LocalizedStringValue(LocalizedString value) { Value = value; }
+        public LocalizedString Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class LocalizedImageValue : CoDIAValue
+    {
+        public LocalizedImageValue(string resourceSet, string key) { Value = new LocalizedImage(resourceSet, key); }
+        public LocalizedImage Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    /// <summary>Quality flags that travel with a value.</summary>
+    public class ValueFlags
+    {
+        public bool IsNotApplicable { get; set; }
+    }
+
+    public class I8Value : CoDIAValue
+    {
+        public I8Value(sbyte value) { Value = value; }
+        public sbyte Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class I16Value : CoDIAValue
+    {
+        public I16Value(short value) { Value = value; }
+        public short Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class I32Value : CoDIAValue
+    {
+        public I32Value(int value) { Value = value; }
+        public int Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class DoubleValue : CoDIAValue
+    {
+        public DoubleValue(double value) { Value = value; }
+        public double Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class BooleanValue : CoDIAValue
+    {
+        public BooleanValue(bool value) { Value = value; }
+        public bool Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class StringValue : CoDIAValue
+    {
+        public StringValue(string value) { Value = value; }
+        public string Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class DateTimeValue : CoDIAValue
+    {
+        public DateTimeValue(System.DateTime value) { Value = value; }
+        public System.DateTime Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    /// <summary>A value that carries a culture (the host's language).</summary>
+    public interface ICultureInfoDataType
+    {
+        System.Globalization.CultureInfo Value { get; }
+    }
+
+    /// <summary>Connection state of the device, as the device model publishes it.</summary>
+    public enum EConnectionState { Connected, Connected_Connected, MEASURING }
+}
