@@ -110,27 +110,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		        calcInfo.CheckArgument(DisplayFormat);
 		
-		        // Only codes 0x814C to 0x8150 map to 0 to 4 decimals; any other code leaves the
+		        // Only codes 0x816C to 0x8170 map to 0 to 4 decimals; any other code leaves the
 		        // previous display and edit formats unchanged.
 		        switch ((uint)DisplayFormat.Value)
 		        {
-		            case 0x814C:
+		            case 0x816C:
 		                Value.DisplayFormat = "6.0f";
                         Value.EditFormat = "6.0f";
 		                break;
-		            case 0x814D:
+		            case 0x816D:
 		                Value.DisplayFormat = "6.1f";
                         Value.EditFormat = "6.1f";
 		                break;
-		            case 0x814E:
+		            case 0x816E:
 		                Value.DisplayFormat = "6.2f";
                         Value.EditFormat = "6.2f";
 		                break;
-		            case 0x814F:
+		            case 0x816F:
 		                Value.DisplayFormat = "6.3f";
                         Value.EditFormat = "6.3f";
 		                break;
-		            case 0x8150:
+		            case 0x8170:
 		                Value.DisplayFormat = "6.4f";
                         Value.EditFormat = "6.4f";
 		                break;
