@@ -3,8 +3,6 @@ using System.Xml;
 using System.IO;
 using System.Globalization;
 using LANLAVAN.PCSW.Common;
-using LANLAVAN.PCSW.Common.Exceptions;
-using LANLAVAN.CoDIA.Base.BO.Common;
 
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.AsynchronousExecution;
@@ -20,10 +18,7 @@ using CoDIA.Infrastructure.Localization;
 using EHCoDIA;
 using EHCoDIA.BaseLib.GBO.Interfaces;
 using EHCoDIA.BaseLib.GBO.Ports;
-using LANLAVAN.CoDIA.Base.BO.Common.Orchestration;
-using LANLAVAN.CoDIA.Base.BO.Common.Orchestration.Requests;
 
-using LANLAVAN.CoDIA.Base.Common.TransmissionSequences;
 using EHCoDIA.BaseLib.GBO.UserInteraction;
 using EHCoDIA.BaseLib.GBO.Interfaces.Ports;
 using SydeTor.BO.Common;

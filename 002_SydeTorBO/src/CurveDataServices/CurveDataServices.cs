@@ -8,8 +8,6 @@ using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
-using EHCoDIA.DataTypes.EC.ResultTypes;
-using EHCoDIA.DataTypes.EC.Common;
 
 using SydeTor.BO.Common;
 using SydeTor.BO.DescriptionServices.Model;

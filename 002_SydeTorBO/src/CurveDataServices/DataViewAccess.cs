@@ -9,7 +9,6 @@ using CoDIA.Infrastructure.Exceptions;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using EHCoDIA;
 using EHCoDIA.DataTypes.EC.Implementations;
-using EHCoDIA.DataTypes.EC.Documents;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using SydeTor.BO.Common;
 

@@ -12,9 +12,7 @@ using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange;
 using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Common;
-using EHCoDIA.Services.EnvelopeCurve;
 using EHCoDIA.DataTypes;
-using EHCoDIA.DataTypes.EC.Structures;
 
 
 namespace SydeTor.BO.CurveDataServices

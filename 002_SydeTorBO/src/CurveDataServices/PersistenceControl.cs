@@ -155,7 +155,7 @@ namespace SydeTor.BO.CurveDataServices
             {
                 dataSet = _PersistenceAccess.CreateDataSet();
                 dataSet.SyncOpenNew(_EcDescription, _EcSchema, _EcCalculationSource, BuildGlobalInfo());
-                UseDataSet(dataSet);
+                UseDataSet(dataSet, null);
             }
             catch (Exception ex)
             {
@@ -194,9 +194,16 @@ namespace SydeTor.BO.CurveDataServices
                             error = validation;
                     }
                     if (error == null)
-                        UseDataSet(sender);
-                    else
-                        sender.Dispose();
+                    {
+                        // Finished is reported once the main view holds the file's records.
+                        UseDataSet(sender, populateError =>
+                        {
+                            if (openFileFinished != null)
+                                openFileFinished(populateError);
+                        });
+                        return;
+                    }
+                    sender.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -461,8 +468,11 @@ namespace SydeTor.BO.CurveDataServices
             return globalInfo;
         }
 
-        /// <summary>Makes the opened data set the current one, with a main view holding all its records.</summary>
-        protected virtual void UseDataSet(DataSetAccess dataSet)
+        /// <summary>
+        /// Makes the opened data set the current one, with a main view that is populated with all
+        /// its records; populated (if given) is called when the view is filled.
+        /// </summary>
+        protected virtual void UseDataSet(DataSetAccess dataSet, FilteringFinishedHandler populated)
         {
             CloseDataSet();
             _DataSet = dataSet;
@@ -471,9 +481,11 @@ namespace SydeTor.BO.CurveDataServices
             _TranslationManager.Parameters.Clear();
             _OldCondition = null;
             CreateView(true);
-            if (_DataSet.SeqRecordCount != 0)
-                Filter(null, null, null);
             OnModifiedStateChanged(_DataSet.ModifiedState);
+            if (_DataSet.SeqRecordCount != 0)
+                Filter(null, null, populated);
+            else if (populated != null)
+                populated(null);
         }
 
         protected virtual void CloseDataSet()

@@ -7,7 +7,6 @@ using CoDIA.Infrastructure.Logging;
 using EHCoDIA.DataTypes.EC.Implementations;
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
-using EHCoDIA.DataTypes.EC.Structures;
 using System.IO;
 using System.Xml.Linq;
 

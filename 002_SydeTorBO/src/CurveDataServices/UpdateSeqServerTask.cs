@@ -1,6 +1,5 @@
 using System;
 using EHCoDIA;
-using EHCoDIA.DataTypes.BO;
 using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using EHCoDIA.DataTypes.EC.Implementations.Markers;
 
 namespace MelveVio {
     /// <summary>structure keeping category information</summary>

@@ -10,8 +10,6 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services;
 
-using LANLAVAN.CoDIA.Base.BO.Common.Port;
-using LANLAVAN.CoDIA.Base.BO.Common;
 using EHCoDIA.Services.EC.Interfaces;
 using EHCoDIA.DataTypes.EC.Implementations;
 

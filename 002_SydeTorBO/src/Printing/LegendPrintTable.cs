@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
-using LANLAVAN.CoDIA.Base.BO.Enhancements;
 using LANLAVAN.CoDIA.OCPBase.Printing;
 using EHCoDIA.BaseLib.GBO.Diagram.Common;
 using LANLAVAN.CoDIA.OCPBase.Interface.Printing;

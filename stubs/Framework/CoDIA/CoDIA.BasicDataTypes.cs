@@ -13,14 +13,21 @@ namespace CoDIA.BasicDataTypes
         public override string ToString() { return System.Convert.ToString(BoxedValue, System.Globalization.CultureInfo.InvariantCulture); }
     }
 
-    public class U8Value : CoDIAValue
+    /// <summary>Numeric values (integers and floating point); they belong to an arithmetic variable type.</summary>
+    public abstract class NumericType : CoDIAValue, CoDIA.Extension.EDDDataTypes.VariableType.IArithmetic { }
+
+    public abstract class UnsignedIntegerType : NumericType { }
+
+    public abstract class SignedIntegerType : NumericType { }
+
+    public class U8Value : UnsignedIntegerType
     {
         public U8Value(int value) { Value = checked((byte)value); }
         public byte Value { get; private set; }
         public override object BoxedValue { get { return Value; } }
     }
 
-    public class U16Value : CoDIAValue
+    public class U16Value : UnsignedIntegerType
     {
         public U16Value(int value) { Value = checked((ushort)value); }
         public U16Value(ushort value) { Value = value; }
@@ -28,7 +35,7 @@ namespace CoDIA.BasicDataTypes
         public override object BoxedValue { get { return Value; } }
     }
 
-    public class U32Value : CoDIAValue
+    public class U32Value : UnsignedIntegerType
     {
         public U32Value(int value) { Value = checked((uint)value); }
         public U32Value(uint value) { Value = value; }
@@ -36,7 +43,7 @@ namespace CoDIA.BasicDataTypes
         public override object BoxedValue { get { return Value; } }
     }
 
-    public class FloatValue : CoDIAValue
+    public class FloatValue : NumericType
     {
         public FloatValue(float value) { Value = value; }
         public float Value { get; private set; }
@@ -76,28 +83,28 @@ namespace CoDIA.BasicDataTypes
         public bool IsNotApplicable { get; set; }
     }
 
-    public class I8Value : CoDIAValue
+    public class I8Value : SignedIntegerType
     {
         public I8Value(sbyte value) { Value = value; }
         public sbyte Value { get; private set; }
         public override object BoxedValue { get { return Value; } }
     }
 
-    public class I16Value : CoDIAValue
+    public class I16Value : SignedIntegerType
     {
         public I16Value(short value) { Value = value; }
         public short Value { get; private set; }
         public override object BoxedValue { get { return Value; } }
     }
 
-    public class I32Value : CoDIAValue
+    public class I32Value : SignedIntegerType
     {
         public I32Value(int value) { Value = value; }
         public int Value { get; private set; }
         public override object BoxedValue { get { return Value; } }
     }
 
-    public class DoubleValue : CoDIAValue
+    public class DoubleValue : NumericType
     {
         public DoubleValue(double value) { Value = value; }
         public double Value { get; private set; }

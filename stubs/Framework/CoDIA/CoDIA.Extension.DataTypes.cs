@@ -3,7 +3,36 @@ using CoDIA.BasicDataTypes;
 
 namespace CoDIA.Extension.DataTypes
 {
-    public class U64Value : CoDIAValue
+    public class I64Value : SignedIntegerType
+    {
+        public I64Value(long value) { Value = value; }
+        public long Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class KFloat32Value : NumericType
+    {
+        public KFloat32Value(float value) { Value = value; }
+        public float Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class KFloat64Value : NumericType
+    {
+        public KFloat64Value(double value) { Value = value; }
+        public double Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    /// <summary>A closed range of numeric values.</summary>
+    public class NumericRange
+    {
+        public NumericRange(NumericType min, NumericType max) { Min = min; Max = max; }
+        public NumericType Min { get; private set; }
+        public NumericType Max { get; private set; }
+    }
+
+    public class U64Value : UnsignedIntegerType
     {
         public U64Value(ulong value) { Value = value; }
         public ulong Value { get; private set; }

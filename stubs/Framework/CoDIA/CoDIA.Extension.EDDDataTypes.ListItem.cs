@@ -188,6 +188,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public LocalizedString Help { get; private set; }
         public LocalizedImage Image { get; private set; }
         public bool IsValid { get; set; }
+        /// <summary>A copy for one data object, whose validity and text it may change (lists are shared).</summary>
+        public EnumListItem Copy() { return (EnumListItem)MemberwiseClone(); }
         public override string ToString() { return Value + " " + Description; }
     }
 

@@ -173,6 +173,43 @@ namespace CoDIA.Extension.EDDDataTypes
         }
     }
 
+    /// <summary>EDD date and time values (date, time of day, date and time, time value, duration).</summary>
+    public class EDDDate : CoDIA.BasicDataTypes.CoDIAValue
+    {
+        public static readonly EDDDate MaxDate = new EDDDate(System.DateTime.MaxValue.Date);
+        public EDDDate() : this(System.DateTime.MinValue) { }
+        public EDDDate(System.DateTime value) { Value = value.Date; }
+        public System.DateTime Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class EDDTime : CoDIA.BasicDataTypes.CoDIAValue
+    {
+        public EDDTime() : this(System.DateTime.MinValue) { }
+        public EDDTime(System.DateTime value) { Value = value; }
+        public System.DateTime Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class EDDDateAndTime : EDDTime
+    {
+        public EDDDateAndTime() { }
+        public EDDDateAndTime(System.DateTime value) : base(value) { }
+    }
+
+    public class EDDTimeValue : EDDTime
+    {
+        public EDDTimeValue() { }
+        public EDDTimeValue(System.DateTime value) : base(value) { }
+    }
+
+    public class EDDDuration : CoDIA.BasicDataTypes.CoDIAValue
+    {
+        public EDDDuration(System.TimeSpan value) { Value = value; }
+        public System.TimeSpan Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
     /// <summary>Variable styles given as text.</summary>
     public static class EDDVariableStyle
     {

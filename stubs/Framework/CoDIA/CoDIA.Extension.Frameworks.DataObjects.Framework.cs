@@ -75,12 +75,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public DataObjectContainerBase() { }
         public DataObjectContainerBase(AttributesProvider attributesProvider) : base(attributesProvider) { }
 
-        /// <summary>The child data object with that name (a public field of the container), or null.</summary>
+        /// <summary>The child data object with that name (a public field of the container, "X[i]" an array element), or null.</summary>
         public virtual DataObjectBase GetChild(string name)
         {
-            FieldInfo f = GetType().GetField(name, BindingFlags.Public | BindingFlags.Instance);
-            if (f == null || !typeof(DataObjectBase).IsAssignableFrom(f.FieldType)) return null;
-            var child = f.GetValue(this) as DataObjectBase;
+            int b = name.IndexOf('[');
+            FieldInfo f = GetType().GetField(b < 0 ? name : name.Substring(0, b), BindingFlags.Public | BindingFlags.Instance);
+            if (f == null) return null;
+            object v = f.GetValue(this);
+            if (b >= 0)
+            {
+                var array = v as Array;
+                int i;
+                if (array == null || !int.TryParse(name.Substring(b + 1).TrimEnd(']'), out i) || i < 0 || i >= array.Length) return null;
+                v = array.GetValue(i);
+            }
+            var child = v as DataObjectBase;
             if (child != null) { child.Name = child.Name ?? name; child.Parent = child.Parent ?? this; }
             return child;
         }

@@ -50,9 +50,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public bool ValueChanged { get; private set; }
     }
 
-    /// <summary>State of the dataset that dependencies read (up/download, restore).</summary>
-    public class DatasetState
+    /// <summary>State of the dataset that dependencies read (up/download, restore) and that argument paths reach as "^.DatasetState.X".</summary>
+    public class DatasetState : DataObjectContainerBase
     {
+        public BooleanDataObject DataSetLocked = new BooleanDataObject();
+        public BooleanDataObject IsOfflineDataset = new BooleanDataObject();
         public bool IsUpOrDownloadActive { get; set; }
         public bool IsRestoreActive { get; set; }
     }

@@ -72,7 +72,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(object readLevel, object writeLevelOrPath = null, string userLevelPath = null)
         {
             ReadLevel = Convert.ToInt32(readLevel);
-            if (writeLevelOrPath is string path) UserLevelPath = path;
+            if (writeLevelOrPath is string path) { UserLevelPath = path; WriteLevel = ReadLevel; }
             else { WriteLevel = writeLevelOrPath == null ? ReadLevel : Convert.ToInt32(writeLevelOrPath); UserLevelPath = userLevelPath; }
         }
         public int ReadLevel { get; private set; }

@@ -46,7 +46,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     EnumItemsList list = null;
                     foreach (var a in _owner.Attributes) if (a is IEnumeratedListAttribute e) { list = e.GetItemsList(); break; }
-                    _items = list == null ? new IEnumListItem[0] : list.Items;
+                    _items = list == null ? new IEnumListItem[0] : Array.ConvertAll(list.Items, i => i is EnumListItem e ? e.Copy() : i);
                 }
                 return _items;
             }
@@ -64,7 +64,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public void SetDescription(int index, LocalizedString text) { if (index >= 0 && index < Items.Length && Items[index] is EnumListItem e) e.Description = text; }
     }
 
-    public class EDDEnumerated8DataObject : U8DataObject, EnumDataObject
+    public class EDDEnumerated8DataObject : EDDU8DataObject, EnumDataObject
     {
         public EDDEnumerated8DataObject() { Items = new EnumeratedItems(this); }
         public EDDEnumerated8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { Items = new EnumeratedItems(this); }
@@ -73,7 +73,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public void SetItemValidity(long index, bool valid) { Items.SetValidity(index, valid); }
         public LocalizedString GetItemDescription(int index) { return Items.GetDescription(index); }
         public void SetItemDescription(int index, LocalizedString text) { Items.SetDescription(index, text); }
-        public bool WriteError { get; set; }
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
     }
 
@@ -90,7 +89,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
     }
 
-    public class EDDEnumerated16DataObject : U16DataObject, EnumDataObject
+    public class EDDEnumerated16DataObject : EDDU16DataObject, EnumDataObject
     {
         public EDDEnumerated16DataObject() { Items = new EnumeratedItems(this); }
         public EDDEnumerated16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { Items = new EnumeratedItems(this); }
@@ -99,7 +98,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public void SetItemValidity(long index, bool valid) { Items.SetValidity(index, valid); }
         public LocalizedString GetItemDescription(int index) { return Items.GetDescription(index); }
         public void SetItemDescription(int index, LocalizedString text) { Items.SetDescription(index, text); }
-        public bool WriteError { get; set; }
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
     }
 
@@ -116,7 +114,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
     }
 
-    public class EDDEnumerated32DataObject : U32DataObject, EnumDataObject
+    public class EDDEnumerated32DataObject : EDDU32DataObject, EnumDataObject
     {
         public EDDEnumerated32DataObject() { Items = new EnumeratedItems(this); }
         public EDDEnumerated32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { Items = new EnumeratedItems(this); }
@@ -125,7 +123,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public void SetItemValidity(long index, bool valid) { Items.SetValidity(index, valid); }
         public LocalizedString GetItemDescription(int index) { return Items.GetDescription(index); }
         public void SetItemDescription(int index, LocalizedString text) { Items.SetDescription(index, text); }
-        public bool WriteError { get; set; }
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
     }
 

@@ -19,7 +19,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
             return "Value " + value + " is not a valid item";
         }
 
-        internal static EnumeratedItems EnumeratedItemsOf(DataObjectBase dataObject)
+        /// <summary>The enumeration items of an enumerated data object, or null.</summary>
+        public static EnumeratedItems EnumeratedItemsOf(DataObjectBase dataObject)
         {
             var p = dataObject.GetType().GetProperty("Items", typeof(EnumeratedItems));
             return p == null ? null : (EnumeratedItems)p.GetValue(dataObject, null);

@@ -219,6 +219,30 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         }
     }
 
+    /// <summary>A lock held across the steps of a sequence; a waiting sequence goes on once the holder hands it over.</summary>
+    public class CoRoutineMutex
+    {
+        private readonly Queue<int> _waiting = new Queue<int>();
+        private bool _held;
+
+        public CoRoutineMutex(string name) { Name = name; }
+        public string Name { get; private set; }
+
+        /// <summary>Takes the mutex; true when another sequence holds it (the caller waits for its request id).</summary>
+        public bool WaitOne(int requestId)
+        {
+            if (!_held) { _held = true; return false; }
+            _waiting.Enqueue(requestId);
+            return true;
+        }
+
+        public void ReleaseMutex()
+        {
+            if (_waiting.Count == 0) _held = false;
+            else CoRoutine.ContinueSequence(_waiting.Dequeue());
+        }
+    }
+
     public static class CoRoutine
     {
         public const int UndefinedRequestIdentifier = 0;

@@ -8,11 +8,17 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Helper
 {
     /// <summary>
     /// Reads the record info (the XML form of a record) for the exporter and the filter: its time
-    /// stamp and its parameters by unique id, with label, quality, value and unit. Names are looked
+    /// stamp and its parameters by unique id, with label, quality, value and enumeration text. Names are looked
     /// up as attributes first and child elements second, so either XML form of a property is read.
     /// </summary>
     public class RecordDOMParser
     {
+        /// <summary>What the filter and the exporter take: a parameter whose value was read.</summary>
+        public const string Readable = "Readable";
+
+        /// <summary>Stored qualities of a value read from the device (good, forced, local).</summary>
+        protected static readonly string[] ReadableQualities = { "Good", "Forced", "Local" };
+
         protected XDocument _RecordDocument;
 
         public RecordDOMParser(string recordInfo)
@@ -43,18 +49,23 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Helper
         }
 
         /// <summary>
-        /// Value of a parameter with its quality ("Readable"...; "Invalid" when none is stored) and the
-        /// type of the value; false when the record has no such parameter.
+        /// Value of a parameter with its quality ("Readable" for a value read from the device, else the
+        /// stored quality; "Invalid" when none is stored) and the type of the value; false when the
+        /// record has no such parameter.
         /// </summary>
         public bool GetParameterValue(string uniqueId, out string quality, out object value, out Type valueType)
         {
-            string label, unit;
-            return GetParameterLabelAndValue(uniqueId, out label, out quality, out value, out valueType, out unit);
+            string label, enumText;
+            return GetParameterLabelAndValue(uniqueId, out label, out quality, out value, out valueType, out enumText);
         }
 
-        public bool GetParameterLabelAndValue(string uniqueId, out string label, out string quality, out object value, out Type valueType, out string unit)
+        /// <summary>
+        /// As GetParameterValue, with the loc text keys ("text|key") of the label and of the
+        /// enumeration text (empty when the value is no enumeration).
+        /// </summary>
+        public bool GetParameterLabelAndValue(string uniqueId, out string label, out string quality, out object value, out Type valueType, out string enumText)
         {
-            label = quality = unit = null;
+            label = quality = enumText = null;
             value = null;
             valueType = typeof(object);
 
@@ -62,9 +73,11 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Helper
             if (parameter == null)
                 return false;
 
-            label = Property(parameter, "Label") ?? uniqueId;
+            label = LocKey(Property(parameter, "Label"), Property(parameter, "LabelKey")) ?? uniqueId;
+            enumText = LocKey(Property(parameter, "Enum"), Property(parameter, "EnumKey")) ?? string.Empty;
             quality = Property(parameter, "Quality") ?? "Invalid";
-            unit = Property(parameter, "Unit") ?? String.Empty;
+            if (ReadableQualities.Contains(quality))
+                quality = Readable;
             string text = Property(parameter, "Value") ?? Property(parameter, "SerializeValue");
             if (text == null)
                 return true;
@@ -83,6 +96,14 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Helper
                 value = text;
             valueType = value.GetType();
             return true;
+        }
+
+        /// <summary>"text|key" when the text has a resource key, else the text itself.</summary>
+        protected static string LocKey(string text, string key)
+        {
+            if (string.IsNullOrEmpty(key))
+                return text;
+            return (text ?? string.Empty) + "|" + key;
         }
 
         protected IEnumerable<XElement> Parameters()

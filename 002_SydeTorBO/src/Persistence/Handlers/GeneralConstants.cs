@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using LANLAVAN.PCSW.Common.Constants.DataTypes.Scalar;
 using EHCoDIA.DataTypes.EC.Implementations;
-using static LANLAVAN.PCSW.Common.Constants.DataTypes.Scalar.BD_CODE;
 
 namespace SydeTor.BO.Persistence.Handlers {
     /// <summary>

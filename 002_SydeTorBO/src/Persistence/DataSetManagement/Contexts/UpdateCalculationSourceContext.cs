@@ -1,5 +1,3 @@
-using LANLAVAN.FDDLFormat;
-using EHCoDIA.DataTypes.Common.Combined;
 using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.Persistence.Handlers;
 using SydeTor.BO.Resources;

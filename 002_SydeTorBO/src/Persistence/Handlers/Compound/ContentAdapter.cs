@@ -225,7 +225,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                 {
                     BoParameter parameter = new BoParameter(Attr(p, "Id"));
                     parameter.Value = BuildValue(Attr(p, "Type"), Attr(p, "Value"));
-                    parameter.Quality = (Attr(p, "Quality") ?? ParameterQualityGood) == ParameterQualityGood ? CaParameterQuality.Readable : CaParameterQuality.Invalid;
+                    parameter.Quality = (Attr(p, "Quality") ?? ParameterQualityGood) == ParameterQualityGood ? CaParameterQuality.Good : CaParameterQuality.Invalid;
                     parameter.QualitySpecified = true;
                     record.AddParameter(parameter);
                 }

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.Globalization;
 using CoDIA.Infrastructure.Logging;
 using MelveVio;
-using LANLAVAN.CoDIA.Base.BO.Common;
 using SydeTor.BO.Persistence.Handlers.Compound.DdAdapter;
 using SydeTor.BO.Resources;
 using System.Configuration;

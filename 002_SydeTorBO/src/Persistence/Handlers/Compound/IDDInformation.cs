@@ -1,7 +1,6 @@
 using SydeTor.BO.Persistence.Handlers.Compound.DdAdapter;
 using System.Collections.Generic;
 using static MelveVio.AttribType;
-using static LANLAVAN.PCSW.Common.Constants.DataTypes.Scalar.BD_CODE;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound {
 

@@ -1,5 +1,3 @@
-using EHCodia.DataTypes;
-using EHCodia.DataTypes.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.Enumerations;

@@ -2,7 +2,6 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
 {
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Interpreter;
     using global::CoDIA.Infrastructure.AsynchronousExecution;
     using global::CoDIA.Infrastructure.AsynchronousExecution.Implementation;
     using global::CoDIA.Services.Application.DataAccess.DataAccessService;

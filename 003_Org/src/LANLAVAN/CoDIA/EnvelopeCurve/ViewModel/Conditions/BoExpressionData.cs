@@ -454,7 +454,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions
             }
 
             uiExpression.ExpressionsLogical = new List<StandardExpressionParameters>();
-            foreach (var kind in Enum.GetValues(typeof(BoExpressionLogicalKind)))
+            foreach (var kind in Enum.GetValues(typeof(BoExpressionLogicalKind)).Cast<BoExpressionLogicalKind>().Distinct())
             {
                 var uiLogicalExpression =
                     new StandardExpressionParameters();
@@ -476,7 +476,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions
         private void AddRelationsExpression(UiExpression uiExpression, BoExpressionNode exprNode)
         {
             uiExpression.ExpressionsRelation = new List<StandardExpressionParameters>();
-            foreach (var kind in Enum.GetValues(typeof(BoExpressionRelationalKind)))
+            foreach (var kind in Enum.GetValues(typeof(BoExpressionRelationalKind)).Cast<BoExpressionRelationalKind>().Distinct())
             {
                 var uiRelationExpression =
                     new StandardExpressionParameters();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.VariableType;
 
 namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions

@@ -1,6 +1,5 @@
 namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Services
 {
-    using global::CoDIA.Extension.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
     using global::CoDIA.Infrastructure.DesignByContract;
     using global::CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
     using global::CoDIA.Services.Implementation;
