@@ -21,7 +21,7 @@ namespace Host
     {
         private DatasetEngine _session;
 
-        public static void Register(HostSession host)
+        public static DeviceModelCommands Register(HostSession host)
         {
             var c = new DeviceModelCommands();
             host.Add("offline", "opens the offline dataset and the offline GUI port's session on it", a => c.Open());
@@ -30,9 +30,15 @@ namespace Host
             host.Add("set", "set <parameter> <value>: writes a value as the user does", a => c.Set(a[0], a[1], false));
             host.Add("upload", "upload <parameter> <value>: puts a device value into the dataset as an upload does", a => c.Set(a[0], a[1], true));
             host.Add("userlevel", "userlevel <n>: sets the host user's level (1 user, 2 service, 3 analyst)", a => c.UserLevel(a[0]));
+            return c;
         }
 
-        private DatasetEngine Session { get { return _session ?? throw new InvalidOperationException("no offline dataset open (offline)"); } }
+        /// <summary>The offline dataset and its session; the online session that menu/get/set work on instead while set.</summary>
+        public DatasetEngine Dataset { get; private set; }
+        public DatasetEngine Offline { get { return _session; } }
+        public DatasetEngine Online { get; set; }
+
+        private DatasetEngine Session { get { return Online ?? _session ?? throw new InvalidOperationException("no offline dataset open (offline)"); } }
 
         private string Open()
         {
@@ -42,6 +48,7 @@ namespace Host
             host.DatasetState.DataSetLocked.Value = port.IsInstance;
             var dataset = new DatasetEngine((DataObjectContainerBase)new Dataset().Root, host);
             _session = dataset.OpenSession(port.Session);
+            Dataset = dataset;
             return "offline dataset open: " + dataset.Dependencies.Count + " dependencies, session: " + _session.Dependencies.Count +
                 " dependencies; " + (dataset.Errors.Count + _session.Errors.Count) + " unresolved or failed" +
                 string.Concat(dataset.Errors.Concat(_session.Errors).Select(e => Environment.NewLine + "  " + e));
@@ -106,7 +113,7 @@ namespace Host
             return text.ToString();
         }
 
-        private string Set(string name, string value, bool upload)
+        public string Set(string name, string value, bool upload)
         {
             var d = Find(name);
             if (!upload && !Session.IsWritable(d)) return name + " is not writable";

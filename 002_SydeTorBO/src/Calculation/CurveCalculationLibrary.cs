@@ -3,7 +3,6 @@ using System.Collections;
 using CoDIA.Infrastructure.DesignByContract;
 
 using EHCoDIA.DataTypes.EC;
-using EHCoDIA.DataTypes.EC.Definitions;
 
 using SydeTor.Calculation.Common;
 

@@ -269,7 +269,7 @@ namespace SydeTor.BO.Common
     }
 
 
-    public void Unsubscribe(int subscriptionId, UnsubscribeFinishedHandler handler)
+    public void Unsubscribe(int subscriptionId, UnsubscribeFinishedHandler handler = null)
     {
       // Zero gets only a warning. No sequence starts and the handler is never called.
       if (subscriptionId == 0)

@@ -4,7 +4,6 @@ using System.Collections;
 
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
-using EHCoDIA.DataTypes.EC.Definitions;
 using SydeTor.BO.Common;
 
 using CoDIA.BasicDataTypes;

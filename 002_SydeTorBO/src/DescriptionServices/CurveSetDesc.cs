@@ -6,7 +6,6 @@ using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using EHCoDIA.BaseLib.GBO.Interfaces;
-using EHCoDIA.DataTypes.Cache;
 using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Implementations;
 

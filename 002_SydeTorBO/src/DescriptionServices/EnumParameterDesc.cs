@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.BasicDataTypes.EnumerationTemplates;
 using CoDIA.Extension.DataTypes;
 using SydeTor.BO.DescriptionServices.Model;
 

@@ -1,7 +1,6 @@
 using EHCoDIA.DataTypes.EC.Implementations;
 using CoDIA.BasicDataTypes;
 
-using EHCoDIA.EnvelopeCurve.DataExchange.Definitions;
 using SydeTor.BO.DescriptionServices.Model;
 
 namespace SydeTor.BO.DescriptionServices

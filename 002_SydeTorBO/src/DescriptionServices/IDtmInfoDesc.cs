@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using EHCoDIA.DataTypes.EC.Definitions;
 
 namespace SydeTor.BO.DescriptionServices
 {

@@ -1,4 +1,3 @@
-using EHCoDIA.DataTypes.EC.Definitions;
 
 namespace SydeTor.BO.DescriptionServices
 {

@@ -1,6 +1,4 @@
 using System.Xml;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.BasicDataTypes.EnumerationTemplates;
 using CoDIA.Extension.DataTypes;
 
 namespace SydeTor.BO.DescriptionServices

@@ -1448,8 +1448,8 @@ namespace SydeTor.BO.OperationControl
                                 // Reports the job error and every failed curve together, in the
                                 // form used by the Error and Complete cases.
                                 errors = new ArrayList();
-                                BoIncident incidentError = new BoIncident(BoIncidentSeverity.Warning, BoIncidentKind.ReadError_CurveSet) { Error = job.Error };
-                                errors.Add(incidentError);
+                                BoIncident incidentJobError = new BoIncident(BoIncidentSeverity.Warning, BoIncidentKind.ReadError_CurveSet) { Error = job.Error };
+                                errors.Add(incidentJobError);
 
                                 foreach (BoCurve curve in job.Curves)
                                 {

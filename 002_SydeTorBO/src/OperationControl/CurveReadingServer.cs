@@ -522,7 +522,7 @@ namespace SydeTor.BO.OperationControl
 
                 // The transmission state is only served while a sequence runs and it is not a
                 // special write. Otherwise the client gets an error with a null state.
-                if ((_CurveReader.SequenceState == CurveReaderSequenceState.Stopped)
+                if ((_CurveReader.SequenceState == CurveSequenceState.Inactive)
                      || (_CurveReader.SequenceMode == CurveSequenceMode.OneShotSpecialWrite))
                 {
                     Log.Error(this, "Not reading");

@@ -2,7 +2,6 @@ using System;
 
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
-using EHCoDIA.DataTypes.EC.Definitions;
 using SydeTor.BO.Common;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.BasicDataTypes;

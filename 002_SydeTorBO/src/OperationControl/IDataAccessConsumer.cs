@@ -1,5 +1,4 @@
 
-using EHCoDIA.DataTypes.Common.BasicDataTypes;
 using EHCoDIA.DataTypes.EC.Implementations;
 
 

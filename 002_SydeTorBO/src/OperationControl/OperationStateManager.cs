@@ -91,7 +91,7 @@ namespace SydeTor.BO.OperationControl
 
 		#region State manager implementation
 
-		public virtual void SetInitialized(Exception startupError)
+		public virtual void SetInitialized(Exception startupError = null)
 		{
 			// SetInitialized may only be called once, while still Initializing.
 			DbC.Require(this, _CurrentState == BoOperationState.Initializing, "Current state is not Initializing");

@@ -957,7 +957,7 @@ namespace SydeTor.BO.Printing
 				if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
 				requestIdentifier = context.RequestIdentifier;
 				this.ownerPort.AddRequestToQueue("StartOneShotReadSequence" + requestIdentifier);
-				this.curveReaderClientManager.FuncExeManager.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new FunctionExecutionService.FunctionIdentifier("EC_ReadCurve", 0, null, null), new EHCoDIA.BaseLib.GBO.UserInteraction.Parameters.RequestParameters("Envelopecurve", context.RequestIdentifier));
+				this.curveReaderClientManager.FuncExeManager.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("EC_ReadCurve", 0, null, null), new EHCoDIA.BaseLib.GBO.UserInteraction.Parameters.RequestParameters("Envelopecurve", context.RequestIdentifier));
 				context.Yield();
 				// When a response is awaited, the identifier and the business object are saved in
 				// the context and the method returns; CoRoutine enters it again at position 1.

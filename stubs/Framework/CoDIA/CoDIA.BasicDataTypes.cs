@@ -53,6 +53,7 @@ namespace CoDIA.BasicDataTypes
     /// <summary>A reference to a data object by its name or path.</summary>
     public class DataObjectReferenceValue : CoDIAValue
     {
+        public DataObjectReferenceValue() : this(string.Empty) { }
         public DataObjectReferenceValue(string reference) { Reference = reference; }
         public string Reference { get; private set; }
         public override object BoxedValue { get { return Value; } }
@@ -67,6 +68,10 @@ namespace CoDIA.BasicDataTypes
         }
         public LocalizedStringValue(LocalizedString value) { Value = value; }
         public LocalizedString Value { get; private set; }
+        public string ResourceNamespace { get { return Value.ResourceSet; } }
+        public string Id { get { return Value.Key; } }
+        public string Uuid { get { return Value.Id; } }
+        public string DefaultText { get { return Value.DefaultText; } }
         public override object BoxedValue { get { return Value; } }
     }
 
@@ -75,6 +80,15 @@ namespace CoDIA.BasicDataTypes
         public LocalizedImageValue(string resourceSet, string key) { Value = new LocalizedImage(resourceSet, key); }
         public LocalizedImage Value { get; private set; }
         public override object BoxedValue { get { return Value; } }
+    }
+
+    /// <summary>A value that is a structure of the framework services (e.g. an enumeration's item list), boxed as itself.</summary>
+    public abstract class ServiceParameterBase : CoDIAValue
+    {
+        public override object BoxedValue { get { return this; } }
+        public override bool Equals(object obj) { return ReferenceEquals(this, obj); }
+        public override int GetHashCode() { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
+        public override string ToString() { return GetType().Name; }
     }
 
     /// <summary>Quality flags that travel with a value.</summary>

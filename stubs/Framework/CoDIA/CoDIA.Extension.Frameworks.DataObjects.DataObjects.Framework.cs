@@ -71,15 +71,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         /// <summary>Arguments not found and dependencies that failed.</summary>
         public readonly List<string> Errors = new List<string>();
 
-        public DatasetEngine(DataObjectContainerBase root, HostDataObjects host)
+        public DatasetEngine(DataObjectContainerBase root, HostDataObjects host,
+            Func<IDataObjectBase, bool> isOnline = null, Action<IDataObjectBase, CoDIA.BasicDataTypes.CoDIAValue> writeToDevice = null)
         {
-            Root = root; Host = host;
+            Root = root; Host = host; _isOnline = isOnline ?? (x => false); _writeToDevice = writeToDevice;
             var all = new List<DataObjectBase>();
             Create(root, all);
             foreach (var d in all) Apply(d);
             foreach (var d in all) Attach(d);
             foreach (var dep in Dependencies.ToList()) Run(dep, null);
         }
+
+        // Online: which data objects are device parameters, and how a dependency's device write is done.
+        private readonly Func<IDataObjectBase, bool> _isOnline;
+        private readonly Action<IDataObjectBase, CoDIA.BasicDataTypes.CoDIAValue> _writeToDevice;
+        /// <summary>Told after a write the rules allowed (online: the write goes on to the device).</summary>
+        public Action<DataObjectBase> Written { get; set; }
 
         public DataObjectContainerBase Root { get; private set; }
         public HostDataObjects Host { get; private set; }
@@ -88,7 +95,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         public DatasetEngine OpenSession(DataObjectContainerBase session)
         {
             session.GetType().GetField("Parameters").SetValue(session, Root.GetChild("Parameters"));
-            return new DatasetEngine(session, Host);
+            return new DatasetEngine(session, Host, _isOnline, _writeToDevice);
         }
 
         private void Create(DataObjectContainerBase container, List<DataObjectBase> all)
@@ -197,7 +204,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
                 for (int i = 0; i < args.Length; i++) if (args[i] == null) Errors.Add(d.Tag + ": " + dep.GetType().Name + " argument " + da.Arguments[i] + " not found");
                 dep.Attach(d, args);
                 dep.State = Host.DatasetState;
-                dep.IsOnline = x => false;
+                dep.IsOnline = _isOnline;
+                dep.WriteToDevice = _writeToDevice;
                 try { dep.Init(); } catch (Exception ex) { Errors.Add(dep.GetType().Name + ".Init: " + ex.Message); continue; }
                 Dependencies.Add(dep);
                 foreach (var t in (dep is FarValueDependency ? new[] { d } : args).Where(x => x != null).Distinct())
@@ -251,6 +259,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
                     if (refused != null) return refused;
                 }
             d.RawValue = v;
+            if (Written != null) Written(d);
             return null;
         }
 

@@ -62,12 +62,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// <summary>What a dependency calculation sees and reports: arguments present, attributes touched, device writes.</summary>
     public class CalcInfo
     {
-        public CalcInfo(IPublishingReasons reason, Func<IDataObjectBase, bool> isOnline = null)
+        public CalcInfo(IPublishingReasons reason, Func<IDataObjectBase, bool> isOnline = null, Action<IDataObjectBase, CoDIAValue> writeToDevice = null)
         {
-            Reason = reason; _isOnline = isOnline; available = true;
+            Reason = reason; _isOnline = isOnline; _writeToDevice = writeToDevice; available = true;
         }
 
         private readonly Func<IDataObjectBase, bool> _isOnline;
+        private readonly Action<IDataObjectBase, CoDIAValue> _writeToDevice;
         public IPublishingReasons Reason { get; private set; }
         /// <summary>False once an argument checked with CheckArgument is missing.</summary>
         public bool available;
@@ -77,7 +78,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void CheckArgument(IDataObjectBase argument) { if (argument == null) available = false; }
         public void CheckAttribute(IDataObjectBase dataObject, string attribute) { CheckedAttributes.Add(new KeyValuePair<IDataObjectBase, string>(dataObject, attribute)); }
         public bool IsParameterOnline(IDataObjectBase dataObject) { return _isOnline != null && _isOnline(dataObject); }
-        public void WriteValueToDevice(IDataObjectBase dataObject, CoDIAValue value) { DeviceWrites.Add(new KeyValuePair<IDataObjectBase, CoDIAValue>(dataObject, value)); }
+        public void WriteValueToDevice(IDataObjectBase dataObject, CoDIAValue value)
+        {
+            DeviceWrites.Add(new KeyValuePair<IDataObjectBase, CoDIAValue>(dataObject, value));
+            if (_writeToDevice != null) _writeToDevice(dataObject, value);
+        }
     }
 
     /// <summary>Base of dependencies: the data object they calculate and their arguments in declared order.</summary>
@@ -87,6 +92,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public IDataObjectBase DataObject { get; private set; }
         public DatasetState State { get; set; }
         public Func<IDataObjectBase, bool> IsOnline { get; set; }
+        /// <summary>Performs the device writes a calculation asks for (online).</summary>
+        public Action<IDataObjectBase, CoDIAValue> WriteToDevice { get; set; }
 
         /// <summary>Binds the dependency to its data object and arguments (done by the framework).</summary>
         public void Attach(IDataObjectBase dataObject, IDataObjectBase[] arguments)
@@ -99,8 +106,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public virtual void Init() { }
         public virtual void PerformDbCChecks() { }
         public virtual void DoCalculate(CalcInfo calcInfo) { }
-        public virtual void Calculate() { DoCalculate(new CalcInfo(new PublishingReasons(false), IsOnline)); }
-        public virtual void ChangedIndication(object sender, IPublishingReasons reasons, object info) { DoCalculate(new CalcInfo(reasons, IsOnline)); }
+        public virtual void Calculate() { DoCalculate(new CalcInfo(new PublishingReasons(false), IsOnline, WriteToDevice)); }
+        public virtual void ChangedIndication(object sender, IPublishingReasons reasons, object info) { DoCalculate(new CalcInfo(reasons, IsOnline, WriteToDevice)); }
         public bool IsUpOrDownloadActive() { return State != null && State.IsUpOrDownloadActive; }
         public bool IsRestoreActive() { return State != null && State.IsRestoreActive; }
         protected virtual void Dispose(bool disposing) { }

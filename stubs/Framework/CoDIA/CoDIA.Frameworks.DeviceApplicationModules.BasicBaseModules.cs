@@ -39,6 +39,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
         /// <summary>The keys of the requests in progress.</summary>
         public IList<string> PendingRequests { get { return _requests.AsReadOnly(); } }
 
+        /// <summary>Names this port instance (module, port id and instance number as far as known).</summary>
+        public string PortInstanceName { get { return (ModuleName ?? "") + "/" + (PortDefinitionId ?? GetType().Name) + (PortId != 0 ? "#" + PortId : ""); } }
+
         public string PortDefinitionId
         {
             get { var a = (PortDefinitionAttribute)Attribute.GetCustomAttribute(GetType(), typeof(PortDefinitionAttribute)); return a == null ? null : a.PortId; }
@@ -117,6 +120,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
     /// <summary>A port the host opens and closes at run time; activation comes through PortConnectClient.</summary>
     public abstract class DynamicPortBase : AbstractPort
     {
+        protected DynamicPortBase() { }
+        protected DynamicPortBase(bool supportLockDataset) { SupportLockDataset = supportLockDataset; }
+        public bool SupportLockDataset { get; private set; }
+
         public PortConnectClient PortConnectClient { get; } = new PortConnectClient();
     }
 }

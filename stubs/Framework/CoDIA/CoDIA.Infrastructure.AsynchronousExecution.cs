@@ -5,6 +5,7 @@
 // (CoRoutine.ContinueSequence for a request id, or the completion of a parked child context).
 // A step waits for its children when it created any, otherwise for the answer to a request id it handed out
 // (reading RequestIdentifier marks a request as outstanding; an answer for that id clears it).
+// A child's results are its parent's too, so after a child the parent reads the child's last result.
 using System;
 using System.Collections.Generic;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -86,6 +87,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         private readonly List<SequenceContext> _children = new List<SequenceContext>();
         private readonly List<SequenceContext> _waited = new List<SequenceContext>();
         private bool _awaiting, _parked, _disposed;
+        private ExecutionResult _result;
 
         public SequenceContext() : this(null, null) { }
         public SequenceContext(string name) : this(name, null) { }
@@ -104,8 +106,19 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public object[] SequenceParameters { get; set; }
         public int ExecutionPosition { get; set; }
         public SequenceExecutionState ExecutionState { get; set; }
-        public ExecutionResult ExecutionResult { get; set; }
+        /// <summary>The last answer (or sequence result) of this context; it is also the parent's, whose child this runs as.</summary>
+        public ExecutionResult ExecutionResult
+        {
+            get { return _result; }
+            set { for (SequenceContext c = this; c != null; c = c.Parent) c._result = value; }
+        }
         public bool BreakAfterYield { get; set; }
+        /// <summary>
+        /// Set by the caller of a sequence method in its source form (straight code, no state machine:
+        /// "if (!context.WaitForResponse(n)) { context.BreakAfterYield = true; return; }"): WaitForResponse then
+        /// returns true when the answer is there, so the method goes on, and false when it stays pending.
+        /// </summary>
+        public bool SourceForm { get; set; }
         /// <summary>True while the sequence waits for an answer or a child.</summary>
         public bool IsWaiting { get { return _parked; } }
 
@@ -140,23 +153,21 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             _waited.AddRange(_children.FindAll(c => c._parked));
             _children.Clear();
             _awaiting = false;
-            if (!pending) return false;
+            if (!pending) return SourceForm;
             ExecutionPosition = nextPosition;
             _parked = true;
-            return true;
+            return !SourceForm;
         }
 
         /// <summary>The result this sequence hands to its caller (and parent).</summary>
         public void SetSequenceResult(CoDIAException code, params object[] values)
         {
             ExecutionResult = new ExecutionResult(new AsyncResult(code, values));
-            if (Parent != null) Parent.ExecutionResult = ExecutionResult;
         }
 
         public void SetSequenceResult(Exception error)
         {
             ExecutionResult = new ExecutionResult(error);
-            if (Parent != null) Parent.ExecutionResult = ExecutionResult;
         }
 
         public bool IsDisposed() { return _disposed; }
@@ -215,7 +226,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             if (result != null) ExecutionResult = result;
             else if (ExecutionResult == null) ExecutionResult = new ExecutionResult(new AsyncResult());
             _awaiting = false;
-            if (_parked && _waited.Count == 0) Step();
+            if (!_parked) Forget();
+            else if (_waited.Count == 0) Step();
         }
     }
 

@@ -52,12 +52,14 @@ namespace CoDIA.Infrastructure.Localization
     public interface IResourceManager
     {
         string GetString(LocalizedString text);
+        string GetString(string resourceNamespace, string id, string uuid, string defaultText, string description);
     }
 
     /// <summary>The stand-in has no resource files: every text resolves to its default text.</summary>
     public class DefaultTextResourceManager : IResourceManager
     {
         public string GetString(LocalizedString text) { return text == null ? null : text.Text; }
+        public string GetString(string resourceNamespace, string id, string uuid, string defaultText, string description) { return defaultText ?? id; }
     }
 
     /// <summary>The culture the host's frame shows texts and numbers in (the host sets it; invariant until then).</summary>

@@ -61,6 +61,8 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
         {
             public ReadDataObjectsResponse(CoDIAException result, ReadResponseData[] data) : base(result) { DataObjects = data; }
             public ReadResponseData[] DataObjects { get; private set; }
+            /// <summary>The read response a sequence received (null when it received none).</summary>
+            public static ReadDataObjectsResponse FromResult(ExecutionResult result) { return result == null ? null : result.Result as ReadDataObjectsResponse; }
         }
 
         public class WriteDataObjectsResponse : AsyncResult

@@ -69,6 +69,11 @@ namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
         public FunctionNotFoundException(string message) : base(message) { }
     }
 
+    public class InvalidFunctionHandleException : CoDIAException
+    {
+        public InvalidFunctionHandleException(string message) : base(message) { }
+    }
+
     public class CannotExecuteFunctionException : CoDIAException
     {
         public CannotExecuteFunctionException(string message) : base(message) { }

@@ -71,6 +71,10 @@ namespace EHCoDIA.BaseLib.GBO.Ports
         protected TransparentFunctionExecutionClient _InternalRequiredFunctionExecutionClient;
         protected int _DeactivateRequestId;
 
+        protected MainPort() { }
+        /// <summary>With a manager given, the module uses it (the derived Initialize then creates none).</summary>
+        protected MainPort(FunctionExecutionManager manager) { _Manager = manager; }
+
         /// <summary>The module's configuration attributes (e.g. SpecificConfigurationFile).</summary>
         public Dictionary<string, string> Configuration { get; } = new Dictionary<string, string>();
         public FunctionExecutionManager Manager { get { return _Manager; } }

@@ -75,7 +75,7 @@ namespace EHCoDIA.BaseLib.GBO.UserInteraction
         public abstract void CancelRequest(int requestID, FunctionInstanceHandle handle);
     }
 
-    /// <summary>A function execution client that answers through the manager's current client.</summary>
+    /// <summary>The module's client of a function execution service: responses go to the waiting sequence, finish notifications to FunctionFinished.</summary>
     public class TransparentFunctionExecutionClient : ServiceBase, IFunctionExecutionClient
     {
         protected FunctionExecutionManager _Manager;
@@ -89,10 +89,10 @@ namespace EHCoDIA.BaseLib.GBO.UserInteraction
         {
             CoRoutine.ContinueSequence(requestId, new CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData.CancelResponse(result, functionHandle));
         }
+        public event CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClient.FunctionFinishedEventHandler FunctionFinished;
         public virtual void FunctionFinishedNotification(CoDIAException error, FunctionInstanceHandle functionHandle, FunctionResult functionResult)
         {
-            if (_Manager != null && _Manager.CurrentFunctionClient != null && _Manager.CurrentFunctionClient != this)
-                _Manager.CurrentFunctionClient.FunctionFinishedNotification(error, functionHandle, functionResult);
+            var h = FunctionFinished; if (h != null) h(error, functionHandle, functionResult);
         }
     }
 

@@ -101,6 +101,9 @@ namespace EHCoDIA.DataTypes.EC.Enumerations
 
     public enum BoRecordType { Sequential, Special }
 
+    /// <summary>BoRecordType as the view model names it (same values).</summary>
+    public enum RecordType { Sequential, SpecialCurve }
+
     public enum CaCurveDataType { FltArray }
 
     public enum CaCurveQuality { QualityGood, QualityBad }

@@ -58,8 +58,8 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         }
         [XmlIgnore] public bool SerializeValueSpecified { get; set; } = true;
 
-        /// <summary>The value as a number for display (the unit is Unit).</summary>
-        [XmlIgnore] public double UIValue { get { return Value == null ? 0 : Convert.ToDouble(Value.BoxedValue, CultureInfo.InvariantCulture); } }
+        /// <summary>The value as shown to the user (boxed; the unit is Unit).</summary>
+        [XmlIgnore] public object UIValue { get { return Value == null ? null : Value.BoxedValue; } }
 
         [XmlIgnore] public LocalizedStringValue Label { get; set; }
         [XmlIgnore] public LocalizedStringValue Enumeration { get; set; }
@@ -133,7 +133,7 @@ namespace EHCoDIA.DataTypes.EC.Implementations
             CalculationParameters = other.CalculationParameters;
             Points1 = other.Points1 == null ? null : new ArrayList(other.Points1);
             Points2 = other.Points2 == null ? null : new ArrayList(other.Points2);
-            PointsRaw = other.PointsRaw == null ? null : new ArrayList(other.PointsRaw);
+            PointsRaw = other.PointsRaw == null ? null : (float[])other.PointsRaw.Clone();
         }
 
         [XmlAttribute("Id")] public string UniqueId { get; set; }
@@ -146,10 +146,12 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         [XmlAttribute] public byte CompressionType { get; set; }
         [XmlAttribute] public CaCurveQuality Quality { get; set; }
         [XmlIgnore] public CoDIAException Error { get; set; } = CoDIAException.Success;
-        [XmlIgnore] public Hashtable CalculationParameters { get; set; }
+        /// <summary>The parameters the curve's calculation used.</summary>
+        [XmlIgnore] public BoParameter[] CalculationParameters { get; set; }
         [XmlIgnore] public ArrayList Points1 { get; set; } = new ArrayList();
         [XmlIgnore] public ArrayList Points2 { get; set; } = new ArrayList();
-        [XmlIgnore] public ArrayList PointsRaw { get; set; } = new ArrayList();
+        /// <summary>The raw samples as the device sent them.</summary>
+        [XmlIgnore] public float[] PointsRaw { get; set; } = new float[0];
     }
 
     [Serializable]
@@ -204,15 +206,15 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         [XmlAttribute] public float MaxLevelDistFromTtMm { get; set; }
         [XmlAttribute] public float MultiEchoPosMmValue { get; set; }
         [XmlAttribute] public uint ReliableCount { get; set; }
-        [XmlAttribute] public uint ParameterTTStatusEnumValueNotActive { get; set; }
+        [XmlAttribute] public string ParameterTTStatusEnumValueNotActive { get; set; }
         [XmlIgnore] public CoDIAException LinesError { get; set; }
         public BoParameter AmplitudeGateWindowSize { get; set; }
         public BoParameter PositionGateWindowSize { get; set; }
         public BoParameter ParameterBottomMrk { get; set; }
         public BoParameter ParameterLevelMrk { get; set; }
         public BoParameter ParameterTTStatus { get; set; }
-        [XmlIgnore] public double UIAmplitudeGateWindowSize { get { return AmplitudeGateWindowSize == null ? 0 : AmplitudeGateWindowSize.UIValue; } }
-        [XmlIgnore] public double UIPositionGateWindowSize { get { return PositionGateWindowSize == null ? 0 : PositionGateWindowSize.UIValue; } }
+        [XmlIgnore] public BoParameter UIAmplitudeGateWindowSize { get { return AmplitudeGateWindowSize; } }
+        [XmlIgnore] public BoParameter UIPositionGateWindowSize { get { return PositionGateWindowSize; } }
         [XmlIgnore] public float MinFillLevel { get { return Points().Select(p => p.Y).DefaultIfEmpty().Min(); } }
         [XmlIgnore] public float MaxFillLevel { get { return Points().Select(p => p.Y).DefaultIfEmpty().Max(); } }
         private IEnumerable<PointF> Points() { return TankTraces.Values.Cast<BoTankTrace>().Where(t => t.Points != null).SelectMany(t => t.Points.Cast<PointF>()); }
@@ -276,8 +278,8 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public string StateEnumKey { get { return StateEnum?.Value?.Key; } set { StateEnum = value == null ? null : new LocalizedStringValue(new LocalizedString(StateEnum?.Value?.ResourceSet, value, value, State)); } }
         public string StateEnumNamespace { get { return StateEnum?.Value?.ResourceSet; } set { if (StateEnum != null) StateEnum = new LocalizedStringValue(new LocalizedString(value, StateEnum.Value.Key, StateEnum.Value.Key, StateEnum.Value.DefaultText)); } }
         public string DeviceFirmwareRevision { get; set; }
-        public string ElectronicFirmwareBuildVersion { get; set; }
-        public string SensorFirmwareBuildNumber { get; set; }
+        public ushort? ElectronicFirmwareBuildVersion { get; set; }
+        public ushort? SensorFirmwareBuildNumber { get; set; }
         public string RefCurveTimeStampString { get; set; }
         public float Resolution { get; set; }
         public float XMin { get; set; }
@@ -301,16 +303,17 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         private BoCurve[] _curveArray;
         private BoMarker[] _markerArray;
 
-        public BoRecord() { Parameters = new Hashtable(); Curves = new Hashtable(); Markers = new Hashtable(); Info = new BoRecordInfo(); CustomParameters = new BoParameter[0]; }
+        public BoRecord() { Parameters = new Hashtable(); Curves = new BoCurveTable(); Markers = new Hashtable(); Info = new BoRecordInfo(); CustomParameters = new BoParameter[0]; }
         public BoRecord(uint seqIndex, uint seqNumber) : this() { CompleteDeserialization(seqIndex, seqNumber); }
         public BoRecord(string specialId) : this() { CompleteDeserialization(specialId); }
 
         [XmlIgnore] public BoRecordType Type { get; set; }
+        [XmlIgnore] public RecordType UIType { get { return (RecordType)Type; } }
         [XmlIgnore] public uint SeqIndex { get; set; }
         [XmlIgnore] public uint SeqNumber { get; set; }
         [XmlIgnore] public string SpecialId { get; set; }
         [XmlIgnore] public Hashtable Parameters { get; set; }
-        [XmlIgnore] public Hashtable Curves { get; set; }
+        [XmlIgnore] public BoCurveTable Curves { get; set; }
         [XmlIgnore] public Hashtable Markers { get; set; }
         [XmlIgnore] public BoErrorDoc ErrorDoc { get; set; }
 
@@ -355,7 +358,7 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         private void RebuildDictionaries()
         {
             if (_parameterArray != null) { Parameters = new Hashtable(); foreach (var p in _parameterArray) AddParameter(p); }
-            if (_curveArray != null) { Curves = new Hashtable(); foreach (var c in _curveArray) AddCurve(c); }
+            if (_curveArray != null) { Curves = new BoCurveTable(); foreach (var c in _curveArray) AddCurve(c); }
             if (_markerArray != null) { Markers = new Hashtable(); foreach (var m in _markerArray) AddMarker(m); }
             CompleteSerialization();
             if (CustomParameters == null) CustomParameters = new BoParameter[0];
@@ -366,6 +369,15 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         {
             return table == null ? new T[0] : table.Values.Cast<T>().OrderBy(key, StringComparer.Ordinal).ToArray();
         }
+    }
+
+    /// <summary>The curves of a record by id (a Hashtable whose Values are typed).</summary>
+    [Serializable]
+    public class BoCurveTable : Hashtable
+    {
+        public BoCurveTable() { }
+        protected BoCurveTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+        public new ICollection<BoCurve> Values { get { return base.Values.Cast<BoCurve>().ToList(); } }
     }
 
     /// <summary>An id list of parameters (custom parameters, condition parameters).</summary>
@@ -518,7 +530,7 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public string MovingEditor { get; set; }
         public bool CanMoveToPeak { get; set; }
         public string EditingEditor { get; set; }
-        public string[] EditingArguments { get; set; }
+        public Hashtable EditingArguments { get; set; }
         public string[] RelatedMarkers { get; set; }
     }
 
@@ -606,7 +618,7 @@ namespace EHCoDIA.DataTypes.EC.Implementations
     [Serializable]
     public class BoIncident
     {
-        private readonly List<string> _arguments = new List<string>();
+        private readonly List<KeyValuePair<string, object>> _arguments = new List<KeyValuePair<string, object>>();
 
         public BoIncident(BoIncidentSeverity severity, BoIncidentKind kind) { Severity = severity; Kind = kind; TimeStamp = DateTime.Now; }
         public BoIncident(BoIncident other) : this(other.Severity, other.Kind)
@@ -619,9 +631,9 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public DateTime TimeStamp { get; private set; }
         public Exception Error { get; set; }
         public bool Cleared { get; private set; }
-        public string[] Arguments { get { return _arguments.ToArray(); } }
+        public KeyValuePair<string, object>[] Arguments { get { return _arguments.ToArray(); } }
 
-        public void AddArgument(string argument) { _arguments.Add(argument); }
+        public void AddArgument(string name, object value) { _arguments.Add(new KeyValuePair<string, object>(name, value)); }
         public void Clear() { Cleared = true; }
     }
 
@@ -634,8 +646,9 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public BoIncidentList(IEnumerable incidents) { if (incidents != null) foreach (BoIncident i in incidents) _incidents.Add(i); }
 
         public BoIncident[] Incidents { get { return _incidents.ToArray(); } }
-        public void AddIncident(BoIncident incident) { _incidents.Add(incident); }
-        public void RemoveIncident(BoIncident incident) { _incidents.Remove(incident); }
+        /// <summary>False when the incident is in the list already.</summary>
+        public bool AddIncident(BoIncident incident) { if (_incidents.Contains(incident)) return false; _incidents.Add(incident); return true; }
+        public bool RemoveIncident(BoIncident incident) { return _incidents.Remove(incident); }
     }
 
     [Serializable]
@@ -665,6 +678,14 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public BoPersistenceError(BoPersistenceOperation operation, string message) { Operation = operation; Message = message; }
         public BoPersistenceOperation Operation { get; private set; }
         public string Message { get; private set; }
+    }
+
+    /// <summary>A persistence failure as a framework exception, with the operation that failed.</summary>
+    [Serializable]
+    public class BoPersistenceException : CoDIAException
+    {
+        public BoPersistenceException(string message, BoPersistenceError error) : base(message) { Error = error; }
+        public BoPersistenceError Error { get; private set; }
     }
 
     // ---- reading/writing cycle state ----
@@ -739,6 +760,10 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public bool GlobalDataCreated { get; private set; }
         public string[] GlobalCurveIds { get; private set; }
         public string[] CopiedGlobalCurveIds { get; private set; }
+        // Spellings of the view model: the record was injected as global (special) data.
+        public bool RecordInjected { get { return GlobalDataCreated; } }
+        public string[] AllGlobalCurves { get { return GlobalCurveIds; } }
+        public string[] CopiedGlobalCurves { get { return CopiedGlobalCurveIds; } }
     }
 
     [Serializable]
@@ -755,7 +780,7 @@ namespace EHCoDIA.DataTypes.EC.Implementations
     public class CaCurve
     {
         public CaCurve() : this(CaCurveDataType.FltArray, false) { }
-        public CaCurve(CaCurveDataType dataType, bool compressed) { DataType = dataType; CompressionType = compressed ? 1u : 0u; Data = new ArrayList(); }
+        public CaCurve(CaCurveDataType dataType, bool compressed) { DataType = dataType; CompressionType = compressed ? 1u : 0u; Data = new float[0]; }
 
         public CaCurveDataType DataType { get; set; }
         public uint CompressionType { get; set; }
@@ -766,9 +791,9 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public ushort XUnit { get; set; }
         public ushort YUnit { get; set; }
         /// <summary>The Y samples.</summary>
-        public ArrayList Data { get; set; }
+        public float[] Data { get; set; }
 
-        public void SetPointsY(ArrayList points) { Data = points == null ? new ArrayList() : new ArrayList(points); }
+        public void SetPointsY(float[] points) { Data = points == null ? new float[0] : (float[])points.Clone(); }
     }
 
     /// <summary>A curve of (X, Y) points.</summary>

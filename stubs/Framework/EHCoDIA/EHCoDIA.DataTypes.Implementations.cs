@@ -228,7 +228,7 @@ namespace EHCoDIA.DataTypes.Implementations
         public string ParameterPathBottomMrk { get; set; }
         public string ParameterPathLevelMrk { get; set; }
         public string ParameterPathTTStatus { get; set; }
-        public uint ParameterTTStatusNotActiveEnumValue { get; set; }
+        public string ParameterTTStatusNotActiveEnumValue { get; set; }
     }
 
     /// <summary>Raw (level, amplitude) points of one tank trace.</summary>
@@ -247,5 +247,16 @@ namespace EHCoDIA.DataTypes.Implementations
     {
         public CaErrorDocData(byte[] data) { array = data; }
         public byte[] array;
+    }
+
+    /// <summary>Unit conversion of device values.</summary>
+    public static class StaticHelper
+    {
+        /// <summary>The value in meters when the unit is a distance unit, else unchanged.</summary>
+        public static double GetMeterValue(string unit, double value)
+        {
+            return LANLAVAN.PCSW.Common.Converter.UnitCalculationHelper.IsDistanceUnit(unit)
+                ? value * LANLAVAN.PCSW.Common.Converter.UnitCalculationHelper.GetDistanceToMeterConversion(unit) : value;
+        }
     }
 }

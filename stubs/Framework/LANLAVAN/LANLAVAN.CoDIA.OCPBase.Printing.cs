@@ -226,7 +226,7 @@ namespace LANLAVAN.CoDIA.OCPBase.Printing
         }
 
         protected IPrintSettingsBase _Settings;
-        protected object _Diagram;
+        protected EHCoDIA.BaseLib.GBO.Diagram.PresentationLayer.DiagramPrinter _Diagram;
         protected PrintJobState _JobState = PrintJobState.Idle;
         protected RenderState _RenderState = RenderState.BeforeLogo;
         protected bool _ReadSequenceStarted;

@@ -125,7 +125,7 @@ namespace SydeTor.BO.DescriptionServices.Model
     public string[] MarkerCalculationParameters(string uniqueId)
     {
       List<string> parameters = new List<string>();
-      MarkerDesc markerDesc = _Root.CurveSet.LookupMarker(uniqueId);
+      IMarkerDesc markerDesc = _Root.CurveSet.LookupMarker(uniqueId);
 
       IEnumerable<IParameterRefDesc> paramDescs = from x in markerDesc.Calculation.Arguments select x.ParameterRef;
 
@@ -141,7 +141,7 @@ namespace SydeTor.BO.DescriptionServices.Model
     public string[] CurveCalculationParameters(string uniqueId)
     {
       List<string> parameters = new List<string>();
-      CurveDesc curveDesc = _Root.CurveSet.LookupCurve(uniqueId);
+      ICurveDesc curveDesc = _Root.CurveSet.LookupCurve(uniqueId);
 
       IEnumerable<IParameterRefDesc> paramDescs = from x in curveDesc.Calculation.Arguments select x.ParameterRef;
 

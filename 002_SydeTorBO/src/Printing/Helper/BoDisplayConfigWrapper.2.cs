@@ -2,6 +2,7 @@ using System;
 using CoDIA.Infrastructure.Logging;
 using LANLAVAN.CoDIA.OCPBase.Interface.Printing;
 using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.DataTypes.Implementations;
 
 namespace SydeTor.BO.Printing.Helper
 {

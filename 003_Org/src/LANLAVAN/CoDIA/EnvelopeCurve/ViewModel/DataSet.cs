@@ -1,8 +1,6 @@
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.DataTypes.EC.Implementations;
-using EHCoDIA.DataTypes.Enumerations;
 using EHCoDIA.DataTypes.Implementations;
-using EHCoDIA.ResultTypes.Implementations;
 using EHCoDIA.ResultTypes.Interfaces;
 using LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions;
 using LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Helpers;

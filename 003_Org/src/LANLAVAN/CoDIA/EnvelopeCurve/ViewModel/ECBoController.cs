@@ -299,14 +299,14 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
                 this.dataSet.XUnit = rangeUnit;
                 this.UpdateDefaultReadRangeValues();
                 this.UpdateDefaultDisplayGridSettings();
-                this.Sequence_UpdateDisplayGridSettings(null);
+                this.Sequence_UpdateDisplayGridSettings(new SequenceContext());
             }
 
             // The initial ranges are sent to the UI only on a Default reason, after the read
             // settings have been reloaded.
             if (reason == ReadRangeChangedReason.Default)
             {
-                this.Sequence_UpdateInitialRanges(null);
+                this.Sequence_UpdateInitialRanges(new SequenceContext());
             }
         }
 
@@ -398,7 +398,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
 
         private void OnWritingCurvesCompletedEvent(BoWriteCurvesCompletionInfo completionInfo)
         {
-            this.Sequence_OnWritingCurvesCompletedEvent(null, completionInfo);
+            this.Sequence_OnWritingCurvesCompletedEvent(new SequenceContext(), completionInfo);
         }
 
         [Sequence]
@@ -429,7 +429,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             if ((formatStringX != string.Empty) && (formatStringX != this.dataSet.FormatStringX))
             {
                 @override = true;
-                this.Sequence_FormatStringXChangedEventActions(null, formatStringX);
+                this.Sequence_FormatStringXChangedEventActions(new SequenceContext(), formatStringX);
             }
 
             if (formatStringY != string.Empty)
@@ -442,7 +442,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             // none.
             if (this.LastRequestedRecord != 0 && @override)
             {
-                this.Sequence_SendHmiLastRequestedRecord(null);
+                this.Sequence_SendHmiLastRequestedRecord(new SequenceContext());
             }
         }
 
@@ -472,7 +472,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             // The flag is updated before the sequence runs, so a save-before-close check sees the
             // new data even if the sequence yields.
             this.SetNewCurveDataAvailableFlag(!completionInfo.Canceled && completionInfo.Error.IsSuccess());
-            this.Sequence_OnReadCurvesCompletedEvent(null, completionInfo);
+            this.Sequence_OnReadCurvesCompletedEvent(new SequenceContext(), completionInfo);
 
             // The read lock in the UI is released on cancel or failure here. On success it is
             // released by OnCurvesProceedEvent when the state goes from Executing to Completed.

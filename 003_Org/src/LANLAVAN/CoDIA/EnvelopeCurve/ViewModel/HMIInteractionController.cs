@@ -7,8 +7,6 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
     using global::CoDIA.Services.Application.DataAccess.DataAccessService;
     using LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Helpers;
     using EHCoDIA.DataTypes.Implementations;
-    using EHCoDIA.DataTypes.Interfaces;
-    using EHCoDIA.DataTypes.PathAdressing.Helpers;
     using Newtonsoft.Json;
     using Org.OpenAPITools.Models;
     using System;

@@ -17,6 +17,7 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using EHCoDIA.BaseLib.GBO.UserInteraction.Parameters;
+using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.Implementations;
 

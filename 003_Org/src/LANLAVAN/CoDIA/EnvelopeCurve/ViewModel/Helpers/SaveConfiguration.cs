@@ -78,7 +78,15 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Helpers
             // path.
             var csidlCommonDocuments = new StringBuilder(260);
             // fCreate is false, so the special folder itself is not created here.
-            SHGetSpecialFolderPath(IntPtr.Zero, csidlCommonDocuments, CsidlCommonDocuments, false);
+            try
+            {
+                SHGetSpecialFolderPath(IntPtr.Zero, csidlCommonDocuments, CsidlCommonDocuments, false);
+            }
+            catch (DllNotFoundException)
+            {
+                // No shell32 (not Windows): the user's documents folder serves instead.
+                return Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            }
             return csidlCommonDocuments.ToString();
         }
 
