@@ -70,9 +70,12 @@ public class DeviceModelOnlineTests
         var host = Connect();
         host.Execute("use offline");
         host.Execute("set LE_Empty_1 12.5");
+        host.Execute("set SMR_SimulationDistance_1 3");
         Assert.Equal("device LE_Empty_1 = 20", host.Execute("device LE_Empty_1"));
         Assert.StartsWith("downloaded ", host.Execute("download"));
         Assert.Equal("device LE_Empty_1 = 12.5", host.Execute("device LE_Empty_1"));
+        // No dataset affinity: not part of the download.
+        Assert.Equal("device SMR_SimulationDistance_1 = 0", host.Execute("device SMR_SimulationDistance_1"));
         host.Execute("use online");
         Assert.Contains("LE_Empty_1 = 12.5 m", host.Execute("get LE_Empty_1"));
 

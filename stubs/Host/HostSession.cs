@@ -16,7 +16,9 @@ namespace Host
         {
             Add("help", "lists the commands", a => string.Join(Environment.NewLine,
                 commands.Select(c => c.Key.PadRight(12) + c.Value.Help).Concat(new[] { "quit".PadRight(12) + "ends the host" })));
-            OnlineCommands.Register(this, DeviceModelCommands.Register(this));
+            var models = DeviceModelCommands.Register(this);
+            OnlineCommands.Register(this, models);
+            MethodCommands.Register(this, models);
         }
 
         /// <summary>Registers a command; the parts' wiring adds theirs.</summary>

@@ -121,6 +121,7 @@ namespace Host
             if (!result.IsSuccessful())
             {
                 Run(port.HostDeactivateOnlineServices);
+                foreach (var p in new DataAccessServerOnlinePortBase[] { _guiPort, _printPort }) p.PortConnectClient.DeactivateRequest(0);
                 Run(port.HostDeactivateModule);
                 return "refused: " + result.Result.ResponseCode.Message + string.Concat(_messaging.Messages.Select(m => Environment.NewLine + m)) + log;
             }
@@ -175,7 +176,7 @@ namespace Host
         /// <summary>Download (offline values to the device, then read into the online model) or upload (device values into the offline dataset).</summary>
         private string Transfer(bool download)
         {
-            Port.ToString();
+            if (_port == null) throw new InvalidOperationException("not connected (connect)");
             var offline = _models.Dataset;
             offline.Host.DatasetState.IsUpOrDownloadActive = _online.Host.DatasetState.IsUpOrDownloadActive = true;
             try

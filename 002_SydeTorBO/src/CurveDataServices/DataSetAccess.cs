@@ -11,7 +11,6 @@ namespace SydeTor.BO.CurveDataServices{
 	using EHCoDIA;
 	using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 	using SydeTor.BO.Common;
-	using SydeTor.BO.Persistence.LifetimeManagement;
 	using SydeTor.BO.DescriptionServices.Model;
 	using LANLAVAN.CoDIA.EnvelopeCurve.Remoting.Channels.InteropChannel;
 

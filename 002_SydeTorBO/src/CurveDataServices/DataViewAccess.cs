@@ -11,7 +11,6 @@ using EHCoDIA;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using SydeTor.BO.Common;
-using SydeTor.BO.Persistence.LifetimeManagement;
 
 
 namespace SydeTor.BO.CurveDataServices

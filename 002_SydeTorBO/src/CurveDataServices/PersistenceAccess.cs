@@ -6,7 +6,6 @@ using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
 using LANLAVAN.CoDIA.EnvelopeCurve.Remoting.Channels.InteropChannel;
 using EHCoDIA.BaseLib.GBO.Ports;
 using SydeTor.BO.Common;
-using SydeTor.BO.Persistence.LifetimeManagement;
 using SydeTor.BO.DescriptionServices.Model;
 using SydeTor.BO.Persistence;
 using EHCoDIA.DataTypes.EC.Enumerations;

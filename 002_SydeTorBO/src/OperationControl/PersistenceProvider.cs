@@ -1131,12 +1131,12 @@ namespace SydeTor.BO.OperationControl
         {
             var allparams = new List<string>();
 
-            foreach (var param in _GlobalsMonitor.Parameters)
+            foreach (string param in _GlobalsMonitor.Parameters)
             {
                 allparams.Add(param);
             }
 
-            foreach (var param in _AdditionalsMonitor.Parameters)
+            foreach (string param in _AdditionalsMonitor.Parameters)
             {
                 allparams.Add(param);
             }

@@ -87,6 +87,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         private readonly Action<IDataObjectBase, CoDIA.BasicDataTypes.CoDIAValue> _writeToDevice;
         /// <summary>Told after a write the rules allowed (online: the write goes on to the device).</summary>
         public Action<DataObjectBase> Written { get; set; }
+        /// <summary>Reads a data object from the device (online; offline it is not set).</summary>
+        public Action<DataObjectBase> Read { get; set; }
 
         public DataObjectContainerBase Root { get; private set; }
         public HostDataObjects Host { get; private set; }
@@ -293,6 +295,123 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
             var list = menu.Find<ConstantEDDMenuValueListAttribute>();
             var provider = list == null ? null : New(list.ProviderType, null) as IEDDMenuItemsListProvider;
             return provider == null ? new MenuListItem[0] : provider.GetList();
+        }
+    }
+
+    /// <summary>
+    /// Runs a method as the host does: the class its MethodDependencyAttribute names, bound to the resolved arguments,
+    /// gives its events, executed in order (a read reads the device when online; a write without condition, or whose
+    /// condition holds then, goes through the dataset's rules and on to the device when online); then the parameters its
+    /// RefreshParameters name are read again.
+    /// </summary>
+    public static class MethodRunner
+    {
+        /// <summary>Runs a method data object; returns what each executed event did.</summary>
+        public static List<string> Run(DatasetEngine engine, DataObjectBase method)
+        {
+            var a = method.Find<MethodDependencyAttribute>() ?? throw new ArgumentException(method.Name + " is no method");
+            if (!engine.IsVisible(method) || !engine.IsWritable(method)) throw new InvalidOperationException(method.Name + " is not available");
+            var code = (EDDMethodDependency)Activator.CreateInstance(a.DependencyType);
+            code.Attach(method, a.Arguments.Select(p => engine.Resolve(method, p)).ToArray());
+            var done = new List<string>();
+            foreach (var e in code.ExecuteMethod())
+            {
+                var d = (DataObjectBase)e.DataObject;
+                var w = e as WritingEvent;
+                if (w == null) engine.Read?.Invoke(d);
+                else if (w.Condition != null && !w.Condition()) continue;
+                string refused = w == null ? null : engine.Write(d, w.Value.BoxedValue);
+                done.Add((w == null ? "read " : refused == null ? "wrote " : "refused ") + d.Name + " = " +
+                    Text(refused == null ? d.RawValue : w.Value.BoxedValue) + (refused == null ? "" : ": " + refused));
+            }
+            foreach (var r in method.Attributes.OfType<RefreshParametersAttribute>())
+                foreach (var d in r.Parameters.Select(p => engine.Resolve(method, p)).Where(d => d != null)) engine.Read?.Invoke(d);
+            return done;
+        }
+
+        public static string Text(object value) { return Convert.ToString(value, CultureInfo.InvariantCulture); }
+    }
+
+    /// <summary>
+    /// A wizard run as the host does: the rule its menu's SequenceDependencyAttribute names, bound to the resolved
+    /// arguments, over the menu's pages. The rule is calculated at the start, when an argument changes and for each button
+    /// press; the writes it queues go through the dataset's rules (and on to the device when online), each reported with
+    /// OnParameterWritten, then the rule hears the same button with Success or Error. Abort (Cancel, Finish) ends the run.
+    /// </summary>
+    public class Wizard
+    {
+        private readonly DatasetEngine _engine;
+        private readonly DataObjectBase[] _arguments;
+        private bool _busy;
+
+        public Wizard(DatasetEngine engine, EDDMenuDataObject menu)
+        {
+            var a = menu.Find<SequenceDependencyAttribute>() ?? throw new ArgumentException(menu.Name + " is no wizard");
+            if (!engine.IsVisible(menu)) throw new InvalidOperationException(menu.Name + " is not available");
+            _engine = engine; Menu = menu; Pages = DatasetEngine.MenuItems(menu);
+            Rule = (SequenceRule)Activator.CreateInstance(a.DependencyType);
+            _arguments = a.Arguments.Select(p => engine.Resolve(menu, p)).Distinct().ToArray();
+            Rule.Attach(a.Arguments.Select(p => engine.Resolve(menu, p)).ToArray());
+            Rule.PageCount = Pages.Length;
+            foreach (var d in _arguments.Where(x => x != null)) d.ValueChanged += Changed;
+            Active = true;
+            Rule.JumpTo(0);
+            Calculate(null, null);
+        }
+
+        public EDDMenuDataObject Menu { get; private set; }
+        public SequenceRule Rule { get; private set; }
+        public MenuListItem[] Pages { get; private set; }
+        public bool Active { get; private set; }
+        /// <summary>The values the last press wrote ("X = v"), by the rule itself or through WriteParameter.</summary>
+        public readonly List<string> Written = new List<string>();
+
+        private void Changed(DataObjectBase d, object old)
+        {
+            if (_busy) Note(d.Name + " = " + MethodRunner.Text(d.RawValue));
+            else if (Active) Calculate(d, null);
+        }
+
+        private void Note(string text) { if (!Written.Contains(text)) Written.Add(text); }
+
+        private void Calculate(object sender, ButtonControl button)
+        {
+            bool busy = _busy;
+            _busy = true;
+            try { Rule.Calculate(sender, new PublishingReasons(sender != null), button); }
+            finally { _busy = busy; }
+        }
+
+        /// <summary>Presses Next, Previous or Abort when it is shown and enabled.</summary>
+        public void Press(EButtonType type)
+        {
+            var button = type == EButtonType.Next ? Rule.Next : type == EButtonType.Previous ? Rule.Previous : Rule.Abort;
+            if (!Active || !button.Visible || !button.Enabled) throw new InvalidOperationException(type + " is not enabled");
+            Written.Clear();
+            _busy = true;
+            try
+            {
+                Rule.Calculate(null, new PublishingReasons(false), new ButtonControl(type, true, false, false));
+                if (Rule.PendingWrites.Count > 0)
+                {
+                    bool ok = true;
+                    foreach (var w in Rule.PendingWrites.ToList())
+                    {
+                        var d = (DataObjectBase)w.Item1;
+                        string refused = _engine.Write(d, w.Item2.BoxedValue);
+                        d.GetType().GetProperty("WriteError")?.SetValue(d, refused != null);
+                        Note(d.Name + (refused == null ? " = " + MethodRunner.Text(d.RawValue) : " refused: " + refused));
+                        ok &= refused == null;
+                        Rule.ParameterWritten(d, w.Item3, refused == null);
+                    }
+                    Rule.PendingWrites.Clear();
+                    Rule.Calculate(null, new PublishingReasons(true), new ButtonControl(type, false, ok, !ok));
+                }
+            }
+            finally { _busy = false; }
+            if (type != EButtonType.Abort) { Calculate(null, null); return; }
+            Active = false;
+            foreach (var d in _arguments.Where(x => x != null)) d.ValueChanged -= Changed;
         }
     }
 }

@@ -169,12 +169,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void Attach(IDataObjectBase[] arguments) { _arguments = arguments ?? new IDataObjectBase[0]; }
 
         public virtual void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button) { }
+        /// <summary>Calculates the rule with fresh calculation info (done by the framework).</summary>
+        public void Calculate(object sender, IPublishingReasons reason, ButtonControl button) { calcInfo = new CalcInfo(reason); DoCalculate(sender, reason, button); }
         protected virtual void OnCurrentPageChanged(int oldNumber, int newNumber) { }
         protected virtual void OnParameterWritten(IDataObjectBase parameter, EButtonType buttonType, bool success) { }
 
+        /// <summary>Goes to a page; an invalid page is passed over in the direction of the jump.</summary>
         public void JumpTo(int page)
         {
-            int old = CurrentPage;
+            int old = CurrentPage, step = page >= old ? 1 : -1;
+            while (!GetItemValidity(page) && page + step >= 0 && page + step < PageCount) page += step;
             CurrentPage = checked((ushort)page);
             OnCurrentPageChanged(old, page);
         }

@@ -398,13 +398,12 @@ namespace EHCoDIA.DataTypes.EC.Implementations
         public string[] CurveSetIds { get; set; }
     }
 
-    /// <summary>A curve the read settings select or deselect.</summary>
+    /// <summary>A curve the read settings select or deselect (a value: the view model fills new array slots in place).</summary>
     [Serializable]
-    public class BoReadSettingsCurve
+    public struct BoReadSettingsCurve
     {
         public string _CurveId;
         public bool _Selected;
-        public BoReadSettingsCurve Clone() { return (BoReadSettingsCurve)MemberwiseClone(); }
     }
 
     /// <summary>What a curve reading reads: range, resolution, curves and tank traces.</summary>
@@ -417,7 +416,7 @@ namespace EHCoDIA.DataTypes.EC.Implementations
             ReadRangeLower = other.ReadRangeLower; ReadRangeUpper = other.ReadRangeUpper; ReadRangeValid = other.ReadRangeValid;
             Resolution = other.Resolution; XUnit = other.XUnit; Uncompressed = other.Uncompressed; TankTraces = other.TankTraces;
             TankTracePoints = other.TankTracePoints;
-            Curves = other.Curves == null ? null : other.Curves.Select(c => c.Clone()).ToArray();
+            Curves = other.Curves == null ? null : (BoReadSettingsCurve[])other.Curves.Clone();
         }
 
         public float ReadRangeLower { get; set; }

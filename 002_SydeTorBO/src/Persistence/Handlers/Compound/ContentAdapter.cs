@@ -44,7 +44,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
             return new XElement("DDAccessInfo",
                 new XAttribute("DeviceName", Attr(global, "DeviceName") ?? Attr(version, "DeviceName") ?? ""),
                 new XAttribute("DeviceId", Attr(version, "DeviceId") ?? ""),
-                new XAttribute("DeviceVersion", Attr(version, "DeviceVersion") ?? "")).ToString();
+                new XAttribute("DeviceVersion", Attr(version, "DeviceVersion") ?? "")).ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>&lt;BaseInfo fileVersion DeviceId SensorBlockId channel/&gt;: how to access the chosen description.</summary>
@@ -55,7 +55,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                 new XAttribute("fileVersion", Attr(version, "fileVersion") ?? "1"),
                 new XAttribute("DeviceId", Attr(version, "DeviceId") ?? ""),
                 new XAttribute("SensorBlockId", Attr(version, "SensorBlockId") ?? ""),
-                new XAttribute("channel", Attr(version, "channel") ?? "0")).ToString();
+                new XAttribute("channel", Attr(version, "channel") ?? "0")).ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                     Parse(paramContent).Elements("Parameter").Select(p => new XElement("Parameter", new XAttribute("Id", Attr(p, "Id")))));
             }
             ddAccess.Add(new XElement(customParameters));
-            return ddAccess.ToString();
+            return ddAccess.ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
             return new XElement("EnvelopeCurve",
                 new XAttribute("DeviceId", ddInfo.GetDeviceId() ?? ""),
                 new XAttribute("DeviceVersion", ddInfo.GetVersion() ?? ""),
-                curveSet).ToString();
+                curveSet).ToString(SaveOptions.DisableFormatting);
         }
 
         #endregion
@@ -195,7 +195,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
             string text = comment != null ? comment.Value : commentAttribute != null ? commentAttribute.Value : null;
             if (text != null)
                 info.SetAttributeValue("Comment", text);
-            return Encoding.UTF8.GetBytes(info.ToString());
+            return Encoding.UTF8.GetBytes(info.ToString(SaveOptions.DisableFormatting));
         }
 
         public uint ReadCurveIdFromCurveContent(byte[] curveContent, IDDInformation ddInfo)
