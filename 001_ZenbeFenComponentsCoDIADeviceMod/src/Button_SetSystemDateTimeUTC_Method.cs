@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 CreateEventFor.Writing(timeZone, new U16Value(33331), IsLocalTimeDifferenceInSeconds20700),
                 CreateEventFor.Writing(timeZone, new U16Value(33332), IsLocalTimeDifferenceInSeconds21600),
                 CreateEventFor.Writing(timeZone, new U16Value(33333), IsLocalTimeDifferenceInSeconds23400),
-                CreateEventFor.Writing(timeZone, new U16Value(33315), IsLocalTimeDifferenceInSeconds25200),
+                CreateEventFor.Writing(timeZone, new U16Value(33334), IsLocalTimeDifferenceInSeconds25200),
                 CreateEventFor.Writing(timeZone, new U16Value(33335), IsLocalTimeDifferenceInSeconds28800),
                 CreateEventFor.Writing(timeZone, new U16Value(33336), IsLocalTimeDifferenceInSeconds31500),
                 CreateEventFor.Writing(timeZone, new U16Value(33337), IsLocalTimeDifferenceInSeconds32400),

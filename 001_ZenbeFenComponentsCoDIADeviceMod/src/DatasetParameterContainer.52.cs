@@ -421,7 +421,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject Local_BoardVoltage3V3ActualMinRange_1;
         public EDDEnumerated16DataObject Local_MinValueMeasurementQuality_1;
         public EDDStringASCIIDataObject Local_PlantOperator_1;
-        public EDDStringASCIIDataObject Local_VerificationMessage_1;
+        public EDDStringOctetDataObject Local_VerificationMessage_1;
         public EDDFloatDataObject Local_BoardVoltage8V25ActualMaxRange_1;
         public EDDFloatDataObject Local_BoardVoltage1V2ActualMaxRange_1;
         public EDDFloatDataObject Local_BoardVoltage1V35ActualMinRange_1;

@@ -88,8 +88,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				return;
 			}
 			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Dependency:IsOfflinePreselectionModeByUser started to change menu item visibility from Offline_OfflinePreselection_227736398_0_1");
-			// Menu item 1 is valid only while OfflineMode equals 3940; any other mode hides it.
-			if ((OfflineMode.Value == ((ushort)(3940))))
+			// Menu item 1 is valid only while OfflineMode equals 3946; any other mode hides it.
+			if ((OfflineMode.Value == ((ushort)(3946))))
 			{
 				this.SetItemValidity(((uint)(1)), true);
 			}

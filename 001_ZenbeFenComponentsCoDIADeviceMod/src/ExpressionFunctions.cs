@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             TimeZone DeviceTimeZone = TimeZone.CurrentTimeZone;
             DateTime date1 = DateTime.UtcNow;
 
-            return Single.Parse((DateTime.Now.Subtract(date1)).TotalSeconds.ToString());
+            return Single.Parse((date1.ToLocalTime().Subtract(date1)).TotalSeconds.ToString());
             
         }
 

@@ -114,6 +114,7 @@ namespace Host
             foreach (var p in new DataAccessServerOnlinePortBase[] { _guiPort, _printPort }) { p.HostInitialize(); p.PortConnectClient.ActivateRequest(0); }
             _session = _online.OpenSession(_printPort.Session);
             _online.Written = _session.Written = Written;
+            _online.Read = _session.Read = d => { if (d.IsDeviceParameter) _cdi.Read(d); };
 
             _messaging.Messages.Clear();
             ExecutionResult result = null;

@@ -64,8 +64,8 @@ namespace SydeTor.BO.Ports
                 // null when Initialize runs.
                 CreateCurveDataAccessServer();
                 CreateRecordFilteringServer();
-                _CurveDataAccessServer.Initialize(MainPort.BusinessObject.PersistenceControl);
-                _RecordFilteringServer.Initialize(MainPort.BusinessObject.PersistenceControl);
+                _CurveDataAccessServer.Initialize(((MainPort)this.MainPort).BusinessObject.PersistenceControl);
+                _RecordFilteringServer.Initialize(((MainPort)this.MainPort).BusinessObject.PersistenceControl);
             }
             catch (Exception e)
             {

@@ -50,14 +50,14 @@ namespace CoDIA.BasicDataTypes
         public override object BoxedValue { get { return Value; } }
     }
 
-    /// <summary>A reference to a data object by its name or path.</summary>
+    /// <summary>A reference to a data object by its name or path; Value holds [0] the owner (empty: the own module), [1] the name or path (002's ParameterReferenceValue.Name reads and sets Value[1]).</summary>
     public class DataObjectReferenceValue : CoDIAValue
     {
         public DataObjectReferenceValue() : this(string.Empty) { }
-        public DataObjectReferenceValue(string reference) { Reference = reference; }
-        public string Reference { get; private set; }
-        public override object BoxedValue { get { return Value; } }
-        public string Value { get { return Reference; } }
+        public DataObjectReferenceValue(string reference) { Value = new[] { string.Empty, reference }; }
+        public string Reference { get { return Value[1]; } }
+        public override object BoxedValue { get { return Reference; } }
+        public string[] Value { get; private set; }
     }
 
     public class LocalizedStringValue : CoDIAValue

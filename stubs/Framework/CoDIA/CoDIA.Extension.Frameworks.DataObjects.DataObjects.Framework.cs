@@ -350,10 +350,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
             if (!engine.IsVisible(menu)) throw new InvalidOperationException(menu.Name + " is not available");
             _engine = engine; Menu = menu; Pages = DatasetEngine.MenuItems(menu);
             Rule = (SequenceRule)Activator.CreateInstance(a.DependencyType);
-            _arguments = a.Arguments.Select(p => engine.Resolve(menu, p)).Distinct().ToArray();
-            Rule.Attach(a.Arguments.Select(p => engine.Resolve(menu, p)).ToArray());
+            var arguments = a.Arguments.Select(p => engine.Resolve(menu, p)).ToArray();
+            Rule.Attach(arguments);
             Rule.PageCount = Pages.Length;
-            foreach (var d in _arguments.Where(x => x != null)) d.ValueChanged += Changed;
+            _arguments = arguments.Where(x => x != null).Distinct().ToArray();
+            foreach (var d in _arguments) d.ValueChanged += Changed;
             Active = true;
             Rule.JumpTo(0);
             Calculate(null, null);
@@ -386,8 +387,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         public void Press(EButtonType type)
         {
             var button = type == EButtonType.Next ? Rule.Next : type == EButtonType.Previous ? Rule.Previous : Rule.Abort;
-            if (!Active || !button.Visible || !button.Enabled) throw new InvalidOperationException(type + " is not enabled");
+            if (!Active || !button.Visible || !button.Enabled) throw new InvalidOperationException((button == Rule.Next ? "Next" : button == Rule.Previous ? "Previous" : "Abort") + " is not enabled");
             Written.Clear();
+            Rule.PendingWrites.Clear();
             _busy = true;
             try
             {
@@ -411,7 +413,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
             finally { _busy = false; }
             if (type != EButtonType.Abort) { Calculate(null, null); return; }
             Active = false;
-            foreach (var d in _arguments.Where(x => x != null)) d.ValueChanged -= Changed;
+            foreach (var d in _arguments) d.ValueChanged -= Changed;
         }
     }
 }

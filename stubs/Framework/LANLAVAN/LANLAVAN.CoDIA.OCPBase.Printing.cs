@@ -70,6 +70,14 @@ namespace LANLAVAN.CoDIA.OCPBase.Printing
 
         public IDisplayConfigurationBase DisplayConfig { get; set; }
 
+        /// <summary>Whether the device can be reached, so that a job may read a record when the data set has none.</summary>
+        public bool CommEnabled { get; private set; }
+
+        public void SetCommEnabled(bool commEnabled)
+        {
+            CommEnabled = commEnabled;
+        }
+
         public IPrintJobBase CreateJob(bool colored, bool landscape, params object[] parameter)
         {
             return OnCreateJob(colored, landscape, parameter);

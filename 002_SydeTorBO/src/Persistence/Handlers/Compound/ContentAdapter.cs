@@ -203,10 +203,13 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
             return Convert.ToUInt32(Attr(Parse(curveContent), "Id"), Invariant);
         }
 
-        /// <summary>A record with info, parameters and markers (no curves).</summary>
+        /// <summary>
+        /// A record with info, parameters and markers (no curves); contents not read (null) are
+        /// left out.
+        /// </summary>
         protected BoRecord BuildRecord(byte[] recordContent, byte[] paramContent, byte[] markerContent, IDDInformation ddInfo)
         {
-            XElement infoElement = Parse(recordContent);
+            XElement infoElement = recordContent != null ? Parse(recordContent) : new XElement("Info");
             BoRecord record = new BoRecord();
             record.Info = new BoRecordInfo();
             string timeStamp = Attr(infoElement, "TimeStamp");
