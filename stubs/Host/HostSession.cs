@@ -17,9 +17,23 @@ namespace Host
             Add("help", "lists the commands", a => string.Join(Environment.NewLine,
                 commands.Select(c => c.Key.PadRight(12) + c.Value.Help).Concat(new[] { "quit".PadRight(12) + "ends the host" })));
             var models = DeviceModelCommands.Register(this);
-            OnlineCommands.Register(this, models);
+            var online = OnlineCommands.Register(this, models);
             MethodCommands.Register(this, models);
+            BusinessObject = BusinessObjectHost.Register(this, models);
+            Curves = CurveCommands.Register(this, BusinessObject, online);
+            DataSetCommands.Register(this, BusinessObject, models);
+            PrintCommands.Register(this, BusinessObject);
+            ViewModel = ViewModelCommands.Register(this, BusinessObject);
         }
+
+        /// <summary>The simulated curves behind the comm adapter and the curve commands.</summary>
+        public CurveCommands Curves { get; private set; }
+
+        /// <summary>Part 002's business object as the host starts it (the bo command).</summary>
+        public BusinessObjectHost BusinessObject { get; private set; }
+
+        /// <summary>Part 003's view model function port and its UI (the vm and ui commands).</summary>
+        public ViewModelCommands ViewModel { get; private set; }
 
         /// <summary>Registers a command; the parts' wiring adds theirs.</summary>
         public void Add(string name, string help, Func<string[], string> run) => commands[name] = (help, run);
@@ -32,7 +46,9 @@ namespace Host
             if (!commands.TryGetValue(words[0], out var command)) return "unknown command: " + words[0] + " (try help)";
             try
             {
-                return command.Run(words.Skip(1).ToArray());
+                string printed = command.Run(words.Skip(1).ToArray());
+                CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectAccessServer.PublishPending();
+                return printed;
             }
             catch (Exception ex)
             {

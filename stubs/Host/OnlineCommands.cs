@@ -41,7 +41,7 @@ namespace Host
 
         public SimulatedDevice Device { get; private set; }
 
-        public static void Register(HostSession host, DeviceModelCommands models)
+        public static OnlineCommands Register(HostSession host, DeviceModelCommands models)
         {
             var c = new OnlineCommands(host, models);
             host.Add("connect", "connect [devicename|-] [firmware]: connects to the simulated device (as another one if named; - keeps the name) and opens the online dataset", a => c.Connect(a.ElementAtOrDefault(0) == "-" ? null : a.ElementAtOrDefault(0), a.ElementAtOrDefault(1)));
@@ -52,6 +52,7 @@ namespace Host
             host.Add("datachanged", "asks the module whether the device data changed", a => c.DataChanged());
             host.Add("use", "use online|offline: the dataset menu/get/set work on", a => c.Use(a[0]));
             host.Add("device", "device <parameter> [value]: shows or changes a value in the simulated device itself", a => c.DeviceValue(a[0], a.ElementAtOrDefault(1)));
+            return c;
         }
 
         private StaticMainPort Port { get { return _port ?? throw new InvalidOperationException("not connected (connect)"); } }
@@ -106,7 +107,7 @@ namespace Host
             var model = port.OnlineDeviceModel;
             model.DeviceIdentification.ENPDeviceName.Provider = SimulatedDevice.AttrsOf(typeof(DatasetParameterContainer), nameParameter);
             model.DeviceIdentification.ENPDeviceFirmwareRevision.Provider = SimulatedDevice.AttrsOf(typeof(DatasetParameterContainer), firmwareParameter);
-            var hostObjects = new HostDataObjects { UserInformation = _models.Offline.Host.UserInformation };
+            var hostObjects = new HostDataObjects { UserInformation = _models.Offline.Host.UserInformation, EnvironmentInformation = _models.Offline.Host.EnvironmentInformation, CommunicationInformation = _models.Offline.Host.CommunicationInformation };
             Func<IDataObjectBase, bool> isOnline = d => ((DataObjectBase)d).IsDeviceParameter;
             _online = new DatasetEngine(model, hostObjects, isOnline, WriteToDevice);
             _guiPort = new OnlineGuiPort();
@@ -130,6 +131,7 @@ namespace Host
             int read = ReadAll(_online, false);
             port.CopyCommunicationSettingsFromOfflineToOnlineDeviceModel();
             _models.Online = _session;
+            Communication(true);
             return "connected to " + model.DeviceIdentification.ENPDeviceName.Value.Trim() + " " + model.DeviceIdentification.ENPDeviceFirmwareRevision.Value.Trim() +
                 ": online dataset open, " + read + " parameters read" + log;
         }
@@ -142,7 +144,16 @@ namespace Host
             Run(port.HostDeactivateModule);
             _port = null;
             _models.Online = null;
+            Communication(false);
             return "disconnected" + log;
+        }
+
+        /// <summary>The host's communication objects (the offline and online datasets share them): enabled and identified while connected.</summary>
+        private void Communication(bool connected)
+        {
+            var c = _models.Offline.Host.CommunicationInformation;
+            c.CommunicationEnabled.Value = connected;
+            c.ConnectionState.Value = connected ? EConnectionState.Connected_Connected : EConnectionState.Connected;
         }
 
         /// <summary>Reads the device parameters of a model (or those the dataset selection picks) from the device.</summary>

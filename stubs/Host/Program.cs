@@ -17,6 +17,8 @@ namespace Host
                 if (line == "quit" || line == "exit") break;
                 Console.WriteLine(session.Execute(line));
             }
+            // The host ends its process as a whole: the modules' worker threads end with it.
+            Environment.Exit(0);
             return 0;
         }
     }

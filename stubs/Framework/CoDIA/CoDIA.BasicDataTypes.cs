@@ -152,6 +152,21 @@ namespace CoDIA.BasicDataTypes
         System.Globalization.CultureInfo Value { get; }
     }
 
+    /// <summary>A value of a host enumeration (e.g. EConnectionState), boxed as the enumeration member.</summary>
+    public class EnumValue : CoDIAValue
+    {
+        public EnumValue(System.Enum value) { Value = value; }
+        public System.Enum Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
+    public class CultureInfoValue : CoDIAValue, ICultureInfoDataType
+    {
+        public CultureInfoValue(System.Globalization.CultureInfo value) { Value = value; }
+        public System.Globalization.CultureInfo Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
     /// <summary>Connection state of the device, as the device model publishes it.</summary>
     public enum EConnectionState { Connected, Connected_Connected, MEASURING }
 }

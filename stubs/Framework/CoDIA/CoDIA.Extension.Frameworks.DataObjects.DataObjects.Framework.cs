@@ -44,6 +44,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
     {
         public DatasetState DatasetState = new DatasetState();
         public UserInformation UserInformation = new UserInformation();
+        public EnvironmentInformation EnvironmentInformation = new EnvironmentInformation();
+        public CommunicationInformation CommunicationInformation = new CommunicationInformation();
+    }
+
+    public class EnvironmentInformation : DataObjectContainerBase
+    {
+        /// <summary>The host's language.</summary>
+        public DataObject<System.Globalization.CultureInfo> LanguageId = new DataObject<System.Globalization.CultureInfo> { RawValue = System.Globalization.CultureInfo.GetCultureInfo("en") };
+    }
+
+    public class CommunicationInformation : DataObjectContainerBase
+    {
+        /// <summary>True while the module communicates with the device (online).</summary>
+        public BooleanDataObject CommunicationEnabled = new BooleanDataObject { RawValue = false };
+        /// <summary>The device connection's state (Connected_Connected once the device is identified).</summary>
+        public DataObject<CoDIA.BasicDataTypes.EConnectionState> ConnectionState = new DataObject<CoDIA.BasicDataTypes.EConnectionState> { RawValue = CoDIA.BasicDataTypes.EConnectionState.Connected };
     }
 
     public class UserInformation : DataObjectContainerBase

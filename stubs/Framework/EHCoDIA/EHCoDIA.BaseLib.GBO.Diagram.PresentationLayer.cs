@@ -1,5 +1,6 @@
 // Stand-in for the host framework base library (EHCoDIA): the diagram a print job fills (it holds what the printed diagram shows). Called members only.
 using System.Collections.Generic;
+using System.Linq;
 using EHCoDIA.BaseLib.GBO.Diagram.Common;
 using EHCoDIA.BaseLib.GBO.Diagram.Curve;
 using EHCoDIA.BaseLib.GBO.Diagram.Data;
@@ -36,6 +37,24 @@ namespace EHCoDIA.BaseLib.GBO.Diagram.PresentationLayer
         public void SetMarkers(MarkerData[] markers) { Core.Model.Content.MarkerSet.Markers.AddRange(markers); }
 
         public void ClearContent() { Records.Clear(); GlobalCurves.Clear(); Core.Model.Content.MarkerSet.RemoveAllMarkers(); }
+
+        /// <summary>The printed diagram as text: scales, each record's and global curve, the markers.</summary>
+        public override string ToString()
+        {
+            var c = System.Globalization.CultureInfo.InvariantCulture;
+            var r = Scales == null ? new DiagramDisplayRange() : Scales.DisplayRange;
+            var text = new System.Text.StringBuilder(string.Format(c, "[diagram{0}{1}{2}] x {3} {4}, amplitude {5}..{6} {7}, level {8} {9}",
+                Monochrome ? ", monochrome" : "", IsOverlapping ? ", overlapped" : "", DisplayConfiguration == DisplayConfiguration.ConfigurationWhenTankTraces ? ", tank traces" : "",
+                r.EchoRange, Scales?.EchoUnit, r.AmplitudeLower, r.AmplitudeUpper, Scales?.AmplitudeUnit, r.LevelRange, Scales?.LevelUnit));
+            System.Func<CurveData, string> curve = d => d.UniqueId + " " + (d.Points1 == null ? 0 : d.Points1.Length) + " points" + (d.Points1 == null || d.Points1.Length == 0 ? "" :
+                string.Format(c, ", peak ({0:0.###}, {1:0.#})", d.Points1.OrderByDescending(p => p.Y).First().X, d.Points1.Max(p => p.Y)));
+            foreach (DiagramRecord rec in Records.Values)
+                text.AppendLine().Append("  record " + rec.SeqNumber + (rec.SeqNumber == CurrentRecord ? " (current)" : "") + ": " + string.Join("; ", rec.Curves.Select(curve)) +
+                    (rec.TankTraces == null ? "" : "; tank traces " + rec.TankTraces.Length));
+            foreach (CurveData g in GlobalCurves) text.AppendLine().Append("  global " + curve(g));
+            foreach (MarkerData m in Core.Model.Content.MarkerSet.Markers) text.AppendLine().Append(string.Format(c, "  marker {0} at ({1:0.###}, {2:0.#})", m.UniqueId, m.Value.X, m.Value.Y));
+            return text.ToString();
+        }
     }
 
     public class DiagramRecord

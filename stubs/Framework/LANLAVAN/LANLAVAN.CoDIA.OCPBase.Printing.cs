@@ -1,5 +1,6 @@
 // Stand-in for the one-click print base library (OCPBase): base classes of print jobs, managers, settings, items and tables.
-// There is no graphics output: printing advances the page position by the height of what is printed.
+// There is no graphics output: printing advances the page position by the height of what is printed and writes
+// what is printed as text lines of a plain page (PlainPage).
 using System;
 using System.Collections;
 using System.Linq;
@@ -18,6 +19,17 @@ namespace LANLAVAN.CoDIA.OCPBase.Printing
         GetSpecialRecords,
         GetSeqRecords,
         GetSeqPrintRecord
+    }
+
+    /// <summary>A page printed as plain text: title, diagram content and table rows, one a line.</summary>
+    public class PlainPage : IPrintContextBase
+    {
+        public PlainPage(float pageHeight, float yPixelsPerMm) { PageHeight = pageHeight; YPixelsPerMm = yPixelsPerMm; }
+        public float LogYPos { get; set; }
+        public float PageHeight { get; }
+        public float YPixelsPerMm { get; }
+        public System.Text.StringBuilder Text { get; } = new System.Text.StringBuilder();
+        public static void Write(IPrintContextBase context, string line) { (context as PlainPage)?.Text.AppendLine(line); }
     }
 
     public abstract class PrintSettingsBase : IPrintSettingsBase
@@ -144,6 +156,7 @@ namespace LANLAVAN.CoDIA.OCPBase.Printing
 
         public override string ToString()
         {
+            if (Content is System.Drawing.Color) return "color #" + ((System.Drawing.Color)Content).ToArgb().ToString("X8").Substring(2);
             return Convert.ToString(Content, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
@@ -189,6 +202,7 @@ namespace LANLAVAN.CoDIA.OCPBase.Printing
             while (_nextRow < _Rows.Count)
             {
                 if (OnHasReachedBottomLine(context)) return false;
+                PlainPage.Write(context, _nextRow < 0 ? "== " + Caption + " ==" : string.Join(" | ", ((TableRow)_Rows[_nextRow]).Items.Select(i => i.ToString())));
                 context.LogYPos += RowHeightMm * context.YPixelsPerMm;
                 _nextRow++;
             }
@@ -315,11 +329,13 @@ namespace LANLAVAN.CoDIA.OCPBase.Printing
 
         protected void PrintTitle(IPrintContextBase context, string title)
         {
+            PlainPage.Write(context, "# " + title);
             context.LogYPos += TitleHeightMm * context.YPixelsPerMm;
         }
 
         protected void PrintDiagram(IPrintContextBase context)
         {
+            PlainPage.Write(context, Convert.ToString(_Diagram));
             context.LogYPos += DiagramHeightMm * context.YPixelsPerMm;
         }
 

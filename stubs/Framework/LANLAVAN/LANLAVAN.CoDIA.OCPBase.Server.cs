@@ -51,19 +51,6 @@ namespace LANLAVAN.CoDIA.OCPBase.Server
     /// </summary>
     public class OneClickPrintCommunicator : IOneClickPrintCatalogServer, IOneClickPrintServer, IDisposable
     {
-        private class PageContext : IPrintContextBase
-        {
-            public PageContext(OneClickPrintPage page)
-            {
-                PageHeight = page.PageHeight;
-                YPixelsPerMm = page.YPixelsPerMm;
-            }
-
-            public float LogYPos { get; set; }
-            public float PageHeight { get; }
-            public float YPixelsPerMm { get; }
-        }
-
         private OneClickPrintLogicBase _logic;
         private IOneClickPrintCatalogClient _catalogClient;
         private IOneClickPrintClient _printClient;
@@ -154,7 +141,9 @@ namespace LANLAVAN.CoDIA.OCPBase.Server
                 return;
             }
             _printClient.PrintNextPageResponse(requestId, CoDIAException.Success);
-            bool lastPage = job.Print(new PageContext(page));
+            PlainPage text = new PlainPage(page.PageHeight, page.YPixelsPerMm);
+            bool lastPage = job.Print(text);
+            if (page.OutputFile != null) System.IO.File.WriteAllText(page.OutputFile, text.Text.ToString());
             _printClient.PagePrintedNotification(handle, CoDIAException.Success, new OneClickPrintSequenceInformation(page.PageNumber, lastPage));
             if (lastPage) FinishJob(handle, CoDIAException.Success);
         }

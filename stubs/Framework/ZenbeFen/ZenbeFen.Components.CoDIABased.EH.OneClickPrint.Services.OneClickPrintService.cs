@@ -36,6 +36,8 @@ namespace ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrint
         public int PageNumber { get; }
         public float PageHeight { get; }
         public float YPixelsPerMm { get; }
+        /// <summary>The file the page is written to as plain text (the printer of the stand-in), or null.</summary>
+        public string OutputFile { get; set; }
     }
 
     /// <summary>Which page was printed and whether it was the last one.</summary>

@@ -51,6 +51,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
       _Modified = false;
 
       _JobWorkerThread = new Thread(new ThreadStart(JobWorker));
+      _JobWorkerThread.IsBackground = true;
       _JobWorkerThread.Start();
     }
     #endregion
@@ -1188,7 +1189,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
 
       // Interrupt worker thread if suspended (i.e. waiting for new job)
       if ((_JobQueue.Count == 1) &&
-          (_JobWorkerThread.ThreadState == ThreadState.WaitSleepJoin))
+          ((_JobWorkerThread.ThreadState & ThreadState.WaitSleepJoin) != 0))
         _JobWorkerThread.Interrupt();
     }
 
@@ -1237,9 +1238,10 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             // Sleep without timeout till interrupted by other thread
             try
             {
-              // Sleeps until EnqueueJob calls Interrupt. Either way of waking up leads back to the
-              // top of the loop, where the queue is checked again.
-              Thread.Sleep(Timeout.Infinite);
+              // Sleeps until EnqueueJob calls Interrupt, or looks again after a short while in case a
+              // job came in between the check and the sleep. Either way leads back to the top of the
+              // loop, where the queue is checked again.
+              Thread.Sleep(100);
               continue;
             }
             catch (ThreadInterruptedException)

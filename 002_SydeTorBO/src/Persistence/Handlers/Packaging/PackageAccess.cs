@@ -122,7 +122,8 @@ namespace SydeTor.BO.Persistence.Handlers.Packaging
                     Package.DeletePart(uri);
                 part = Package.CreatePart(uri, contentType, CompressionOption.Normal);
             }
-            using (Stream stream = part.GetStream(FileMode.OpenOrCreate, FileAccess.ReadWrite))
+            // A part re-created under the same name may still hold the old bytes (Mono): Create empties it.
+            using (Stream stream = part.GetStream(append ? FileMode.OpenOrCreate : FileMode.Create, FileAccess.ReadWrite))
             {
                 stream.Seek(0, SeekOrigin.End);
                 stream.Write(content, 0, content.Length);

@@ -1,0 +1,329 @@
+// Stand-in for the host framework: the host's client of part 002's data-set services (persistence provider, curve data
+// access, record filtering, exporting and extracting), opened by port id as the host's other modules open them, and
+// commands on them. Records are appended through PersistenceControl.AppendRecord, built as the curve reading builds them.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using EHCoDIA.DataTypes.EC;
+using EHCoDIA.DataTypes.EC.Enumerations;
+using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.Services.EC.DataReferences;
+using EHCoDIA.Services.EC.Interfaces;
+using SydeTor.BO.CurveDataServices;
+using SydeTor.BO.CurveTransmitting;
+
+namespace Host
+{
+    public class DataSetCommands : IBoPersistenceProviderClient, IDataAccessClient, IBoRecordFilteringClient, IBoRecordExportingClient, IBoRecordExtractingClient
+    {
+        /// <summary>The parameters a record carries (the description's custom parameters and the distance unit).</summary>
+        public static readonly string[] RecordParameters = { "SMR_FilteredDistance_1", "SMR_EmptyDistance_1", "SU_Length_1" };
+        private readonly BusinessObjectHost _bo;
+        private readonly DeviceModelCommands _models;
+        private readonly Dictionary<int, object[]> _answers = new Dictionary<int, object[]>();
+        /// <summary>Notifications received (modified state, progress ends), oldest first.</summary>
+        public readonly List<string> Events = new List<string>();
+
+        public DataSetCommands(BusinessObjectHost bo, DeviceModelCommands models) { _bo = bo; _models = models; }
+
+        public static DataSetCommands Register(HostSession host, BusinessObjectHost bo, DeviceModelCommands models)
+        {
+            var c = new DataSetCommands(bo, models);
+            host.Add("new", "new: a new, empty data set", a => c.Call(id => c.Persistence.NewDataSetRequest(id)));
+            host.Add("open", "open <file>: opens a data set file", a => c.Call(id => c.Persistence.OpenDataSetRequest(id, a[0])) + c.Summary());
+            host.Add("save", "save: saves the data set to its file", a => c.Call(id => c.Persistence.SaveDataSetRequest(id), "modified"));
+            host.Add("saveas", "saveas <file> [append]: saves the data set as a file (append: behind the records of an existing file)",
+                a => c.Call(id => c.Persistence.SaveAsDataSetRequest(id, a[0], a.Length > 1 && a[1] == "append"), "modified"));
+            host.Add("append", "append [count]: appends records built from the device model's parameters and a simulated curve", a => c.Append(a.Length > 0 ? int.Parse(a[0]) : 1));
+            host.Add("records", "records: global info, record total and count, modified state", a => c.Summary().TrimStart());
+            host.Add("record", "record <number>|<special id>: a sequential record of the view or a special record", a => c.Record(a[0]));
+            host.Add("remark", "remark <number> <text>: writes a record's remark", a => c.Write(new BoSequentialRecordRemarksReferenceValue(uint.Parse(a[0])), new StringValue(string.Join(" ", a.Skip(1)))));
+            host.Add("special", "special <id> <amplitude>: writes a special record holding a flat curve",
+                a => c.Write(new BoSpecialRecordReferenceValue(a[0]), new BoRecordValue(SpecialRecord(a[0], float.Parse(a[1], CultureInfo.InvariantCulture)))));
+            host.Add("filter", "filter [expression]: filters the records (no expression: all), e.g. number >= 2 and SMR_FilteredDistance_1 < 5",
+                a => c.Call(id => c.Filtering.FilterByExpressionRequest(id, Expression(a)), "filter") + c.Summary());
+            host.Add("export", "export <file> all|<indexes 0,1>|<expression>: exports records to CSV",
+                a => c.Export(a[0], a.Skip(1).ToArray()));
+            host.Add("extract", "extract <indexes 0,1>|<expression>: keeps only these records in the data set",
+                a => c.Extract(a) + c.Summary());
+            host.Add("devicedata", "devicedata <file>: the device data logged next to each record of a saved data set", a => DeviceData(a[0]));
+            return c;
+        }
+
+        private IBoPersistenceProviderServer Persistence { get { return _bo.GetService<IBoPersistenceProviderServer>("PORT_ONECLICKPRINT", this); } }
+        private IDataAccessServer DataAccess { get { return _bo.GetService<IDataAccessServer>("PORT_CURVEDATAACCESS", this); } }
+        private IBoRecordFilteringServer Filtering { get { return _bo.GetService<IBoRecordFilteringServer>("PORT_CURVEDATAACCESS", this); } }
+        private PersistenceControl Control { get { _bo.EnsureStarted(); return _bo.BusinessObject.PersistenceControl; } }
+
+        /// <summary>Runs a request and waits for its answer; the answer's first item is its result.</summary>
+        private object[] Request(Action<int> request)
+        {
+            int id = _bo.NextRequestId();
+            request(id);
+            object[] answer = null;
+            Await(() => _answers.TryGetValue(id, out answer));
+            lock (_answers) _answers.Remove(id);
+            if (answer == null) throw new TimeoutException("no answer to request " + id);
+            return answer;
+        }
+
+        /// <summary>Runs a request; with awaited, also waits for the notification that starts so.</summary>
+        private string Call(Action<int> request, string awaited = null)
+        {
+            int done;
+            lock (Events) done = Events.Count;
+            var result = (CoDIAException)Request(request)[0];
+            if (result != null && !result.IsSuccess()) return "failed: " + result.Message;
+            return awaited == null ? "ok" : "ok; " + (Notification(done, awaited, awaited == "modified" ? 3 : 30) ?? awaited + " not completed");
+        }
+
+        /// <summary>The last notification since the first done ones that starts so (waits for it).</summary>
+        private string Notification(int done, string start, int seconds = 30)
+        {
+            string found = null;
+            Await(() => { lock (Events) found = Events.Skip(done).LastOrDefault(e => e.StartsWith(start)); return found != null; }, seconds);
+            return found;
+        }
+
+        private static void Await(Func<bool> done, int seconds = 30)
+        {
+            for (int i = 0; i < seconds * 100 && !done(); i++) Thread.Sleep(10);
+        }
+
+        private void Answer(int requestId, params object[] answer) { lock (_answers) _answers[requestId] = answer; }
+        private void Event(string text) { lock (Events) Events.Add(text); }
+
+        public string Summary()
+        {
+            var answer = Request(id => DataAccess.ReadDataObjectsRequest(id, new[] {
+                new DataReference(new BoGlobalInfoReferenceValue(), 1), new DataReference(new BoSequentialRecordTotalReferenceValue(), 2),
+                new DataReference(new BoSequentialRecordCountReferenceValue(), 3) }));
+            if (answer[0] != null) return Environment.NewLine + "failed: " + ((CoDIAException)answer[0]).Message;
+            var data = (ReadResponseData[])answer[1];
+            var info = ((BoGlobalInfoValue)data[0].Value).Value;
+            return Environment.NewLine + "data set " + info.DeviceId + " " + info.DeviceVersion + " (" + info.DtmSubtype + "): " + data[1].Value.BoxedValue +
+                " records, " + data[2].Value.BoxedValue + " in view, " + (Control.ModifiedState ? "modified" : "unmodified");
+        }
+
+        private string Record(string which)
+        {
+            uint number;
+            bool seq = uint.TryParse(which, out number);
+            var answer = Request(id => DataAccess.ReadDataObjectsRequest(id, new[] { new DataReference(
+                seq ? (CoDIAValue)new BoSequentialRecordReferenceValue(number) : new BoSpecialRecordReferenceValue(which), 1) }));
+            if (answer[0] != null) return "failed: " + ((CoDIAException)answer[0]).Message;
+            var record = ((BoRecordValue)((ReadResponseData[])answer[1])[0].Value).Value;
+            var text = new StringBuilder(seq ? "record " + record.SeqNumber + " (index " + record.SeqIndex + ")" : "special record " + record.SpecialId);
+            text.Append(" " + record.Info.TimeStamp.ToString("s", CultureInfo.InvariantCulture) + (string.IsNullOrEmpty(record.Info.Comment) ? "" : " \"" + record.Info.Comment + "\""));
+            foreach (BoParameter p in record.ParameterArray)
+                text.AppendLine().Append("  " + p.UniqueId + " = " + p.SerializeValue + (p.HasLabel ? " \"" + p.LabelText + "\"" : "") + (p.IsEnumeration ? " (" + p.EnumerationText + ")" : ""));
+            foreach (BoCurve curve in record.CurveArray)
+                text.AppendLine().Append("  curve " + curve.UniqueId + ": " + curve.Points1.Count + " points, max " +
+                    curve.Points1.Cast<PointF>().Select(p => p.Y).DefaultIfEmpty().Max().ToString(CultureInfo.InvariantCulture));
+            return text.ToString();
+        }
+
+        private string Write(CoDIAValue reference, CoDIAValue value)
+        {
+            var result = (CoDIAException)Request(id => DataAccess.WriteDataObjectsRequest(id, new[] { new WriteRequestData(reference, 1, value) }))[0];
+            return result == null ? "ok" : "failed: " + result.Message;
+        }
+
+        /// <summary>A special record holding one flat curve of the amplitude.</summary>
+        private static BoRecord SpecialRecord(string id, float amplitude)
+        {
+            var record = new BoRecord(id);
+            record.Info.TimeStamp = DateTime.Now;
+            record.AddCurve(Curve(id, i => amplitude, 16));
+            return record;
+        }
+
+        private static BoCurve Curve(string id, Func<int, float> y, int points)
+        {
+            var curve = new BoCurve(id) { XMin = 0, XMax = 20, XDelta = 20.0 / (points - 1), Quality = CaCurveQuality.QualityGood };
+            for (int i = 0; i < points; i++) curve.Points1.Add(new PointF((float)(i * curve.XDelta), y(i)));
+            curve.PointsRaw = curve.Points1.Cast<PointF>().Select(p => p.Y).ToArray();
+            return curve;
+        }
+
+        /// <summary>
+        /// Appends records as the curve reading does: record info, the parameters decoded from what the device model holds,
+        /// the record curves in the record, the global ones (map) apart, then PersistenceControl.AppendRecord.
+        /// </summary>
+        private string Append(int count)
+        {
+            var desc = _bo.BusinessObject == null ? null : _bo.BusinessObject.DescriptionModel;
+            var lines = new List<string>();
+            for (int n = 0; n < count; n++)
+            {
+                var record = new BoRecord(0, 0);
+                var provider = _bo.BusinessObject.PersistenceProvider;
+                record.Info = new BoRecordInfo { DeviceName = provider.DeviceName, TagName = provider.DeviceTag, SerialNumber = provider.DeviceSerialNumber,
+                    TimeStamp = DateTime.Now, XMin = 0, XMax = 20, XUnit = "m", Comment = string.Empty };
+                var decoder = new ParameterDecoder(new Hashtable());
+                foreach (string id in RecordParameters)
+                {
+                    var parameter = new BoParameter(id);
+                    decoder.Execute(parameter, DeviceParameter(id));
+                    record.AddParameter(parameter);
+                }
+                record.CustomParameters = desc.Root.CurveSet.CustomParameters.Select(p => (BoParameter)record.Parameters[p.UniqueId]).Where(p => p != null).ToArray();
+                float level = Convert.ToSingle(((BoParameter)record.Parameters["SMR_FilteredDistance_1"]).UIValue, CultureInfo.InvariantCulture);
+                record.AddCurve(Curve("EnvelopeCurve", i => 20 + 60 * (float)Math.Exp(-Math.Pow(i * 20.0 / 63 - level, 2)), 64));
+                var globals = new Hashtable { { "MapVector", Curve("MapVector", i => 10, 16) } };
+                PersistenceJob finished = null;
+                Control.AppendRecord(record, globals, new ArrayList(), job => finished = job);
+                Await(() => finished != null);
+                lines.Add(finished == null ? "no answer" : finished.Error != null ? "failed: " + finished.Error.Message : "record " + record.SeqNumber + " appended (level " + level.ToString(CultureInfo.InvariantCulture) + ")");
+            }
+            return string.Join(Environment.NewLine, lines) + Summary();
+        }
+
+        /// <summary>A parameter as the device hands it to the communication adapter: value, label, unit, enumeration text.</summary>
+        private CaParameter DeviceParameter(string id)
+        {
+            var session = _models.Offline ?? throw new InvalidOperationException("no offline dataset open (offline)");
+            var d = session.Resolve(session.Root, id) ?? throw new ArgumentException("no data object " + id);
+            var label = d.Attributes.OfType<LocalizedTextAttributeBase>().FirstOrDefault(a => a is ConstantLabelAttribute || a is DynamicLabelAttribute);
+            var item = (d as EnumDataObject)?.GetCurrentItem();
+            object raw = d.RawValue;
+            CoDIAValue value = raw is float ? new FloatValue((float)raw) : raw is byte ? new U8Value((byte)raw) : raw is ushort ? new U16Value((ushort)raw)
+                : raw is uint ? new U32Value((uint)raw) : raw is int ? new I32Value((int)raw) : raw is double ? new DoubleValue((double)raw) : (CoDIAValue)new StringValue(Convert.ToString(raw, CultureInfo.InvariantCulture));
+            return new CaParameter
+            {
+                Value = value, Quality = CaParameterQuality.Good,
+                Label = label == null ? null : new LocalizedStringValue(new LocalizedString(PersistenceControl.DeviceModelResourceNamespace, id + ".Label", id + ".Label", label.Text.Text)),
+                IsEnumeration = item != null,
+                Enumeration = item == null ? null : new LocalizedStringValue(new LocalizedString(PersistenceControl.DeviceModelResourceNamespace, id + ".Enum." + item.Value, id + ".Enum." + item.Value, item.Description.Text)),
+            };
+        }
+
+        /// <summary>
+        /// An expression: terms "operand op value" joined by and/or (evaluated left to right); operands: number, date or a
+        /// parameter id; ops: = != &lt; &lt;= &gt; &gt;=; dates as 2026-12-18T11:00:00.
+        /// </summary>
+        public static BoExpression Expression(string[] words)
+        {
+            if (words.Length == 0) return null;
+            BoExpressionNode root = null;
+            BoExpressionLogicalKind joint = BoExpressionLogicalKind.And;
+            for (int i = 0; i < words.Length; i += 4)
+            {
+                string operand = words[i], value = words[i + 2];
+                BoExpressionNode left = operand == "number" ? new BoExpressionRecordNumber() : operand == "date" ? new BoExpressionRecordDateTime() : (BoExpressionNode)new BoExpressionParameter(operand);
+                CoDIAValue right = operand == "number" ? new U32Value(uint.Parse(value)) : operand == "date"
+                    ? new DateTimeValue(DateTime.Parse(value, CultureInfo.InvariantCulture)) : (CoDIAValue)new FloatValue(float.Parse(value, CultureInfo.InvariantCulture));
+                var kind = (BoExpressionRelationalKind)Array.IndexOf(new[] { "=", "!=", "<", "<=", ">", ">=" }, words[i + 1]);
+                var term = new BoExpressionRelational(kind, left, new BoExpressionVariable(right));
+                root = root == null ? term : new BoExpressionLogical(joint, new[] { root, term });
+                if (i + 3 < words.Length) joint = words[i + 3] == "or" ? BoExpressionLogicalKind.Or : BoExpressionLogicalKind.And;
+            }
+            return new BoExpression(root);
+        }
+
+        private string Export(string file, string[] selection)
+        {
+            var server = _bo.GetService<IBoRecordExportingServer>("PORT_ONECLICKPRINT", this);
+            Guid invoke = Guid.NewGuid();
+            int done;
+            lock (Events) done = Events.Count;
+            uint[] indexes = Indexes(selection);
+            var result = (CoDIAException)Request(id =>
+            {
+                if (selection.Length == 0 || selection[0] == "all") server.ExportAllRequest(id, invoke, file, true, true);
+                else if (indexes != null) server.ExportRecordsRequest(id, invoke, file, indexes, true, true);
+                else server.ExportByExpressionRequest(id, invoke, file, Expression(selection), true, true);
+            })[0];
+            if (result != null && !result.IsSuccess()) return "failed: " + result.Message;
+            return Notification(done, "export " + invoke) ?? "export not completed";
+        }
+
+        private string Extract(string[] selection)
+        {
+            var server = _bo.GetService<IBoRecordExtractingServer>("PORT_ONECLICKPRINT", this);
+            Guid invoke = Guid.NewGuid();
+            int done;
+            lock (Events) done = Events.Count;
+            uint[] indexes = Indexes(selection);
+            var result = (CoDIAException)Request(id =>
+            {
+                if (indexes != null) server.ExtractRecordsRequest(id, invoke, indexes);
+                else server.ExtractByExpressionRequest(id, invoke, Expression(selection));
+            })[0];
+            if (result != null && !result.IsSuccess()) return "failed: " + result.Message;
+            return Notification(done, "extract " + invoke) ?? "extract not completed";
+        }
+
+        private static uint[] Indexes(string[] selection)
+        {
+            uint i;
+            return selection.Length == 1 && selection[0].Split(',').All(s => uint.TryParse(s, out i)) ? selection[0].Split(',').Select(uint.Parse).ToArray() : null;
+        }
+
+        /// <summary>Reads a saved data set's record dictionary and the device data it points at for each record.</summary>
+        public static string DeviceData(string file)
+        {
+            var package = new SydeTor.BO.Persistence.Handlers.Packaging.PackageAccess();
+            package.OpenExisting(file, true);
+            try
+            {
+                string xml = package.ReadItemAsString(SydeTor.BO.Persistence.Handlers.GeneralConstants.HK_STREAM_RECORD_DICTIONARY_DATA_PATH, Encoding.UTF8);
+                if (xml == null) return "no device data";
+                var dictionary = (RecordDictionaryXmlTransform)new System.Xml.Serialization.XmlSerializer(typeof(RecordDictionaryXmlTransform)).Deserialize(new System.IO.StringReader(xml));
+                var records = dictionary.Records ?? new RecordXmlTransform[0];
+                return string.Join(Environment.NewLine, records.Select(r =>
+                {
+                    // A record's data runs up to the next record's start in the same file (or the file's end).
+                    byte[] file = package.ReadItemAsBytes(SydeTor.BO.Persistence.Handlers.GeneralConstants.HK_STREAM_BINARY_DATA_PATH + "/" + r.FileName) ?? new byte[0];
+                    uint end = records.Where(o => o.FileName == r.FileName && o.StartPosition > r.StartPosition).Select(o => o.StartPosition).DefaultIfEmpty((uint)file.Length).Min();
+                    return "record " + r.Id + ": " + r.FileName + " bytes " + r.StartPosition + ".." + end + (end > r.StartPosition && end <= file.Length ? " read" : " missing");
+                }));
+            }
+            finally { package.Close(); }
+        }
+
+        public void GetModifiedStateResponse(int requestId, bool modified, CoDIAException result) { Answer(requestId, result, modified); }
+        public void NewDataSetResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void OpenDataSetResponse(int requestId, CoDIAException result) { Answer(requestId, result); Event("open completed"); }
+        public void SaveDataSetResponse(int requestId, CoDIAException result) { Answer(requestId, result); Event("save completed"); }
+        public void SaveAsDataSetResponse(int requestId, CoDIAException result) { Answer(requestId, result); Event("save as completed"); }
+        public void OnModifiedStateChanged(bool modified) { Event("modified " + modified); }
+        public void OnPersistenceFailed(BoPersistenceError error) { Event("persistence failed: " + error); }
+        public void OpenProceeded(uint current, uint total) { }
+        public void SaveProceeded(uint current, uint total) { }
+        public void FunctionRefCurveChanged(bool available, string reason) { }
+        public void SetAccessModeResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void ReadDataObjectsResponse(int requestId, CoDIAException result, ReadResponseData[] data) { Answer(requestId, result, data); }
+        public void WriteDataObjectsResponse(int requestId, CoDIAException result, int[] clientRefIds) { Answer(requestId, result, clientRefIds); }
+        public void CommitResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void RollbackResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void FreezeResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void FilterByExpressionResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void CancelFilterResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void FilteringCompleted(CoDIAException result) { Event("filter " + (result.IsSuccess() ? "completed" : "failed: " + result.Message)); }
+        public void FilteringProgressChanged(uint current, uint total) { }
+        public void ExportAllResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void ExportRecordsResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void ExportByExpressionResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void CancelExportResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void ExportCompleted(Guid invokeId, CoDIAException result) { Event("export " + invokeId + (result.IsSuccess() ? " completed" : " failed: " + result.Message)); }
+        public void ExportProgressChanged(Guid invokeId, uint current, uint total) { }
+        public void ExtractByExpressionResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void ExtractRecordsResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void CancelExtractResponse(int requestId, CoDIAException result) { Answer(requestId, result); }
+        public void ExtractCompleted(Guid invokeId, CoDIAException result) { Event("extract " + invokeId + (result.IsSuccess() ? " completed" : " failed: " + result.Message)); }
+        public void ExtractProgressChanged(Guid invokeId, uint current, uint total) { }
+    }
+}

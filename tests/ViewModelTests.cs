@@ -1,0 +1,168 @@
+using System.Linq;
+using Host;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+/// <summary>The envelope-curve view model (part 003) opened by the host's function manager, driven by UI messages.</summary>
+public class ViewModelTests
+{
+    private static HostSession Open(params string[] before)
+    {
+        var host = new HostSession();
+        foreach (var line in before) host.Execute(line);
+        Assert.StartsWith("open: ok", host.Execute("vm open"));
+        return host;
+    }
+
+    private static string Ui(HostSession host, string message) { return host.Execute("ui " + message); }
+
+    private static JObject Last(HostSession host, string description)
+    {
+        lock (host.ViewModel.Output) return host.ViewModel.Ui.Telegrams.Where(t => t.StartsWith("{")).ToList().Select(JObject.Parse)
+            .Last(t => (string)t["MessageTypeDescription"] == description);
+    }
+
+    private static JObject LastRecord(HostSession host) { return (JObject)Last(host, "EchoCurveMessageRecordData")["RecordData"]; }
+
+    private static JObject Config(HostSession host)
+    {
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageGetConfig'}");
+        return LastRecord(host);
+    }
+
+    [Fact]
+    public void OpeningTheViewSendsTheShowMessageAndTheSettingsAndDisplayConfiguration()
+    {
+        var host = Open();
+        Assert.Equal("EchoCurve1", (string)Last(host, "EchoCurveShowMessage")["InstanceId"]);
+        var record = Config(host);
+        Assert.Equal("20", (string)record["ReadSettings"]["CurveReadSettings"]["ReadRangeUpper"]["value"]);
+        Assert.Equal("1", (string)record["ReadSettings"]["CyclicReadSettings"]["CycleTime"]["value"]);
+        Assert.Equal("120", (string)record["GridSettings"]["YMax"]["value"]);
+        Assert.StartsWith("close: ok, function finished", host.Execute("vm close"));
+    }
+
+    [Fact]
+    public void ZoomSetsTheDisplayRangeAndGrid()
+    {
+        var host = Open();
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageSetZoom','GridSettings':{'UserDefined':true,'XMax':{'value':'12.5'},'XMin':{'value':'1'}," +
+                 "'YMax':{'value':'80'},'YMin':{'value':'5'},'XDistance':{'value':'0.5'},'YDistance':{'value':'10'}}}");
+        var grid = (JObject)Config(host)["GridSettings"];
+        Assert.Equal(new[] { "1", "12.5", "5", "80", "0.5", "10" }, new[] { "XMin", "XMax", "YMin", "YMax", "XDistance", "YDistance" }.Select(k => (string)grid[k]["value"]));
+        Assert.True((bool)grid["UserDefined"]);
+    }
+
+    private const string SetConfig = "{{'MessageTypeDescription':'EchoCurveMessageSetConfig','Apply':true,'RecordData':{{'ReadSettings':{{" +
+        "'CurveReadSettings':{{'ReadRangeLower':{{'value':'{0}'}},'ReadRangeUpper':{{'value':'{1}'}},'Resolution':0.2}}," +
+        "'CyclicReadSettings':{{'CycleTime':{{'value':'7'}},'ConditionalCycleTime':{{'value':'3'}},'ConditionalEnabled':false}}}}}}}}";
+
+    [Fact]
+    public void SetConfigurationWritesReadRangeResolutionAndCycleTimes()
+    {
+        var host = Open();
+        Ui(host, string.Format(SetConfig, "1", "12"));
+        var settings = Config(host)["ReadSettings"];
+        Assert.Equal("1", (string)settings["CurveReadSettings"]["ReadRangeLower"]["value"]);
+        Assert.Equal("12", (string)settings["CurveReadSettings"]["ReadRangeUpper"]["value"]);
+        Assert.Equal(0.2, (double)settings["CurveReadSettings"]["Resolution"], 3);
+        Assert.Equal("7", (string)settings["CyclicReadSettings"]["CycleTime"]["value"]);
+        Assert.Equal("3", (string)settings["CyclicReadSettings"]["ConditionalCycleTime"]["value"]);
+    }
+
+    [Fact]
+    public void ALowerBoundAboveTheUpperIsReportedAndNothingIsWritten()
+    {
+        var host = Open();
+        string output = Ui(host, string.Format(SetConfig, "9", "3"));
+        Assert.Contains("error box: Error!: Error: Read settings could not be set. Begin must be less than or equal to the end.", output);
+        var settings = Config(host)["ReadSettings"];
+        Assert.Equal("0", (string)settings["CurveReadSettings"]["ReadRangeLower"]["value"]);
+        Assert.Equal("1", (string)settings["CyclicReadSettings"]["CycleTime"]["value"]);
+    }
+
+    [Fact]
+    public void AChosenRecordIsSentAndANumberPastTheTotalResendsTheLastOne()
+    {
+        var host = Open("bo", "append 2");
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':1}");
+        var record = LastRecord(host);
+        Assert.Equal(1, (int)record["CurrentRecord"]);
+        Assert.Equal(2, (int)record["TotalRecords"]);
+        Assert.NotEmpty(record["Curves"].First()["Points1"]);
+        int sent = host.ViewModel.Ui.Telegrams.Count;
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':9}");
+        Assert.Equal(sent + 1, host.ViewModel.Ui.Telegrams.Count);
+        Assert.Equal(1, (int)LastRecord(host)["CurrentRecord"]);
+    }
+
+    [Fact]
+    public void DiscardCurvesTellsTheUi()
+    {
+        var host = Open();
+        Assert.Contains("EchoCurveMessageDiscardCurves", Ui(host, "{'MessageTypeDescription':'EchoCurveMessageDiscardCurves'}"));
+    }
+
+    [Fact]
+    public void LeavingTheViewWhileReadingAsksOnReturnWhetherToContinue()
+    {
+        var host = Open();
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
+        Assert.True((bool)Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]);
+        Ui(host, "{'MessageTypeDescription':'RunInBackgroundResponse','Disconnected':false}");
+        Ui(host, "{'MessageTypeDescription':'RunInForegroundResponse'}");
+        Assert.Equal("Continue cyclic reading?", (string)Last(host, "ShowDialogMessageRequest")["Content"]);
+        Assert.Contains("EchoCurveMessageStopRead", Ui(host, "{'MessageTypeDescription':'DialogResponse','Complete':false}"));
+    }
+
+    private static bool Unlocked(HostSession host) { return Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]?.Value<bool>() != true; }
+
+    [Fact]
+    public void AReadSendsProgressReleasesTheLockAndSendsTheNewRecord()
+    {
+        var host = Open("connect");
+        host.Execute("read");
+        Assert.Equal(101, (int)Last(host, "EchoCurveMessageProgress")["FinalProgress"]);
+        Assert.True(Unlocked(host));
+        var record = LastRecord(host);
+        Assert.Equal(1, (int)record["CurrentRecord"]);
+        Assert.Contains(record["Curves"], c => (string)c["UniqueId"] == "EnvelopeCurve1" && c["Points1"].Any());
+    }
+
+    [Fact]
+    public void CyclicReadingLocksTheReadAndAfterStopLeavingTheViewDoesNotAskToContinue()
+    {
+        var host = Open("connect");
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
+        Assert.False(Unlocked(host));
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStopRead'}");
+        Ui(host, "{'MessageTypeDescription':'RunInBackgroundResponse','Disconnected':false}");
+        Assert.DoesNotContain("ShowDialogMessageRequest", Ui(host, "{'MessageTypeDescription':'RunInForegroundResponse'}"));
+    }
+
+    [Fact]
+    public void TheMapCurveIsSentForEditing()
+    {
+        var host = Open("connect");
+        host.Execute("read");
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageGetEditMap'}");
+        var map = Last(host, "EchoCurveMessageEditMapData")["RecordData"]["Curves"].Single();
+        Assert.Equal("MapVector1", (string)map["UniqueId"]);
+        Assert.NotEmpty(map["Points1"]);
+    }
+
+    [Fact]
+    public void ClosingWithUnsavedCurvesAsksAndSavesToTheChosenFile()
+    {
+        var host = Open("connect");
+        host.Execute("read");
+        string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vmtest" + System.Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(folder);
+        host.ViewModel.Ui.SaveFolder = folder;
+        string output = host.Execute("vm close");
+        Assert.Contains("dialog: Echo Curve: Echo curve contains unsaved data. Do you want to save this data? (YesNo) -> Yes", output);
+        Assert.Contains("WindowsModuleFileDialog", output);
+        Assert.Single(System.IO.Directory.GetFiles(folder, "*.curves"));
+        System.IO.Directory.Delete(folder, true);
+    }
+}
