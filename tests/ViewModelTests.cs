@@ -162,6 +162,8 @@ public class ViewModelTests
         string output = host.Execute("vm close");
         Assert.Contains("dialog: Echo Curve: Echo curve contains unsaved data. Do you want to save this data? (YesNo) -> Yes", output);
         Assert.Contains("WindowsModuleFileDialog", output);
+        // The data set writes the file on its own job thread.
+        for (int i = 0; i < 50 && System.IO.Directory.GetFiles(folder, "*.curves").Length == 0; i++) System.Threading.Thread.Sleep(100);
         Assert.Single(System.IO.Directory.GetFiles(folder, "*.curves"));
         System.IO.Directory.Delete(folder, true);
     }
