@@ -18,20 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    public class DISP_InputSelector03_1_GlobalDep : AttributeDependency
+    public class DISP_InputSelector03_1_GlobalDep : DISP_InputSelector02_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            DisplayInputSelector.Calculate(this, calcInfo, DataObject as EDDEnumerated16DataObject, _arguments[0] as EDDEnumerated16DataObject, _arguments[1] as EDDEnumerated16DataObject, _arguments[2] as EDDU8DataObject, _arguments[3] as EDDBitEnumerated16DataObject);
-        }
     }
 
-    public class DISP_InputSelector04_1_GlobalDep : AttributeDependency
+    public class DISP_InputSelector04_1_GlobalDep : DISP_InputSelector02_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            DisplayInputSelector.Calculate(this, calcInfo, DataObject as EDDEnumerated16DataObject, _arguments[0] as EDDEnumerated16DataObject, _arguments[1] as EDDEnumerated16DataObject, _arguments[2] as EDDU8DataObject, _arguments[3] as EDDBitEnumerated16DataObject);
-        }
     }
 
     static class DisplayInputSelector

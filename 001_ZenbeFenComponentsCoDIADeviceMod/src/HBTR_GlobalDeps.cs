@@ -8,48 +8,12 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class HBTR_SMRMaxSensorTemperature_1_GlobalDep : AttributeDependency
+    public class HBTR_SMRMaxSensorTemperature_1_GlobalDep : SPV_Temperature_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject EDDFloatDataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject EDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
-			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
-			calcInfo.CheckArgument(EDDEnumerated16DataObject);
-			EnumListItem currentItem = EDDEnumerated16DataObject.GetCurrentItem();
-			if (currentItem != null)
-			{
-				EDDFloatDataObject.Unit = currentItem.Description;
-			}
-			else
-			{
-				Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated16DataObject.Tag);
-			}
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Unit");
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Default");
-		}
 	}
 
-    public class HBTR_SMRMinSensorTemperature_1_GlobalDep : AttributeDependency
+    public class HBTR_SMRMinSensorTemperature_1_GlobalDep : SPV_Temperature_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject EDDFloatDataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject EDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
-			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
-			calcInfo.CheckArgument(EDDEnumerated16DataObject);
-			EnumListItem currentItem = EDDEnumerated16DataObject.GetCurrentItem();
-			if (currentItem != null)
-			{
-				EDDFloatDataObject.Unit = currentItem.Description;
-			}
-			else
-			{
-				Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated16DataObject.Tag);
-			}
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Unit");
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Default");
-		}
 	}
 
     public class HBTR_SMRFoamDetecThresholdValueMax_1_GlobalDep: AttributeDependency
@@ -76,28 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-    public class HBTR_SMRFoamDetectionIndex_1_GlobalDep: AttributeDependency
+    public class HBTR_SMRFoamDetectionIndex_1_GlobalDep : HBTR_SMRFoamDetecThresholdValueMax_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject dataObject;
-			EDDEnumerated16DataObject Config_FoamDetection_InputSelector_dataObject;
-			dataObject = this.DataObject as EDDFloatDataObject;
-			Config_FoamDetection_InputSelector_dataObject = _arguments[0] as EDDEnumerated16DataObject;
-			Log.Debug(this, "IsVisible Dependency: IsFoamDetectionOn");
-			calcInfo.CheckArgument(Config_FoamDetection_InputSelector_dataObject);
-			if(Config_FoamDetection_InputSelector_dataObject.Value != 33006) 
-			{
-				dataObject.IsVisible= false;
-				dataObject.IsPrintable= false;
-			}
-			else
-			{
-				dataObject.IsVisible= true;
-				dataObject.IsPrintable= true;
-			}
-			calcInfo.CheckAttribute(dataObject, "Validity");
-		}
 	}
 
     public class HBTR_SMRBuildUpIndex_1_GlobalDep : AttributeDependency

@@ -30,26 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
     }
 
-    public class MDI_ModuleFirmwareBuildNumber_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareBuildNumber_2_GlobalDep : MDI_ModuleFirmwareBuildNumber_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject DataObject = this.DataObject as EDDU16DataObject;
-			EDDU8DataObject MDI_ModuleAvailable_1 = _arguments[0] as EDDU8DataObject;
-			Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-			calcInfo.CheckArgument(_arguments[0]);
-			if(MDI_ModuleAvailable_1.Value == 1)
-			{
-				DataObject.IsVisible = true;
-				DataObject.IsPrintable = true;
-			}
-			else
-			{
-				DataObject.IsVisible = false;
-				DataObject.IsPrintable = false;
-			}	
-			calcInfo.CheckAttribute(DataObject, "Validity");
-		}
     }
 
     public class MDI_ModuleFirmwareRevision_1_GlobalDep : AttributeDependency
@@ -74,48 +56,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
     }
 
-    public class MDI_ModuleFirmwareRevision_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareRevision_2_GlobalDep : MDI_ModuleFirmwareRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject DataObject = this.DataObject as EDDU32DataObject;
-			EDDU8DataObject MDI_ModuleAvailable_1 = _arguments[0] as EDDU8DataObject;
-			Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-			calcInfo.CheckArgument(_arguments[0]);
-			if(MDI_ModuleAvailable_1.Value == 1)
-			{
-				DataObject.IsVisible = true;
-				DataObject.IsPrintable = true;
-			}
-			else
-			{
-				DataObject.IsVisible = false;
-				DataObject.IsPrintable = false;
-			}	
-			calcInfo.CheckAttribute(DataObject, "Validity");
-		}
     }
 
-    public class MDI_ModuleFirmwareRevision_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareRevision_3_GlobalDep : MDI_ModuleFirmwareRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject DataObject = this.DataObject as EDDU32DataObject;
-			EDDU8DataObject MDI_ModuleAvailable_1 = _arguments[0] as EDDU8DataObject;
-			Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-			calcInfo.CheckArgument(_arguments[0]);
-			if(MDI_ModuleAvailable_1.Value == 1)
-			{
-				DataObject.IsVisible = true;
-				DataObject.IsPrintable = true;
-			}
-			else
-			{
-				DataObject.IsVisible = false;
-				DataObject.IsPrintable = false;
-			}	
-			calcInfo.CheckAttribute(DataObject, "Validity");
-		}
     }
 
     public class MDI_ModuleHardwareRevision_1_GlobalDep : AttributeDependency

@@ -90,48 +90,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-    public class SPV_ClampingVoltagePointerMax_1_GlobalDep : AttributeDependency
+    public class SPV_ClampingVoltagePointerMax_1_GlobalDep : SPV_ClampingVoltage_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated8DataObject EDDEnumerated8DataObject = _arguments[0] as EDDEnumerated8DataObject;
-			Log.Debug(this, "IsVisible Dependency: IsHasPowerMonitor");
-			calcInfo.CheckArgument(EDDEnumerated8DataObject);
-			if (EDDEnumerated8DataObject.Value == 1)
-			{
-				dataObject.IsVisible = true; 
-				dataObject.IsPrintable = true; 
-			}
-			else
-			{
-				dataObject.IsVisible = false; 
-				dataObject.IsPrintable = false; 
-			}
-			calcInfo.CheckAttribute(dataObject, "Validity");
-		}
 	}
 
-    public class SPV_ClampingVoltagePointerMin_1_GlobalDep : AttributeDependency
+    public class SPV_ClampingVoltagePointerMin_1_GlobalDep : SPV_ClampingVoltage_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated8DataObject EDDEnumerated8DataObject = _arguments[0] as EDDEnumerated8DataObject;
-			Log.Debug(this, "IsVisible Dependency: IsHasPowerMonitor");
-			calcInfo.CheckArgument(EDDEnumerated8DataObject);
-			if (EDDEnumerated8DataObject.Value == 1)
-			{
-				dataObject.IsVisible = true; 
-				dataObject.IsPrintable = true; 
-			}
-			else
-			{
-				dataObject.IsVisible = false; 
-				dataObject.IsPrintable = false; 
-			}
-			calcInfo.CheckAttribute(dataObject, "Validity");
-		}
 	}
 
     public class SPV_Temperature_1_GlobalDep : AttributeDependency
@@ -156,48 +120,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-    public class SPV_TemperaturePointerMax_1_GlobalDep : AttributeDependency
+    public class SPV_TemperaturePointerMax_1_GlobalDep : SPV_Temperature_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject EDDFloatDataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject EDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
-			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
-			calcInfo.CheckArgument(EDDEnumerated16DataObject);
-			EnumListItem currentItem = EDDEnumerated16DataObject.GetCurrentItem();
-			if (currentItem != null)
-			{
-				EDDFloatDataObject.Unit = currentItem.Description;
-			}
-			else
-			{
-				Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated16DataObject.Tag);
-			}
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Unit");
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Default");
-		}
 	}
 
-    public class SPV_TemperaturePointerMin_1_GlobalDep : AttributeDependency
+    public class SPV_TemperaturePointerMin_1_GlobalDep : SPV_Temperature_1_GlobalDep
 	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject EDDFloatDataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject EDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
-			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
-			calcInfo.CheckArgument(EDDEnumerated16DataObject);
-			EnumListItem currentItem = EDDEnumerated16DataObject.GetCurrentItem();
-			if (currentItem != null)
-			{
-				EDDFloatDataObject.Unit = currentItem.Description;
-			}
-			else
-			{
-				Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated16DataObject.Tag);
-			}
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Unit");
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Default");
-		}
 	}
 
     public class SPV_TransactionID_1_GlobalDep : AttributeDependency
@@ -212,15 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    public class SPV_Version_1_GlobalDep : AttributeDependency
-    {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            var mDataObject = DataObject as EDDU8DataObject;
-            if (!calcInfo.IsParameterOnline(mDataObject))
-            {
-                mDataObject.IsDeviceWritable = false;
-            }
-        }
-    }
+    public class SPV_Version_1_GlobalDep : SPV_TransactionID_1_GlobalDep
+	{
+	}
 }

@@ -84,12 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    public class STD_PasswordEnterRecovery_1_GlobalDep : AttributeDependency
+    public class STD_PasswordEnterRecovery_1_GlobalDep : STD_PasswordEnterOld_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            PasswordEntry.Calculate(this, calcInfo, DataObject as EDDStringPasswordDataObject, _arguments[0] as EDDEnumerated16DataObject, _arguments[1] as EDDBitEnumerated16DataObject);
-        }
     }
 
     static class PasswordEntry

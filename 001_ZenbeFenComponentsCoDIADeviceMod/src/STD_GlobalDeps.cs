@@ -194,27 +194,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    public class STD_PasswordIsDefined_1_GlobalDep : AttributeDependency
+    public class STD_PasswordIsDefined_1_GlobalDep : STD_UDLOperationCode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            var mDataObject = DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(mDataObject))
-            {
-                mDataObject.IsDeviceWritable = false;
-            }
-        }
     }
 
-    public class STD_WSCUpdateFileValidationCheck_1_GlobalDep : AttributeDependency
+    public class STD_WSCUpdateFileValidationCheck_1_GlobalDep : STD_UDLOperationCode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            var mDataObject = DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(mDataObject))
-            {
-                mDataObject.IsDeviceWritable = false;
-            }
-        }
     }
 }
