@@ -8,27 +8,11 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class SMR_EchoHoldOn_1_FarValueDep : FarValueDependency
+    public class SMR_EchoHoldOn_1_FarValueDep : SMR_VelocityFilterOn_1_FarValueDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject currentDataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject dataObject = _arguments[0] as EDDEnumerated16DataObject;
-            calcInfo.CheckArgument(dataObject);
-            if (!calcInfo.IsParameterOnline(dataObject) && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged)
-                dataObject.Value = 33046;
-        }
     }
 
-    public class SMR_TargetingMode_1_FarValueDep : FarValueDependency
+    public class SMR_TargetingMode_1_FarValueDep : SMR_BlockDistanceMeasMode_1_FarValueDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject currentDataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject dataObject = _arguments[0] as EDDEnumerated16DataObject;
-            calcInfo.CheckArgument(dataObject);
-            if (!calcInfo.IsParameterOnline(dataObject) && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged)
-                dataObject.Value = 308;
-        }
     }
 }

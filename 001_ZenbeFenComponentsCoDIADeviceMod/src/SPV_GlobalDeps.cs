@@ -98,27 +98,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 	}
 
-    public class SPV_Temperature_1_GlobalDep : AttributeDependency
-	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-			EDDFloatDataObject EDDFloatDataObject = DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject EDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
-			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
-			calcInfo.CheckArgument(EDDEnumerated16DataObject);
-			EnumListItem currentItem = EDDEnumerated16DataObject.GetCurrentItem();
-			if (currentItem != null)
-			{
-				EDDFloatDataObject.Unit = currentItem.Description;
-			}
-			else
-			{
-				Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated16DataObject.Tag);
-			}
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Unit");
-			calcInfo.CheckAttribute(EDDFloatDataObject, "Default");
-		}
-	}
+    public class SPV_Temperature_1_GlobalDep : HBTR_SensorTemperature_1_GlobalDep
+    {
+    }
 
     public class SPV_TemperaturePointerMax_1_GlobalDep : SPV_Temperature_1_GlobalDep
 	{
