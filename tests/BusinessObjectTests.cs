@@ -28,7 +28,7 @@ public class BusinessObjectTests
         var set = (BoCurveSetDescData)calls.Read("PORT_DESCRIPTIONACCESS", new BoCurveSetReferenceValue("EnvelopeCurveSet"));
         Assert.Equal("Envelope curve", set.Curves.Single(c => c.UniqueId == "EnvelopeCurve").Label);
         Assert.Contains(set.Curves, c => c.UniqueId == "MapVector" && c.Kind == BoCurveKind.mapVector);
-        Assert.Equal(new[] { "LevelMarker", "EmptyMarker" }, set.Markers.Select(m => m.UniqueId));
+        Assert.Equal(new[] { "LevelMarker", "EmptyMarker", "EchoMarker" }, set.Markers.Select(m => m.UniqueId));
         Assert.Equal("LevelMarker", set.PeakMarker);
         // Only the description's curve set is known.
         Assert.Throws<CoDIA.Infrastructure.Exceptions.CoDIAException>(() => calls.Read("PORT_DESCRIPTIONACCESS", new BoCurveSetReferenceValue("Other")));

@@ -1,6 +1,9 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.DataTypes.EC.Implementations;
 using EHCoDIA.DataTypes.Implementations;
@@ -44,6 +47,72 @@ public class CurveReadingTests
         Assert.Equal("2", second.ParameterArray.Single(p => p.UniqueId == "SMR_FilteredDistance_1").SerializeValue);
     }
 
+    private static bool Await(Func<bool> done, int ms = 10000)
+    {
+        var watch = Stopwatch.StartNew();
+        while (!done()) { if (watch.ElapsedMilliseconds > ms) return false; Thread.Sleep(50); }
+        return true;
+    }
+
+    [Fact]
+    public void CyclicReadAppendsARecordEachCycleTimeUntilStopped()
+    {
+        var host = Online();
+        var curves = host.Curves;
+        Assert.StartsWith("cyclic reading started", host.Execute("cyclic start"));
+        var stamps = new System.Collections.Generic.SortedDictionary<uint, DateTime>();
+        Assert.True(Await(() => { var r = curves.Last; if (r != null) stamps[r.SeqNumber] = r.Info.TimeStamp; return stamps.Count >= 3; }), "records: " + curves.Records);
+        Assert.StartsWith("cyclic reading canceled, finished", host.Execute("cyclic stop"));
+        uint records = curves.Records;
+        uint last = stamps.Keys.Last();
+        Assert.True(stamps.ContainsKey(last - 1));
+        Assert.InRange((stamps[last] - stamps[last - 1]).TotalMilliseconds, 900, 2000);
+        Thread.Sleep(1500);
+        Assert.Equal(records, curves.Records);
+        // the reader is free again
+        Assert.StartsWith("record " + (records + 1), host.Execute("read"));
+        // a stop while the cycle's transfer waits in the device cancels it: no record from it
+        curves.Device.Hold = true;
+        host.Execute("cyclic start");
+        Assert.StartsWith("cyclic reading canceled, finished", host.Execute("cyclic stop"));
+        curves.Device.Release();
+        Assert.Equal(records + 1, curves.Records);
+    }
+
+    [Fact]
+    public void StopsWhileCyclesRunOnTheTimerLeaveTheReaderFree()
+    {
+        var host = Online();
+        host.Execute("settings cycle 20");
+        for (int i = 0; i < 15; i++)
+        {
+            Assert.StartsWith("cyclic reading started", host.Execute("cyclic start"));
+            Thread.Sleep(i * 7 % 50);
+            Assert.StartsWith("cyclic reading canceled, finished", host.Execute("cyclic stop"));
+        }
+        Assert.StartsWith("record " + (host.Curves.Records + 1), host.Execute("read"));
+    }
+
+    [Fact]
+    public void ConditionalCyclicReadRunsWhileTheConditionOverDeviceParametersHolds()
+    {
+        var host = Online();
+        var curves = host.Curves;
+        host.Execute("settings cycle 4294967295");
+        host.Execute("use offline");
+        Assert.StartsWith("cyclic reading started", host.Execute("cyclic start 300 while SMR_EmptyDistance_1 < 15"));
+        Thread.Sleep(1000);
+        Assert.Equal(0u, curves.Records);
+        host.Execute("upload SMR_EmptyDistance_1 12");
+        Assert.True(Await(() => curves.Records >= 4), "records: " + curves.Records);
+        host.Execute("upload SMR_EmptyDistance_1 20");
+        Thread.Sleep(500);
+        uint records = curves.Records;
+        Thread.Sleep(1000);
+        Assert.Equal(records, curves.Records);
+        Assert.StartsWith("cyclic reading canceled, finished", host.Execute("cyclic stop"));
+    }
+
     [Fact]
     public void ReadingIsRefusedWhileTheDeviceIsNotConnected()
     {
@@ -54,13 +123,76 @@ public class CurveReadingTests
     }
 
     [Fact]
-    public void ReferenceCurveIsTheEmptyTanksCurveInItsSpecialRecord()
+    public void ReferenceCurveIsTheEmptyTanksCurveCutAtTheBottomByItsJavaScriptCalculation()
     {
         var host = Online();
-        Assert.Contains("curve RefCurve: 41 points", host.Execute("readref"));
-        var request = (CaBinaryTransferRequestDataRead)host.Curves.Device.Requests.Last();
-        Assert.Equal(CaTransactionIdTag.ReferenceCurveRead, request[0].TransactionIdTag);
+        // the description's RefCurveToBottom.js keeps the samples up to the empty distance (10 m of 20 read)
+        Assert.Contains("curve RefCurve: 21 points", host.Execute("readref"));
+        Assert.Contains(host.Curves.Device.Requests, r => r[0].TransactionIdTag == CaTransactionIdTag.ReferenceCurveRead);
+        var points = host.Curves.Special("RefCurve").CurveArray.Single().Points1.Cast<PointF>().ToList();
         Assert.Equal(10f, Peak(host.Curves.Special("RefCurve").CurveArray.Single()), 1);
+        Assert.Equal(10f, points.Last().X, 3);
+        Assert.Equal(host.Curves.Device.Amplitude(3, 10), points[6].Y, 3);
+    }
+
+    [Fact]
+    public void EchoMarkerIsCalculatedByTheDescriptionsCSharpSourceCompiledAtRunTime()
+    {
+        var host = Online();
+        foreach (float level in new[] { 4f, 8f })
+        {
+            host.Execute("level " + level);
+            host.Execute("read");
+            BoMarker echo = host.Curves.Last.MarkerArray.Single(m => m.UniqueId == "EchoMarker");
+            float distance = host.Curves.Device.Distance;
+            Assert.Equal(distance, echo.XValue, 1);
+            Assert.Equal(host.Curves.Device.Amplitude(distance, distance), echo.YValue, 0);
+        }
+    }
+
+    [Fact]
+    public void PackagedCalculationSourceWithABadSignatureIsRefused()
+    {
+        var host = Online();
+        host.Execute("read");
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ecd");
+        Assert.StartsWith("ok", host.Execute("saveas " + file));
+        // the data set carries the description's sources; one gets a signature that does not verify
+        var package = new SydeTor.BO.Persistence.Handlers.Packaging.DataContainer(System.Globalization.CultureInfo.InvariantCulture);
+        package.OpenExisting(file, false, null);
+        package.WriteEcCalculationSource(new System.Collections.Hashtable { { "EchoPeak.cs", File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(SydeTor.BO.MainPort).Assembly.Location), "Description", "EchoPeak.cs")) }, { "EchoPeak.cs.sig", new byte[256] } });
+        package.Save(null);
+        package.Close();
+        package.OpenExisting(file, true, null);
+        Assert.ThrowsAny<Exception>(() => package.ReadEcCalculationSource());
+        package.Close();
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void ReadCarriesTheTankTracesOfLevelAndBottomAndTheFeaturesFollowTheEvaluationMode()
+    {
+        var host = Online();
+        host.Execute("level 4");
+        Assert.Contains("tank traces: 2", host.Execute("read"));
+        Assert.Contains(host.Curves.Device.Requests, r => r[0].TransactionIdTag == CaTransactionIdTag.TankTrace);
+        BoRecord record = host.Curves.Last;
+        BoTankTraceSet set = record.TankTraceSet;
+        Assert.Equal(new[] { "tgtBottomMarker", "tgtLevelMarker" }, set.TankTraceArray.Select(t => t.TargetId));
+        // the traces start at the level (6 m) and at the bottom (10 m) below the level
+        Assert.Equal(new PointF(6, 6), ((BoTankTrace)set.TankTraces["tgtLevelMarker"]).Points[0]);
+        Assert.Equal(new PointF(10, 6), ((BoTankTrace)set.TankTraces["tgtBottomMarker"]).Points[0]);
+        Assert.Equal(10000f, ((BoTankTrace)set.TankTraces["tgtLevelMarker"]).Offset);
+        Assert.Equal("", record.TankTraceInformation);
+
+        // the dynamic algorithms are available in the evaluation mode the description compares with
+        bool? available = null;
+        host.BusinessObject.BusinessObject.DynamicAlgorithmsManager.FeaturesChanged += (valid, a) => available = a;
+        host.Execute("use offline");
+        host.Execute("upload SMR_TargetingMode_1 4749");
+        Assert.False(available);
+        host.Execute("upload SMR_TargetingMode_1 33090");
+        Assert.True(available);
     }
 
     [Fact]

@@ -83,4 +83,80 @@ public class DataSetTests : IDisposable
         Assert.Contains("record 3: DATA_0000.ddl", data);
         Assert.DoesNotContain("missing", data);
     }
+    [Fact]
+    public void OpenAgainKeepsRecordsGlobalInfoAndSpecialRecords()
+    {
+        ThreeRecords();
+        _host.Execute("special MapVector 33");
+        _host.Execute("remark 2 foam");
+        _host.Execute("saveas " + File("a.ecd"));
+        Assert.Contains("0 records", _host.Execute("new") + _host.Execute("records"));
+        Assert.Contains("data set LevelRadar 1.0.0 (EnvelopeCurve): 3 records, 3 in view, unmodified", _host.Execute("open " + File("a.ecd")));
+        string record = _host.Execute("record 3");
+        Assert.Contains("SMR_FilteredDistance_1 = 5 \"Distance (103)\"", record);
+        Assert.Contains("SU_Length_1 = 1010 \"Distance unit (23)\" (m)", record);
+        Assert.Contains("\"foam\"", _host.Execute("record 2"));
+        Assert.Contains("max 33", _host.Execute("record MapVector"));
+    }
+
+    [Fact]
+    public void OpenRefusesAnotherDeviceTypeAndAFileThatIsNoDataSet()
+    {
+        ThreeRecords();
+        _host.Execute("saveas " + File("a.ecd"));
+        System.IO.File.Copy(File("a.ecd"), File("other.ecd"));
+        var package = new SydeTor.BO.Persistence.Handlers.Packaging.PackageAccess();
+        package.OpenExisting(File("other.ecd"), false);
+        string info = package.ReadItemAsString("GlobalInfo.bxf", Encoding.UTF8);
+        package.WriteItemAsString("GlobalInfo.bxf", "text/xml", info.Replace(">LevelRadar<", ">OtherRadar<"), Encoding.UTF8);
+        package.Close();
+        Assert.StartsWith("failed: The file device type OtherRadar version 1.0 is not compatible with the DTM device type LevelRadar version 1.0.", _host.Execute("open " + File("other.ecd")));
+        System.IO.File.WriteAllText(File("text.ecd"), "no data set");
+        Assert.StartsWith("failed: Failed to open data set from a file", _host.Execute("open " + File("text.ecd")));
+    }
+
+    [Fact]
+    public void ExportWritesAllChosenOrMatchingRecordsWithLabelsAndEnumerationTexts()
+    {
+        ThreeRecords();
+        Assert.EndsWith("completed", _host.Execute("export " + File("all.csv") + " all"));
+        Assert.EndsWith("completed", _host.Execute("export " + File("some.csv") + " 1,3"));
+        Assert.EndsWith("completed", _host.Execute("export " + File("far.csv") + " SMR_FilteredDistance_1 > 1"));
+        string all = System.IO.File.ReadAllText(File("all.csv"));
+        Assert.StartsWith("Parameter\nT;Time;Distance (103);Tank/silo height (105);Distance unit (23)\nP;", all.Replace("\r", ""));
+        Assert.Equal(new[] { ";0;20;m", ";0;20;m", ";5;20;m" }, ParameterRows(all));
+        Assert.Contains("Envelope curve X; Envelope curve Y;Envelope curve X; Envelope curve Y;Envelope curve X; Envelope curve Y", all);
+        Assert.Contains("Special1", all);
+        Assert.Contains("Map X; Map Y", all);
+        Assert.Equal(new[] { ";0;20;m", ";5;20;m" }, ParameterRows(System.IO.File.ReadAllText(File("some.csv"))));
+        Assert.Equal(new[] { ";5;20;m" }, ParameterRows(System.IO.File.ReadAllText(File("far.csv"))));
+    }
+
+    /// <summary>The parameter rows of an exported file, each without its tag and time.</summary>
+    private static string[] ParameterRows(string csv)
+    {
+        return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(csv.Replace("\r", "").Split('\n'), l => l.StartsWith("P;")), l => l.Substring(l.IndexOf(';', 2))));
+    }
+
+    [Fact]
+    public void ExtractKeepsTheChosenRecordsInANewDataSet()
+    {
+        ThreeRecords();
+        Assert.Contains("2 records, 2 in view, modified", _host.Execute("extract 1,3"));
+        Assert.Contains("SMR_FilteredDistance_1 = 5", _host.Execute("record 2"));
+        Assert.Contains("1 records, 1 in view", _host.Execute("extract SMR_FilteredDistance_1 > 1"));
+    }
+
+    [Fact]
+    public void SaveAsAppendThenReopenHoldsTheRecordsOfBoth()
+    {
+        _host.Execute("append 2");
+        _host.Execute("saveas " + File("b.ecd"));
+        _host.Execute("new");
+        _host.Execute("upload SMR_FilteredDistance_1 5");
+        _host.Execute("append");
+        Assert.Equal("ok; modified False", _host.Execute("saveas " + File("b.ecd") + " append"));
+        Assert.Contains("3 records, 3 in view, unmodified", _host.Execute("open " + File("b.ecd")));
+        Assert.Contains("SMR_FilteredDistance_1 = 5", _host.Execute("record 3"));
+    }
 }

@@ -25,7 +25,7 @@ public class PrintTests
             _host.Execute("displayconfig set curves=EnvelopeCurve overlapped=true current=2"));
     }
 
-    [Fact(Skip = "flaky after other test classes: the record fetch of the print job (GetSeqRecord) fails now and then; open in issue 10")]
+    [Fact]
     public void OneClickPrintOfTheCurrentRecordWithCurvesMarkersAndTables()
     {
         Assert.StartsWith("connected", _host.Execute("connect"));
@@ -34,10 +34,11 @@ public class PrintTests
         string page = _host.Execute("print");
         // No display configuration: the last record, all curves, the global reference curve, the record's markers.
         Assert.Contains("# Envelope curve", page);
-        Assert.Matches(@"\[diagram\] x 0\.\.20 m, amplitude 0\.\.120 dB.*\n  record 1 \(current\): EnvelopeCurve \d+ points, peak \(6, ", page);
+        Assert.Matches(@"\[diagram, tank traces\] x 0\.\.20 m, amplitude 0\.\.120 dB.*\n  record 1 \(current\): EnvelopeCurve \d+ points, peak \(6, ", page);
         Assert.Contains("global RefCurve", page);
         Assert.Contains("marker LevelMarker at (6, 0)", page);
         Assert.Contains("color #0000FF | Envelope curve | Curve number: 2/2", page);
+        Assert.Contains("== Diagram Tank Trace ==\ncolor #00A000 | Level trace", page.Replace("\r", ""));
         Assert.Contains("--- page 2", page);
         Assert.Contains("== Remark ==", page);
         Assert.EndsWith("== Parameters ==\nprint finished", page.Replace("\r", ""));
@@ -45,7 +46,7 @@ public class PrintTests
         _host.Execute("displayconfig set range=0:20 curves=EnvelopeCurve current=1");
         page = _host.Execute("print");
         Assert.Contains("Curve number: 1/2", page);
-        Assert.Contains("[diagram] x 0..20 m, amplitude 0..0 dB", page);
+        Assert.Contains("[diagram, tank traces] x 0..20 m, amplitude 0..0 dB", page);
         Assert.DoesNotContain("RefCurve", page);
     }
 
@@ -57,7 +58,7 @@ public class PrintTests
         _host.Execute("append");
         _host.Execute("displayconfig set range=0:20 overlapped=true curves=EnvelopeCurve");
         string page = _host.Execute("print number >= 2");
-        Assert.Contains("[diagram, overlapped] x 0..20 m", page);
+        Assert.Contains("[diagram, overlapped, tank traces] x 0..20 m", page);
         Assert.Contains("record 1 (current): EnvelopeCurve 64 points, peak (0, ", page);
         Assert.Contains("record 2: EnvelopeCurve 64 points, peak (5.079, ", page);
         Assert.DoesNotContain("record 3", page);

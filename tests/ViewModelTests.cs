@@ -70,6 +70,33 @@ public class ViewModelTests
         Assert.Equal("3", (string)settings["CyclicReadSettings"]["ConditionalCycleTime"]["value"]);
     }
 
+    private static JObject SetConfigOf(JObject record, bool apply)
+    {
+        return new JObject { ["MessageTypeDescription"] = "EchoCurveMessageSetConfig", ["Apply"] = apply, ["RecordData"] = new JObject { ["ReadSettings"] = record["ReadSettings"] } };
+    }
+
+    [Fact]
+    public void SetConfigurationWritesTheReadingConditionBuiltFromTheOfferedParameters()
+    {
+        var host = Open("connect");
+        var record = Config(host);
+        record["ReadSettings"]["CyclicReadSettings"]["ConditionalEnabled"] = true;
+        Ui(host, SetConfigOf(record, false).ToString(Newtonsoft.Json.Formatting.None));
+        record = LastRecord(host);
+        var row = record["ReadSettings"]["CyclicReadSettings"]["ExpressionsList"][0];
+        foreach (var p in row["Parameters"]) p["Active"] = (string)p["UniqueId"] == "SMR_EmptyDistance_1";
+        row["Parameters"].Single(p => (bool)p["Active"])["ParameterValues"]["value"] = "15";
+        foreach (var r in row["ExpressionsRelation"]) r["Active"] = (string)r["UniqueId"] == ">";
+        record["ReadSettings"]["CyclicReadSettings"]["ConditionalEnabled"] = true;
+        Ui(host, SetConfigOf(record, true).ToString(Newtonsoft.Json.Formatting.None));
+        var cyclic = (EHCoDIA.DataTypes.EC.Implementations.BoCyclicReadSettings)new BusinessObjectCommands(host.BusinessObject)
+            .Read("PORT_SETTINGS", new EHCoDIA.Services.EC.DataReferences.BoCyclicReadSettingsReferenceValue());
+        Assert.True(cyclic.ConditionalEnabled);
+        var relation = (EHCoDIA.DataTypes.EC.Implementations.BoExpressionRelational)cyclic.Condition.Root;
+        Assert.Equal(EHCoDIA.DataTypes.EC.Enumerations.BoExpressionRelationalKind.GreaterThan, relation.Kind);
+        Assert.Equal("SMR_EmptyDistance_1", ((EHCoDIA.DataTypes.EC.Implementations.BoExpressionParameter)relation.Operand1).UniqueId);
+    }
+
     [Fact]
     public void ALowerBoundAboveTheUpperIsReportedAndNothingIsWritten()
     {
@@ -115,6 +142,16 @@ public class ViewModelTests
         Assert.Contains("EchoCurveMessageStopRead", Ui(host, "{'MessageTypeDescription':'DialogResponse','Complete':false}"));
     }
 
+    [Fact]
+    public void StopRightAfterStartReleasesTheReadLockThoughNoCycleRan()
+    {
+        var host = Open();
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
+        Assert.False(Unlocked(host));
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStopRead'}");
+        Assert.True(Unlocked(host));
+    }
+
     private static bool Unlocked(HostSession host) { return Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]?.Value<bool>() != true; }
 
     [Fact]
@@ -133,9 +170,11 @@ public class ViewModelTests
     public void CyclicReadingLocksTheReadAndAfterStopLeavingTheViewDoesNotAskToContinue()
     {
         var host = Open("connect");
+        host.Curves.Device.Hold = true;
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
         Assert.False(Unlocked(host));
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStopRead'}");
+        Assert.True(Unlocked(host));
         Ui(host, "{'MessageTypeDescription':'RunInBackgroundResponse','Disconnected':false}");
         Assert.DoesNotContain("ShowDialogMessageRequest", Ui(host, "{'MessageTypeDescription':'RunInForegroundResponse'}"));
     }
@@ -149,6 +188,35 @@ public class ViewModelTests
         var map = Last(host, "EchoCurveMessageEditMapData")["RecordData"]["Curves"].Single();
         Assert.Equal("MapVector1", (string)map["UniqueId"]);
         Assert.NotEmpty(map["Points1"]);
+    }
+
+    [Fact]
+    public void ASavedMapEditReachesTheDeviceAndIsReadBack()
+    {
+        var host = Open("connect");
+        host.Execute("read");
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageGetEditMap'}");
+        var record = (JObject)Last(host, "EchoCurveMessageEditMapData")["RecordData"];
+        var points = (JArray)record["Curves"].Single()["Points1"];
+        points[points.Count / 2]["Y"] = 77.5;
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageSaveEditMap','RecordData':" + record.ToString(Newtonsoft.Json.Formatting.None) + "}");
+        // the map is read again from the device
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageGetEditMap'}");
+        var map = Last(host, "EchoCurveMessageEditMapData")["RecordData"]["Curves"].Single()["Points1"];
+        Assert.Contains(map, p => System.Math.Abs((double)p["Y"] - 77.5) < 0.01);
+    }
+
+    [Fact]
+    public void SaveAsWithoutClosingWritesTheFileAndClosingThenDoesNotAsk()
+    {
+        var host = Open("connect");
+        host.Execute("read");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vmtest" + System.Guid.NewGuid().ToString("N") + ".curves");
+        Ui(host, "<HMI20Telegram><FilePath>" + file + "</FilePath></HMI20Telegram>");
+        for (int i = 0; i < 50 && !System.IO.File.Exists(file); i++) System.Threading.Thread.Sleep(100);
+        Assert.True(System.IO.File.Exists(file));
+        Assert.DoesNotContain("dialog:", host.Execute("vm close"));
+        System.IO.File.Delete(file);
     }
 
     [Fact]

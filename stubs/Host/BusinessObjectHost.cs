@@ -113,6 +113,10 @@ namespace Host
                 port.HostInitialize();
                 port.ConnectRequiredServices(FindProvider);
                 int activate = NextRequestId();
+                // a module started on a measuring device sees the connection as on connecting: identified, then measuring
+                var state = _models.Offline.Host.CommunicationInformation.ConnectionState;
+                bool measuring = state.Value == CoDIA.BasicDataTypes.EConnectionState.MEASURING;
+                if (measuring) state.Value = CoDIA.BasicDataTypes.EConnectionState.Connected_Connected;
                 port.HostActivate(activate);
                 foreach (Type t in PortTypes)
                 {
@@ -125,6 +129,7 @@ namespace Host
                     Provider.Register(p.PortDefinitionId, () => p);
                 }
                 DataObjectAccessServer.PublishPending();
+                if (measuring) { state.Value = CoDIA.BasicDataTypes.EConnectionState.MEASURING; DataObjectAccessServer.PublishPending(); }
                 CoDIAException answer;
                 port.ModuleResponses.TryGetValue(activate, out answer);
                 StartErrors.AddRange(log.Lines);
@@ -181,6 +186,12 @@ namespace Host
         /// <summary>Invokes a function by its host name for a client; the answers go to that client.</summary>
         public void Invoke(int requestId, FunctionIdentifier function, FunctionParameters parameters, IFunctionExecutionClient client)
         {
+            // on the framework's thread: the modules' timer callbacks (SyncWithCodiaThread) wait meanwhile
+            lock (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.SyncRoot) InvokeOnFrameworkThread(requestId, function, parameters, client);
+        }
+
+        private void InvokeOnFrameworkThread(int requestId, FunctionIdentifier function, FunctionParameters parameters, IFunctionExecutionClient client)
+        {
             _callers[requestId] = _last = client;
             IFunctionExecutionServer other;
             if (Modules.TryGetValue(function.FunctionName, out other)) { _moduleOfRequest[requestId] = other; other.InvokeFunctionRequest(requestId, function, parameters); return; }
@@ -194,7 +205,7 @@ namespace Host
         {
             _callers[requestId] = _last = client;
             IFunctionExecutionServer other;
-            (_moduleOfHandle.TryGetValue(handle, out other) ? other : Module).CancelRequest(requestId, handle);
+            lock (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.SyncRoot) (_moduleOfHandle.TryGetValue(handle, out other) ? other : Module).CancelRequest(requestId, handle);
         }
 
         private IFunctionExecutionClient Caller(int requestId)

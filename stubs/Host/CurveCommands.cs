@@ -12,8 +12,10 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation;
 using EHCoDIA.BaseLib.GBO.UserInteraction.Parameters;
+using EHCoDIA.DataTypes.EC;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.DataTypes.EC.Implementations;
+using EHCoDIA.Services.EC.DataReferences;
 using EHCoDIA.Services.EC.Interfaces;
 
 namespace Host
@@ -39,8 +41,9 @@ namespace Host
             var c = new CurveCommands(bo, online);
             host.Add("level", "level <m>: sets the simulated level (m above the tank bottom; empty distance " + c.Device.Empty + " m)",
                 a => { c.Device.Level = float.Parse(a[0], CultureInfo.InvariantCulture); return "level " + c.Device.Level + " m, echo at " + c.Device.Distance + " m"; });
-            host.Add("read", "read: reads the curves once (EC_ReadCurve); the record appended, a curve's points and the markers", a => c.Show(c.Run("EC_ReadCurve", null)));
-            host.Add("cyclic", "cyclic start|stop: cyclic reading (EC_CyclicReadCurve) at the settings' cycle time, or cancels it", a => c.Cyclic(a.FirstOrDefault() == "start"));
+            host.Add("read", "read: reads the curves once (EC_ReadCurve); the record appended, a curve's points and the markers", a => c.Show(c.Stored(() => c.Run("EC_ReadCurve", null))));
+            host.Add("cyclic", "cyclic start [<ms> while <expression>] | stop: cyclic reading (EC_CyclicReadCurve) at the settings' cycle time (with a condition: every <ms> ms while the expression over device parameters holds, e.g. 500 while SMR_EmptyDistance_1 > 15; settings cycle 4294967295: not otherwise), or cancels it",
+                a => c.Cyclic(a.FirstOrDefault() == "start", a.Length > 3 ? a.Skip(1).ToArray() : null));
             host.Add("readref", "readref [curve]: reads a reference (special) curve (EC_ReadReferenceCurve) into its special record",
                 a => { string id = a.FirstOrDefault() ?? "RefCurve"; return c.Run("EC_ReadReferenceCurve", id + ":0") ?? Points(c.Special(id), id, 12); });
             host.Add("writemap", "writemap <dB>: writes a map vector at the given amplitude (EC_WriteSpecialCurve) and reads it back", a => c.WriteMap(float.Parse(a[0], CultureInfo.InvariantCulture)));
@@ -94,10 +97,16 @@ namespace Host
             public override void WriteLine(string message) { if (Environment.GetEnvironmentVariable("CURVES_TRACE") != null || message.StartsWith("ERROR") || message.StartsWith("CAUGHT")) lock (Lines) Lines.Add(message); }
         }
 
-        private string Cyclic(bool start)
+        private string Cyclic(bool start, string[] condition)
         {
             if (start)
             {
+                var settings = new BusinessObjectCommands(_bo);
+                var cyclic = (BoCyclicReadSettings)settings.Read("PORT_SETTINGS", new BoCyclicReadSettingsReferenceValue());
+                cyclic.ConditionalEnabled = condition != null;
+                if (condition != null) { cyclic.ConditionalCycleTime = uint.Parse(condition[0], CultureInfo.InvariantCulture); cyclic.Condition = DataSetCommands.Expression(condition.Skip(2).ToArray()); }
+                string refused = settings.Write("PORT_SETTINGS", new BoCyclicReadSettingsReferenceValue(), new BoCyclicReadSettingsValue(cyclic));
+                if (refused != null) return "settings refused: " + refused;
                 var log = new Errors();
                 System.Diagnostics.Trace.Listeners.Add(log);
                 try { Invoke("EC_CyclicReadCurve", null, _cyclic); }
@@ -157,6 +166,19 @@ namespace Host
             public void LoadCurveResponse(int requestId, CoDIAException result) { Result = result; }
         }
 
+        /// <summary>Runs a read; when it started a record's append (the record total grew), waits until the data set's
+        /// thread has stored the record (AppendSeqRecordFinished), as the print job's own read does.</summary>
+        private string Stored(Func<string> read)
+        {
+            _bo.EnsureStarted();
+            var stored = new System.Threading.ManualResetEventSlim();
+            SydeTor.BO.OperationControl.AppendSeqRecordFinishedHandler done = (complete, error) => stored.Set();
+            uint before = Records;
+            _bo.BusinessObject.CurveReader.AppendSeqRecordFinished += done;
+            try { string failed = read(); if (Records != before) stored.Wait(30000); return failed; }
+            finally { _bo.BusinessObject.CurveReader.AppendSeqRecordFinished -= done; }
+        }
+
         /// <summary>The last record: parameters, each curve (points of the first), markers, tank traces, error doc.</summary>
         public string Show(string failed)
         {
@@ -167,7 +189,8 @@ namespace Host
             foreach (BoParameter p in r.ParameterArray) text.AppendLine().Append("  " + p.UniqueId + " = " + p.SerializeValue);
             foreach (BoCurve c in r.CurveArray) text.AppendLine().Append(Points(r, c.UniqueId, 12));
             foreach (BoMarker m in r.MarkerArray) text.AppendLine().Append(string.Format(CultureInfo.InvariantCulture, "  marker {0}: x {1:0.###} y {2:0.#}", m.UniqueId, m.XValue, m.YValue));
-            if (r.TankTraceSet != null) text.AppendLine().Append("  tank traces: " + r.TankTraceSet.TankTraces.Count + ", reliable " + r.TankTraceSet.ReliableCount);
+            if (r.TankTraceSet != null) text.AppendLine().Append("  tank traces: " + r.TankTraceSet.TankTraces.Count + ", reliable " + r.TankTraceSet.ReliableCount + string.Concat(r.TankTraceSet.TankTraceArray.Select(t =>
+                string.Format(CultureInfo.InvariantCulture, "; {0} offset {1} slope {2} points", t.TargetId, t.Offset, t.Slope) + string.Concat(t.Points.Cast<PointF>().Select(p => string.Format(CultureInfo.InvariantCulture, " ({0:0.###}, {1:0.###})", p.X, p.Y))))));
             if (r.ErrorDoc != null) text.AppendLine().Append("  error doc: " + r.ErrorDoc.Data);
             return text.ToString();
         }

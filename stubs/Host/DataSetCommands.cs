@@ -54,9 +54,9 @@ namespace Host
                 a => c.Write(new BoSpecialRecordReferenceValue(a[0]), new BoRecordValue(SpecialRecord(a[0], float.Parse(a[1], CultureInfo.InvariantCulture)))));
             host.Add("filter", "filter [expression]: filters the records (no expression: all), e.g. number >= 2 and SMR_FilteredDistance_1 < 5",
                 a => c.Call(id => c.Filtering.FilterByExpressionRequest(id, Expression(a)), "filter") + c.Summary());
-            host.Add("export", "export <file> all|<indexes 0,1>|<expression>: exports records to CSV",
+            host.Add("export", "export <file> all|<indexes 1,3>|<expression>: exports records to CSV (indexes as the records show them)",
                 a => c.Export(a[0], a.Skip(1).ToArray()));
-            host.Add("extract", "extract <indexes 0,1>|<expression>: keeps only these records in the data set",
+            host.Add("extract", "extract <indexes 1,3>|<expression>: keeps only these records in the data set",
                 a => c.Extract(a) + c.Summary());
             host.Add("devicedata", "devicedata <file>: the device data logged next to each record of a saved data set", a => DeviceData(a[0]));
             return c;
@@ -132,6 +132,7 @@ namespace Host
             foreach (BoCurve curve in record.CurveArray)
                 text.AppendLine().Append("  curve " + curve.UniqueId + ": " + curve.Points1.Count + " points, max " +
                     curve.Points1.Cast<PointF>().Select(p => p.Y).DefaultIfEmpty().Max().ToString(CultureInfo.InvariantCulture));
+            foreach (BoMarker m in record.MarkerArray) text.AppendLine().Append(FormattableString.Invariant($"  marker {m.UniqueId}: {m.XValue}, {m.YValue}"));
             return text.ToString();
         }
 
@@ -204,9 +205,9 @@ namespace Host
             return new CaParameter
             {
                 Value = value, Quality = CaParameterQuality.Good,
-                Label = label == null ? null : new LocalizedStringValue(new LocalizedString(PersistenceControl.DeviceModelResourceNamespace, id + ".Label", id + ".Label", label.Text.Text)),
+                Label = label == null ? null : new LocalizedStringValue(label.Text),
                 IsEnumeration = item != null,
-                Enumeration = item == null ? null : new LocalizedStringValue(new LocalizedString(PersistenceControl.DeviceModelResourceNamespace, id + ".Enum." + item.Value, id + ".Enum." + item.Value, item.Description.Text)),
+                Enumeration = item == null ? null : new LocalizedStringValue(item.Description),
             };
         }
 

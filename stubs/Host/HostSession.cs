@@ -22,6 +22,7 @@ namespace Host
             BusinessObject = BusinessObjectHost.Register(this, models);
             Curves = CurveCommands.Register(this, BusinessObject, online);
             DataSetCommands.Register(this, BusinessObject, models);
+            CompoundCommands.Register(this);
             PrintCommands.Register(this, BusinessObject);
             ViewModel = ViewModelCommands.Register(this, BusinessObject);
         }
@@ -47,7 +48,8 @@ namespace Host
             try
             {
                 string printed = command.Run(words.Skip(1).ToArray());
-                CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectAccessServer.PublishPending();
+                // publications reach the modules on the framework's thread (their timer callbacks wait meanwhile)
+                lock (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.SyncRoot) CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectAccessServer.PublishPending();
                 return printed;
             }
             catch (Exception ex)

@@ -154,6 +154,10 @@ namespace Host
             var c = _models.Offline.Host.CommunicationInformation;
             c.CommunicationEnabled.Value = connected;
             c.ConnectionState.Value = connected ? EConnectionState.Connected_Connected : EConnectionState.Connected;
+            if (!connected) return;
+            // the device identified (its modules read what they need), then measuring: the state while the device runs
+            DataObjectAccessServer.PublishPending();
+            c.ConnectionState.Value = EConnectionState.MEASURING;
         }
 
         /// <summary>Reads the device parameters of a model (or those the dataset selection picks) from the device.</summary>

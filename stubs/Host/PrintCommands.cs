@@ -29,8 +29,9 @@ namespace Host
 
         public PrintCommands(HostSession host, BusinessObjectHost bo) { _host = host; _bo = bo; }
 
-        /// <summary>Where the printed pages go (page-1.txt, ...).</summary>
-        public string Folder { get; set; } = Path.Combine(Path.GetTempPath(), "ec-print");
+        /// <summary>Where the printed pages go (page-1.txt, ...): a folder of this host session, so parallel sessions don't mix pages.</summary>
+        public string Folder { get; set; } = Path.Combine(Path.GetTempPath(), "ec-print-" + System.Diagnostics.Process.GetCurrentProcess().Id + "-" + System.Threading.Interlocked.Increment(ref sessions));
+        private static int sessions;
 
         public static PrintCommands Register(HostSession host, BusinessObjectHost bo)
         {

@@ -17,7 +17,9 @@ namespace Host
                 if (line == "quit" || line == "exit") break;
                 Console.WriteLine(session.Execute(line));
             }
-            // The host ends its process as a whole: the modules' worker threads end with it.
+            // The host ends its process as a whole: it disposes the business object (closing its data set and file),
+            // the modules' worker threads end with the process.
+            session.BusinessObject.MainPort?.Dispose();
             Environment.Exit(0);
             return 0;
         }

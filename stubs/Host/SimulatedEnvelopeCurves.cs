@@ -109,6 +109,7 @@ namespace Host
                 },
                 MaxLevelDistFromTtMm = 50, MultiEchoPosMmValue = 2 * Distance * 1000, ReliableCount = 1 + (uint)(Level * 10),
                 ParameterPathLevelMrk = "SMR_FilteredDistance_1", ParameterPathBottomMrk = "SMR_EmptyDistance_1", ParameterPathTTStatus = "TT_Status_1",
+                ParameterPathAmplitudeGateWindowSize = "TT_AmplitudeGate_1", ParameterPathPositionGateWindowSize = "TT_PositionGate_1",
                 ParameterTTStatusNotActiveEnumValue = "Not active",
             };
         }

@@ -135,7 +135,7 @@ namespace SydeTor.BO.Common
           }
 
           // Runs outside the lock so other threads can keep enqueuing while a call executes. A
-          // failing call ends the loop; items left behind stay queued with the flag still set.
+          // failing call is logged and the loop goes on with the next one.
           try
           {
             callqueueItem.Execute();
@@ -144,7 +144,6 @@ namespace SydeTor.BO.Common
           {
             EHCoDIA.Trace.CatchedException(this, e);
             CoDIA.Infrastructure.Logging.Log.Error(this, "Synchronized call failed", e);
-            throw;
           }
         }
       }

@@ -141,7 +141,7 @@ namespace MelveVio
             // Instanz erzeugen
             if (_dd == null)
             {
-                Type ivarType = Type.GetTypeFromCLSID(_classId); 
+                Type ivarType = DdManager.IsWindows ? Type.GetTypeFromCLSID(_classId) : ManagedServerType;
                 _dd = (IDD)Activator.CreateInstance(ivarType);
 
                 // Heap setzen
@@ -172,7 +172,8 @@ namespace MelveVio
             {
                 // Only the first Load creates the instance, so every later Load shares it and only
                 // the last UnLoad may release it.
-                Marshal.ReleaseComObject(_dd);
+                if (Marshal.IsComObject(_dd))
+                    Marshal.ReleaseComObject(_dd);
                 _dd = null; 
             }
         }
@@ -194,6 +195,24 @@ namespace MelveVio
 
                 // The caller owns the returned key and has to close it.
                 return indexKey; 
+            }
+        }
+
+        //--------------------------------------------------------------------
+        /// <summary>
+        /// Without COM (off Windows) only a driver registered as a managed server can be created: the
+        /// type named by its InprocServer32 "Class" and "Assembly" values, as .NET registers them.
+        /// </summary>
+        protected Type ManagedServerType
+        {
+            get
+            {
+                RegistryKey key = Registry.ClassesRoot.OpenSubKey(String.Format("CLSID\\{{{0}}}\\InprocServer32", _classId));
+                if (key == null || key.GetValue("Class") == null)
+                    throw new NotSupportedException(String.Format("The device description {0} is no managed server; COM is not available.", _classId));
+                String typeName = (String)key.GetValue("Class") + ", " + (String)key.GetValue("Assembly");
+                key.Close();
+                return Type.GetType(typeName, true);
             }
         }
 
@@ -244,10 +263,21 @@ namespace MelveVio
         /// </summary>
         public void Populate()
         {
-            // The driver category manager is a COM class of Windows; elsewhere no driver is
-            // installed, and compound files use the description embedded in them.
+            // The driver category manager is a COM class of Windows; elsewhere the drivers are the
+            // classes registered with the DD category (CLSID\{id}\Implemented Categories\{category}).
             if (!IsWindows)
+            {
+                RegistryKey classes = Registry.ClassesRoot.OpenSubKey("CLSID");
+                if (classes == null)
+                    return;
+                foreach (String name in classes.GetSubKeyNames())
+                {
+                    if (classes.OpenSubKey(name + "\\Implemented Categories\\{43C77695-4886-488f-8158-4FF074F98AEA}") != null)
+                        _dds.Add(new DdAccess(new Guid(name), _heap));
+                }
+                classes.Close();
                 return;
+            }
 
             // Zum Auflisten der DDs Category Manager instanziieren
             Type ivarType = Type.GetTypeFromCLSID(new Guid("0002e005-0000-0000-c000-000000000046")); 
@@ -293,7 +323,7 @@ namespace MelveVio
 		[DllImport("Kernel32.dll")]
 		static extern IntPtr HeapDestroy(IntPtr handle);
 			
-		protected static bool IsWindows
+		protected internal static bool IsWindows
 		{
 			get { return Environment.OSVersion.Platform == PlatformID.Win32NT; }
 		}

@@ -32,6 +32,14 @@ namespace CoDIA.Extension.DataTypes
         public NumericType Max { get; private set; }
     }
 
+    /// <summary>The ranges of a data object's value, as its Range attribute reads.</summary>
+    public class NumericRangesValue : CoDIAValue
+    {
+        public NumericRangesValue(NumericRange[] value) { Value = value; }
+        public NumericRange[] Value { get; private set; }
+        public override object BoxedValue { get { return Value; } }
+    }
+
     public class U64Value : UnsignedIntegerType
     {
         public U64Value(ulong value) { Value = value; }

@@ -124,6 +124,16 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             var f = d as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             if (part == "Unit") return f == null || f.Unit == null ? null : new CoDIA.BasicDataTypes.LocalizedStringValue(f.Unit);
             if (part == "DisplayFormat") return f == null || f.DisplayFormat == null ? null : new CoDIA.BasicDataTypes.StringValue(f.DisplayFormat);
+            if (part == "Validity") return new CoDIA.BasicDataTypes.BooleanValue(d.IsVisible);
+            if (part == "Type") return ValueOf(d, null);
+            if (part == "Label")
+            {
+                var label = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizedTextAttributeBase>(d.Attributes),
+                    a => a is CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute || a is CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute);
+                return label == null ? null : new CoDIA.BasicDataTypes.LocalizedStringValue(label.Text);
+            }
+            var fl = d as CoDIA.Extension.Frameworks.DataObjects.FloatDataObject;
+            if (part == "Range") return fl == null ? null : new CoDIA.Extension.DataTypes.NumericRangesValue(new[] { new CoDIA.Extension.DataTypes.NumericRange(new CoDIA.BasicDataTypes.FloatValue(fl.Min), new CoDIA.BasicDataTypes.FloatValue(fl.Max)) });
             if (part != null) return null;
             switch (d.RawValue)
             {

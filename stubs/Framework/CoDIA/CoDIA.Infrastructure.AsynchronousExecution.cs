@@ -6,6 +6,8 @@
 // A step waits for its children when it created any, otherwise for the answer to a request id it handed out
 // (reading RequestIdentifier marks a request as outstanding; an answer for that id clears it).
 // A child's results are its parent's too, so after a child the parent reads the child's last result.
+// A method in its source form (run outside a step) that reads ExecutionResult while its request is still outstanding
+// waits there for the answer from another thread (at most 10 s), with SyncRoot released.
 using System;
 using System.Collections.Generic;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -86,7 +88,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         private readonly Stack<object> _stack = new Stack<object>();
         private readonly List<SequenceContext> _children = new List<SequenceContext>();
         private readonly List<SequenceContext> _waited = new List<SequenceContext>();
-        private bool _awaiting, _parked, _disposed;
+        private bool _awaiting, _parked, _disposed, _stepping;
         private ExecutionResult _result;
 
         public SequenceContext() : this(null, null) { }
@@ -109,7 +111,19 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         /// <summary>The last answer (or sequence result) of this context; it is also the parent's, whose child this runs as.</summary>
         public ExecutionResult ExecutionResult
         {
-            get { return _result; }
+            get
+            {
+                // source form: an answer from another thread (a data-set job) is waited for, as a generated coroutine would
+                if (_awaiting && !_stepping)
+                    lock (CoRoutine.SyncRoot)
+                    {
+                        DateTime end = DateTime.UtcNow.AddSeconds(10);
+                        int left;
+                        while (_awaiting && (left = (int)(end - DateTime.UtcNow).TotalMilliseconds) > 0) System.Threading.Monitor.Wait(CoRoutine.SyncRoot, left);
+                        _awaiting = false;
+                    }
+                return _result;
+            }
             set { for (SequenceContext c = this; c != null; c = c.Parent) c._result = value; }
         }
         public bool BreakAfterYield { get; set; }
@@ -198,6 +212,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             _children.Clear();
             _waited.Clear();
             if (ContextInformation.SequenceFunction == null) { Done(); return; }
+            bool stepping = _stepping;
+            _stepping = true;
             try
             {
                 ContextInformation.SequenceFunction(this);
@@ -208,6 +224,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 _parked = false;
                 SetSequenceResult(ex);
             }
+            finally { _stepping = stepping; }
             if (!_parked) Done();
         }
 
@@ -279,7 +296,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         private static void Answer(int requestId, ExecutionResult result)
         {
             SequenceContext context = SequenceContext.Find(requestId);
-            if (context != null) lock (SyncRoot) context.Answer(result);
+            if (context != null) lock (SyncRoot) { context.Answer(result); System.Threading.Monitor.PulseAll(SyncRoot); }
         }
     }
 }

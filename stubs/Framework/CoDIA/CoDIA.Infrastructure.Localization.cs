@@ -7,7 +7,11 @@ namespace CoDIA.Infrastructure.Localization
         public LocalizedString(string resourceFileIdentifier, string resourceStringIdentifier, string defaultResource = null, string defaultString = null, string infoString = null, params object[] args)
         {
             ResourceSet = resourceFileIdentifier; Key = resourceStringIdentifier; Id = defaultResource; DefaultText = defaultString; Description = infoString; Arguments = args;
+            if (resourceStringIdentifier != null && !string.IsNullOrEmpty(defaultString)) Resources.TryAdd(resourceFileIdentifier + "/" + resourceStringIdentifier, defaultString);
         }
+
+        /// <summary>The modules' resources: the text each resource set and key stands for (the texts their strings carry).</summary>
+        internal static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> Resources = new System.Collections.Concurrent.ConcurrentDictionary<string, string>();
 
         /// <summary>The same text given by resource manager, key, id of the original text, original text and text type.</summary>
         public LocalizedString(string resourceManager, string key, string originalStringGuid, string originalString, string type)
@@ -55,10 +59,14 @@ namespace CoDIA.Infrastructure.Localization
         string GetString(string resourceNamespace, string id, string uuid, string defaultText, string description);
     }
 
-    /// <summary>The stand-in has no resource files: every text resolves to its default text.</summary>
+    /// <summary>The stand-in has no resource files: a text resolves to its default text, or without one to the text its key stands for.</summary>
     public class DefaultTextResourceManager : IResourceManager
     {
-        public string GetString(LocalizedString text) { return text == null ? null : text.Text; }
+        public string GetString(LocalizedString text)
+        {
+            string known;
+            return text == null ? null : string.IsNullOrEmpty(text.DefaultText) && text.Key != null && LocalizedString.Resources.TryGetValue(text.ResourceSet + "/" + text.Key, out known) ? known : text.Text;
+        }
         public string GetString(string resourceNamespace, string id, string uuid, string defaultText, string description) { return defaultText ?? id; }
     }
 

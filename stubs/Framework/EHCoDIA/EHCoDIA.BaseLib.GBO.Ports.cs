@@ -11,7 +11,7 @@ using EHCoDIA.BaseLib.GBO.UserInteraction;
 
 namespace EHCoDIA.BaseLib.GBO.Ports
 {
-    /// <summary>Runs a call on the framework's thread (the stand-in: under CoRoutine.SyncRoot).</summary>
+    /// <summary>Runs a call on the framework's thread (the stand-in: CodiaThread, under CoRoutine.SyncRoot).</summary>
     public interface ITimerProvider
     {
         void SyncWithCodiaThread(Action callback);
@@ -91,6 +91,25 @@ namespace EHCoDIA.BaseLib.GBO.Ports
         /// <summary>Waits the given time, then the sequence goes on (the stand-in waits at once).</summary>
         public void Sequence_DelayRequest(SequenceContext context, TimeSpan delay) { if (delay > TimeSpan.Zero) System.Threading.Thread.Sleep(delay); }
 
-        public void SyncWithCodiaThread(Action callback) { lock (CoRoutine.SyncRoot) callback(); }
+        /// <summary>Posts the call to the framework's thread: it runs there after what runs now, in the order posted.</summary>
+        public void SyncWithCodiaThread(Action callback) { CodiaThread.Post(callback); }
+    }
+
+    /// <summary>The framework's thread: one background thread running posted calls one by one under CoRoutine.SyncRoot.</summary>
+    public static class CodiaThread
+    {
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> Calls = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        static CodiaThread()
+        {
+            new System.Threading.Thread(() =>
+            {
+                foreach (Action call in Calls.GetConsumingEnumerable())
+                    try { lock (CoRoutine.SyncRoot) call(); }
+                    catch (Exception e) { CoDIA.Infrastructure.Logging.Log.Error(typeof(CodiaThread), "posted call failed: " + e.Message); }
+            }) { IsBackground = true, Name = "CoDIA" }.Start();
+        }
+
+        public static void Post(Action call) { Calls.Add(call); }
     }
 }

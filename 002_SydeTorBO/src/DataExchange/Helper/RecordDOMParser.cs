@@ -42,10 +42,10 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Helper
             return DateTime.MinValue;
         }
 
-        /// <summary>The unique ids of all parameters, in document order.</summary>
+        /// <summary>The unique ids of all parameters, in document order, each once (custom parameters repeat record parameters).</summary>
         public List<string> GetAllParametersNames()
         {
-            return Parameters().Select(p => Property(p, "Id") ?? Property(p, "UniqueId")).Where(id => id != null).ToList();
+            return Parameters().Select(p => Property(p, "Id") ?? Property(p, "UniqueId")).Where(id => id != null).Distinct().ToList();
         }
 
         /// <summary>

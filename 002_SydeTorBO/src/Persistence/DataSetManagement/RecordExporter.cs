@@ -1410,8 +1410,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                 string unit;
                 if (recordParser.GetParameterLabelAndValue(fullName, out label, out unknown1, out value, out unknownType, out unit))
                 {
-                    // Only parameters whose second reported value is "Readable" are exported. A
-                    // full name that appears twice makes Dictionary.Add throw.
+                    // Only parameters whose second reported value is "Readable" are exported.
                     if (unknown1 != "Readable")
                         continue;
 

@@ -3,95 +3,66 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
-using System.Text;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using CoDIA.BasicDataTypes;
 using EHCoDIA.DataTypes.EC.Enumerations;
 using EHCoDIA.DataTypes.EC.Implementations;
 using SydeTor.BO.CurveDataServices;
+using SydeTor.BO.Persistence.Handlers.Compound.DdAdapter;
 
 namespace SydeTor.BO.Persistence.Handlers.Compound
 {
     /// <summary>
     /// Turns the items of a legacy compound data set into the XML forms the persistence server
-    /// works with, and back. The legacy items are UTF-8 XML elements:
-    /// VersionInfo  &lt;VersionInfo fileVersion DeviceName DeviceId DeviceVersion SensorBlockId channel/&gt;
-    /// GlobalInfo   &lt;GlobalInfo DeviceName TagName SerialNo DtmSubtype&gt; with the embedded device description
-    ///              (MarkerTypes, CurveTypes, RecordInfo, CustomParameters as DataContainer reads them)
-    /// Info         &lt;Info TimeStamp State Comment/&gt;
-    /// Parameters   &lt;Parameters&gt;&lt;Parameter Id Quality Type Value/&gt;...
-    /// Markers      &lt;Markers&gt;&lt;Marker Id X Y/&gt;... (a missing X or Y is not set)
-    /// Curve{n}     &lt;Curve Id&gt;&lt;P x y/&gt;...
-    /// Curves and special records are named "Curve{Id}" after the device description's curve id.
+    /// works with. Items are little-endian binary as BinaryWriter writes it (strings length-prefixed UTF-8):
+    /// VersionInfo  int32 fileVersion, string DeviceId, string DeviceVersion, string SensorBlockId, int32 channel
+    /// GlobalInfo   string DeviceName, string TagName, string SerialNo
+    /// Info         int64 time stamp (UTC file time), int32 state, string comment, int32 curve count, int16 curve ids
+    /// Parameters   int32 count, per parameter: string id, int16 quality, int16 variant type
+    ///              (VT_I2, VT_I4, VT_R4, VT_BSTR, VT_BOOL), the value
+    /// Markers      a curve set without curves; Curve{k}: a curve set with the record's curves. Curve sets
+    ///              are the device description's curve codec layout (HKAdapterCurveCodec2/3/4, int32 version first).
+    /// Curves are named "Curve{id}" after the device description's curve id.
     /// </summary>
     public class ContentAdapter
     {
-        public const string ParameterQualityGood = "1";
-        protected static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
-
-        public ContentAdapter()
-        {
-        }
+        public const short VT_I2 = 2, VT_I4 = 3, VT_R4 = 4, VT_BSTR = 8, VT_BOOL = 11;
 
         #region Device description information
 
         /// <summary>&lt;DDAccessInfo DeviceName DeviceId DeviceVersion/&gt;: what picks an installed device description.</summary>
         public string BuildChooseDdInfoFromContent(byte[] versionInfoContent, byte[] globalInfoContent)
         {
-            XElement version = Parse(versionInfoContent);
-            XElement global = Parse(globalInfoContent);
-            return new XElement("DDAccessInfo",
-                new XAttribute("DeviceName", Attr(global, "DeviceName") ?? Attr(version, "DeviceName") ?? ""),
-                new XAttribute("DeviceId", Attr(version, "DeviceId") ?? ""),
-                new XAttribute("DeviceVersion", Attr(version, "DeviceVersion") ?? "")).ToString(SaveOptions.DisableFormatting);
+            VersionInfo version = new VersionInfo(versionInfoContent);
+            return new XElement("DDAccessInfo", new XAttribute("DeviceName", Reader(globalInfoContent).ReadString()),
+                new XAttribute("DeviceId", version.DeviceId), new XAttribute("DeviceVersion", version.DeviceVersion)).ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>&lt;BaseInfo fileVersion DeviceId SensorBlockId channel/&gt;: how to access the chosen description.</summary>
         public string BuildAccessDdInfoFromContent(byte[] versionInfoContent, byte[] globalInfoContent)
         {
-            XElement version = Parse(versionInfoContent);
-            return new XElement("BaseInfo",
-                new XAttribute("fileVersion", Attr(version, "fileVersion") ?? "1"),
-                new XAttribute("DeviceId", Attr(version, "DeviceId") ?? ""),
-                new XAttribute("SensorBlockId", Attr(version, "SensorBlockId") ?? ""),
-                new XAttribute("channel", Attr(version, "channel") ?? "0")).ToString(SaveOptions.DisableFormatting);
+            VersionInfo version = new VersionInfo(versionInfoContent);
+            return new XElement("BaseInfo", new XAttribute("fileVersion", version.FileVersion), new XAttribute("DeviceId", version.DeviceId),
+                new XAttribute("SensorBlockId", version.SensorBlockId), new XAttribute("channel", version.Channel)).ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>
-        /// The device description embedded in the file, for files whose description is not
-        /// installed: &lt;DDAccess fileVersion&gt; with GlobalInfo, MarkerTypes, CurveTypes, RecordInfo
-        /// and CustomParameters (taken from the first record's parameters when not embedded).
+        /// What the file itself tells of its device when no description is installed: &lt;DDAccess fileVersion&gt;
+        /// with GlobalInfo and the first record's parameters as CustomParameters.
         /// </summary>
         public string BuildDdInfoFromContent(byte[] versionInfoContent, byte[] globalInfoContent, byte[] recordContent, byte[] paramContent, ref bool sensorBlock)
         {
-            XElement version = Parse(versionInfoContent);
-            XElement global = Parse(globalInfoContent);
-            sensorBlock = (Attr(version, "SensorBlockId") ?? "").Length != 0;
-
-            XElement globalInfo = new XElement(DataContainer.GlobalInfoItemPath,
-                new XAttribute("DeviceName", Attr(global, "DeviceName") ?? Attr(version, "DeviceName") ?? ""),
-                new XAttribute("DeviceId", Attr(version, "DeviceId") ?? ""),
-                new XAttribute("DeviceVersion", Attr(version, "DeviceVersion") ?? ""),
-                new XAttribute("TagName", Attr(global, "TagName") ?? ""),
-                new XAttribute("SerialNo", Attr(global, "SerialNo") ?? ""),
-                new XAttribute("channel", Attr(version, "channel") ?? "0"));
-
-            XElement ddAccess = new XElement("DDAccess", new XAttribute("fileVersion", Attr(version, "fileVersion") ?? "1"), globalInfo);
-            foreach (string section in new[] { "MarkerTypes", "CurveTypes", "RecordInfo" })
-            {
-                XElement embedded = global.Element(section);
-                if (embedded != null)
-                    ddAccess.Add(new XElement(embedded));
-            }
-            XElement customParameters = global.Element("CustomParameters");
-            if (customParameters == null)
-            {
-                customParameters = new XElement("CustomParameters",
-                    Parse(paramContent).Elements("Parameter").Select(p => new XElement("Parameter", new XAttribute("Id", Attr(p, "Id")))));
-            }
-            ddAccess.Add(new XElement(customParameters));
-            return ddAccess.ToString(SaveOptions.DisableFormatting);
+            VersionInfo version = new VersionInfo(versionInfoContent);
+            BinaryReader global = Reader(globalInfoContent);
+            sensorBlock = version.SensorBlockId.Length != 0;
+            return new XElement("DDAccess", new XAttribute("fileVersion", version.FileVersion),
+                new XElement(DataContainer.GlobalInfoItemPath, new XAttribute("DeviceName", global.ReadString()), new XAttribute("DeviceId", version.DeviceId),
+                    new XAttribute("DeviceVersion", version.DeviceVersion), new XAttribute("TagName", global.ReadString()),
+                    new XAttribute("SerialNo", global.ReadString()), new XAttribute("channel", version.Channel)),
+                new XElement("CustomParameters", ReadParameters(paramContent).Select(p => new XElement("Parameter", new XAttribute("Id", p._id))))).ToString(SaveOptions.DisableFormatting);
         }
 
         /// <summary>
@@ -101,30 +72,21 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
         public string BuildEcDescription(IDDInformation ddInfo)
         {
             XElement curveSet = new XElement("CurveSet",
-                new XAttribute("XMin", ddInfo.GetXMin().ToString(Invariant)),
-                new XAttribute("XMax", ddInfo.GetXMax().ToString(Invariant)),
-                new XAttribute("YMin", ddInfo.GetYMin().ToString(Invariant)),
-                new XAttribute("YMax", ddInfo.GetYMax().ToString(Invariant)),
+                new XAttribute("XMin", ddInfo.GetXMin().ToString(CultureInfo.InvariantCulture)),
+                new XAttribute("XMax", ddInfo.GetXMax().ToString(CultureInfo.InvariantCulture)),
+                new XAttribute("YMin", ddInfo.GetYMin().ToString(CultureInfo.InvariantCulture)),
+                new XAttribute("YMax", ddInfo.GetYMax().ToString(CultureInfo.InvariantCulture)),
                 new XAttribute("XUnit", ddInfo.GetXUnitText() ?? ""),
                 new XAttribute("YUnit", ddInfo.GetYUnitText() ?? ""));
             foreach (HKCurveType curveType in ddInfo.GetCurveTypes())
             {
-                curveSet.Add(new XElement("Curve",
-                    new XAttribute("Id", CurveId(curveType.Id)),
-                    new XAttribute("Label", curveType.Name ?? ""),
-                    new XAttribute("Global", curveType.IsGlobal),
-                    curveType.Markers.Select(m => new XElement("Marker", new XAttribute("Id", m)))));
+                curveSet.Add(new XElement("Curve", new XAttribute("Id", CurveId(curveType.Id)), new XAttribute("Label", curveType.Name ?? ""),
+                    new XAttribute("Global", curveType.IsGlobal), curveType.Markers.Select(m => new XElement("Marker", new XAttribute("Id", m)))));
             }
             foreach (HKMarkerType markerType in ddInfo.GetMarkerTypes())
-            {
-                curveSet.Add(new XElement("Marker",
-                    new XAttribute("Id", markerType.Id),
-                    new XAttribute("Label", markerType.LongName ?? markerType.ShortName ?? "")));
-            }
-            return new XElement("EnvelopeCurve",
-                new XAttribute("DeviceId", ddInfo.GetDeviceId() ?? ""),
-                new XAttribute("DeviceVersion", ddInfo.GetVersion() ?? ""),
-                curveSet).ToString(SaveOptions.DisableFormatting);
+                curveSet.Add(new XElement("Marker", new XAttribute("Id", markerType.Id), new XAttribute("Label", markerType.LongName ?? markerType.ShortName ?? "")));
+            return new XElement("EnvelopeCurve", new XAttribute("DeviceId", ddInfo.GetDeviceId() ?? ""),
+                new XAttribute("DeviceVersion", ddInfo.GetVersion() ?? ""), curveSet).ToString(SaveOptions.DisableFormatting);
         }
 
         #endregion
@@ -134,15 +96,15 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
         /// <summary>The data set's global info (as the client serializes it) and the device identity of the file.</summary>
         public string BuildGlobalInfoFromContent(byte[] content, IDDInformation ddInfo, out string deviceName, out string deviceTag, out string deviceSerialNumber)
         {
-            XElement global = Parse(content);
-            deviceName = Attr(global, "DeviceName") ?? ddInfo.GetDeviceName();
-            deviceTag = Attr(global, "TagName") ?? ddInfo.GetTag();
-            deviceSerialNumber = Attr(global, "SerialNo") ?? ddInfo.GetSerialNumber();
+            BinaryReader reader = Reader(content);
+            deviceName = reader.ReadString();
+            deviceTag = reader.ReadString();
+            deviceSerialNumber = reader.ReadString();
 
             BoGlobalInfo globalInfo = new BoGlobalInfo();
             globalInfo.DeviceId = ddInfo.GetDeviceId();
             globalInfo.DeviceVersion = ddInfo.GetVersion();
-            globalInfo.DtmSubtype = Attr(global, "DtmSubtype") ?? "";
+            globalInfo.DtmSubtype = "";
             BoResourceDomain domain = new BoResourceDomain();
             domain.Id = PersistenceControl.DeviceModelResourceDomainId;
             domain.Namespace = PersistenceControl.DeviceModelResourceNamespace;
@@ -165,18 +127,21 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
             return ServerHelper.SerializeRecordInfo(record);
         }
 
-        /// <summary>The curve data XML of the record's curves.</summary>
+        /// <summary>The curve data XML of the curves in the record's curve items (listed in its info).</summary>
         public string BuildRecordCurveDataFromContent(byte[] recordContent, byte[] paramContent, byte[] markerContent,
                                                       List<byte[]> curveContents, IDDInformation ddInfo)
         {
             BoRecord record = BuildRecord(recordContent, paramContent, markerContent, ddInfo);
+            List<HKDDParameter> parameters = ReadParameters(paramContent);
             foreach (byte[] curveContent in curveContents)
             {
-                XElement curveElement = Parse(curveContent);
-                BoCurve curve = new BoCurve(CurveId(ReadCurveIdFromCurveContent(curveContent, ddInfo)));
-                curve.Points1 = new ArrayList(curveElement.Elements("P")
-                    .Select(p => new PointF(Float(Attr(p, "x")), Float(Attr(p, "y")))).ToList());
-                record.AddCurve(curve);
+                HKDDRecord curveSet = DecodeCurveSet(curveContent, parameters, ddInfo);
+                foreach (HKDDCurve ddCurve in curveSet._curves)
+                {
+                    BoCurve curve = new BoCurve(CurveId(ddCurve._id));
+                    curve.Points1 = new ArrayList(ddCurve._points.Select(p => new PointF(p.x, p.y)).ToList());
+                    record.AddCurve(curve);
+                }
             }
             string info, curveData;
             ServerHelper.SerializeRecord(record, out info, out curveData);
@@ -185,22 +150,26 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
 
         /// <summary>
         /// The Info item with what the client may change in a stored record (the comment) taken
-        /// from the record info XML; everything else stays as it was.
+        /// from the record info XML; time stamp and state stay as they were.
         /// </summary>
         public byte[] BuildRecordInfoItemContentFromXml(string recordInfoXml, byte[] itemContent, IDDInformation ddInfo)
         {
-            XElement info = Parse(itemContent);
-            XElement comment = XDocument.Parse(recordInfoXml).Descendants().FirstOrDefault(e => e.Name.LocalName == "Comment");
-            XAttribute commentAttribute = XDocument.Parse(recordInfoXml).Descendants().Attributes("Comment").FirstOrDefault();
-            string text = comment != null ? comment.Value : commentAttribute != null ? commentAttribute.Value : null;
-            if (text != null)
-                info.SetAttributeValue("Comment", text);
-            return Encoding.UTF8.GetBytes(info.ToString(SaveOptions.DisableFormatting));
+            BoRecord record = (BoRecord)new XmlSerializer(typeof(BoRecord)).Deserialize(new StringReader(recordInfoXml));
+            BinaryReader reader = Reader(itemContent);
+            MemoryStream result = new MemoryStream();
+            BinaryWriter writer = new BinaryWriter(result);
+            writer.Write(reader.ReadInt64());
+            writer.Write(reader.ReadInt32());
+            reader.ReadString();
+            writer.Write(record.Info.Comment ?? "");
+            reader.BaseStream.CopyTo(result);
+            return result.ToArray();
         }
 
+        /// <summary>The id of the first curve in a curve item.</summary>
         public uint ReadCurveIdFromCurveContent(byte[] curveContent, IDDInformation ddInfo)
         {
-            return Convert.ToUInt32(Attr(Parse(curveContent), "Id"), Invariant);
+            return DecodeCurveSet(curveContent, new List<HKDDParameter>(), ddInfo)._curves[0]._id;
         }
 
         /// <summary>
@@ -209,80 +178,129 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
         /// </summary>
         protected BoRecord BuildRecord(byte[] recordContent, byte[] paramContent, byte[] markerContent, IDDInformation ddInfo)
         {
-            XElement infoElement = recordContent != null ? Parse(recordContent) : new XElement("Info");
             BoRecord record = new BoRecord();
             record.Info = new BoRecordInfo();
-            string timeStamp = Attr(infoElement, "TimeStamp");
-            if (timeStamp != null)
-                record.Info.TimeStamp = DateTime.Parse(timeStamp, Invariant, DateTimeStyles.RoundtripKind);
-            record.Info.Comment = Attr(infoElement, "Comment") ?? "";
-            string state = Attr(infoElement, "State");
-            if (state != null)
-                record.Info.State = ddInfo.GetStateText(Convert.ToInt32(state, Invariant));
+            if (recordContent != null)
+            {
+                BinaryReader reader = Reader(recordContent);
+                record.Info.TimeStamp = DateTime.FromFileTimeUtc(reader.ReadInt64());
+                record.Info.State = ddInfo.GetStateText(reader.ReadInt32());
+                record.Info.Comment = reader.ReadString();
+                for (int count = reader.ReadInt32(); count > 0; count--)
+                {
+                    BoCurve curve = new BoCurve(CurveId((ushort)reader.ReadInt16()));
+                    curve.XMin = ddInfo.GetXMin();
+                    curve.XMax = ddInfo.GetXMax();
+                    curve.XDelta = ddInfo.GetMaxXDelta();
+                    curve.Quality = CaCurveQuality.QualityGood;
+                    record.AddCurve(curve);
+                }
+            }
             record.Info.XMin = ddInfo.GetXMin();
             record.Info.XMax = ddInfo.GetXMax();
 
-            if (paramContent != null)
+            List<HKDDParameter> parameters = ReadParameters(paramContent);
+            foreach (HKDDParameter ddParameter in parameters)
             {
-                foreach (XElement p in Parse(paramContent).Elements("Parameter"))
-                {
-                    BoParameter parameter = new BoParameter(Attr(p, "Id"));
-                    parameter.Value = BuildValue(Attr(p, "Type"), Attr(p, "Value"));
-                    parameter.Quality = (Attr(p, "Quality") ?? ParameterQualityGood) == ParameterQualityGood ? CaParameterQuality.Good : CaParameterQuality.Invalid;
-                    parameter.QualitySpecified = true;
-                    record.AddParameter(parameter);
-                }
+                BoParameter parameter = new BoParameter(ddParameter._id);
+                parameter.Value = ddParameter._varValue is float ? new FloatValue((float)ddParameter._varValue)
+                    : ddParameter._varValue is int ? new I32Value((int)ddParameter._varValue) : ddParameter._varValue is short ? new I16Value((short)ddParameter._varValue)
+                    : ddParameter._varValue is bool ? new BooleanValue((bool)ddParameter._varValue) : (CoDIAValue)new StringValue(Convert.ToString(ddParameter._varValue));
+                parameter.Quality = ddParameter._quality == 1 ? CaParameterQuality.Good : CaParameterQuality.Invalid;
+                parameter.QualitySpecified = true;
+                record.AddParameter(parameter);
             }
 
             if (markerContent != null)
             {
-                foreach (XElement m in Parse(markerContent).Elements("Marker"))
+                foreach (HKDDMarker ddMarker in DecodeCurveSet(markerContent, parameters, ddInfo)._markers)
                 {
-                    BoMarker marker = new BoMarker(Attr(m, "Id"));
-                    if (Attr(m, "X") != null)
-                        marker.XValue = Float(Attr(m, "X"));
-                    if (Attr(m, "Y") != null)
-                        marker.YValue = Float(Attr(m, "Y"));
+                    BoMarker marker = new BoMarker(ddMarker._id);
+                    if (ddMarker._xValid)
+                        marker.XValue = ddMarker._xValue;
+                    if (ddMarker._yValid)
+                        marker.YValue = ddMarker._yValue;
                     record.AddMarker(marker);
                 }
             }
             return record;
         }
 
-        protected static CoDIAValue BuildValue(string type, string text)
+        /// <summary>The parameters of a Parameters item; none when it was not read (null).</summary>
+        protected static List<HKDDParameter> ReadParameters(byte[] paramContent)
         {
-            switch (type)
+            List<HKDDParameter> parameters = new List<HKDDParameter>();
+            if (paramContent == null)
+                return parameters;
+            BinaryReader reader = Reader(paramContent);
+            for (int count = reader.ReadInt32(); count > 0; count--)
             {
-                case "Float": return new FloatValue(Float(text));
-                case "Int32": return new I32Value(Convert.ToInt32(text, Invariant));
-                case "Boolean": return new BooleanValue(Convert.ToBoolean(text, Invariant));
-                default: return new StringValue(text ?? "");
+                HKDDParameter parameter = new HKDDParameter();
+                parameter._id = reader.ReadString();
+                parameter._quality = reader.ReadInt16();
+                short type = reader.ReadInt16();
+                parameter._varValue = type == VT_R4 ? reader.ReadSingle() : type == VT_I4 ? reader.ReadInt32() : type == VT_I2 ? reader.ReadInt16()
+                    : type == VT_BOOL ? reader.ReadInt16() != 0 : type == VT_BSTR ? (object)reader.ReadString()
+                    : throw new ApplicationException(string.Format("Unknown value type {0} of parameter {1}.", type, parameter._id));
+                parameters.Add(parameter);
             }
+            return parameters;
+        }
+
+        /// <summary>
+        /// A curve set item decoded by the installed device description (markers after its marker
+        /// types); without one, by the codec of the item's layout version (curves only).
+        /// </summary>
+        protected static HKDDRecord DecodeCurveSet(byte[] content, List<HKDDParameter> parameters, IDDInformation ddInfo)
+        {
+            StreamUtil streamUtil = new StreamUtil();
+            UtilStreamBuffer buffer;
+            streamUtil.UtilInitiateStreamBuffer(out buffer);
+            streamUtil.UtilStreamWriteBytes(ref buffer, content, (uint)content.Length);
+            HKDDRecord record = new HKDDRecord();
+            HKDDAccess ddAccess = ddInfo as HKDDAccess;
+            if (ddAccess != null)
+            {
+                ddAccess.DecodeCurveData(buffer, parameters, record);
+                return record;
+            }
+            int version = BitConverter.ToInt32(content, 0);
+            HKAdapterCurveCodecBase codec = version == 2 ? new HKAdapterCurveCodec2(new HKDDData()) : version == 3 ? new HKAdapterCurveCodec3(new HKDDData())
+                : version == 4 ? (HKAdapterCurveCodecBase)new HKAdapterCurveCodec4(new HKDDData())
+                : throw new ApplicationException(string.Format("Unknown curve set version {0}.", version));
+            codec.Decode(buffer, parameters, record);
+            return record;
         }
 
         #endregion
 
-        #region XML helpers
+        #region Helpers
 
         public static string CurveId(uint id)
         {
             return string.Format("Curve{0}", id);
         }
 
-        protected static XElement Parse(byte[] content)
+        protected static BinaryReader Reader(byte[] content)
         {
-            return XElement.Parse(Encoding.UTF8.GetString(content));
+            return new BinaryReader(new MemoryStream(content));
         }
 
-        protected static string Attr(XElement element, string name)
+        /// <summary>The VersionInfo item.</summary>
+        protected class VersionInfo
         {
-            XAttribute attribute = element.Attribute(name);
-            return attribute == null ? null : attribute.Value;
-        }
+            public int FileVersion, Channel;
+            public string DeviceId, DeviceVersion, SensorBlockId;
 
-        protected static float Float(string text)
-        {
-            return Convert.ToSingle(text, Invariant);
+            public VersionInfo(byte[] content)
+            {
+                BinaryReader reader = Reader(content);
+                FileVersion = reader.ReadInt32();
+                DeviceId = reader.ReadString();
+                DeviceVersion = reader.ReadString();
+                SensorBlockId = reader.ReadString();
+                Channel = reader.ReadInt32();
+            }
         }
 
         #endregion

@@ -330,17 +330,20 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 
         /// <summary>
         /// One marker per marker type of the DD whose value slots are set in the curve set; values
-        /// taken from parameters are not part of the curve set.
+        /// taken from parameters are not part of the curve set. The encoder writes slots only up to
+        /// the highest one in use: slots past the table are not set.
         /// </summary>
         protected void DecodeMarkers(byte[] data, List<HKDDMarker> markers)
         {
+            // The marker value count follows the version and the five scale floats in every layout.
+            int valueCount = BitConverter.ToInt32(data, 24);
             foreach (HKMarkerType markerType in _ddData._markerTypes)
             {
                 HKDDMarker marker = new HKDDMarker();
                 marker._id = markerType.Id;
-                if (markerType.GetXSourceKind() == HKMarkerSourceKind.HKMarkerDataSource)
+                if (markerType.GetXSourceKind() == HKMarkerSourceKind.HKMarkerDataSource && markerType.GetXDataIndex() < valueCount)
                     marker._xValid = GetMarkerValue(data, markerType.GetXDataIndex(), ref marker._xValue);
-                if (markerType.GetYSourceKind() == HKMarkerSourceKind.HKMarkerDataSource)
+                if (markerType.GetYSourceKind() == HKMarkerSourceKind.HKMarkerDataSource && markerType.GetYDataIndex() < valueCount)
                     marker._yValid = GetMarkerValue(data, markerType.GetYDataIndex(), ref marker._yValue);
                 if (marker._xValid || marker._yValid)
                     markers.Add(marker);

@@ -32,7 +32,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
         public string _zeroDistanceId = "";
         public List<string> _customParameterIds = new List<string>();
 
-        public uint _maxDataPoints;
+        public uint _maxDataPoints = 3000;
         public string _xUnitText = "";
         public string _yUnitText = "";
         public float _xMin;
@@ -41,7 +41,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
         public float _yMax;
         public float _xUnitFactor = 1.0F;
         public float _xUnitOffset;
-        public float _maxXDelta;
+        public float _maxXDelta = 0.3F;
 
         public List<HKCurveType> _curveTypes = new List<HKCurveType>();
         public List<HKMarkerType> _markerTypes = new List<HKMarkerType>();
@@ -53,6 +53,12 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
         public string _phase1DistanceId = "";
         public string _phase1DielectricityId = "";
         public uint _trackColor;
+
+        /// <summary>Without a DD: curve sets of a file whose DD is not installed, read without marker types.</summary>
+        public HKDDData()
+        {
+            _deviceId = "";
+        }
 
         /// <param name="dd">The loaded device description.</param>
         /// <param name="sensorBlock">The sensor block the curves come from; null for the standard response channel.</param>

@@ -1427,12 +1427,11 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
 
         private void FillParameterData(string requestedParameter, CoDIAValue value)
         {
-            // Expects "ParameterId.Property". The key repeats both parts, so "P.Label" and
-            // "P.Type" end up in separate entries.
+            // Expects "ParameterId.Property" or the plain "ParameterId"; all go into the
+            // parameter's one entry.
             string parameterId = requestedParameter.Split('.')[0];
-            string propertyName = requestedParameter.Split('.')[1];
 
-            string key = string.Join(".", parameterId, propertyName);
+            string key = parameterId;
 
             if (!this.dataSet.ParametersList.ContainsKey(key))
             {

@@ -158,6 +158,8 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
                 case EchoCurveMessageStopRead _:
                     this.ECBoController.CancelByLeaveEcMenu = false;
                     this.ECBoController.Sequence_CancelCycleCurvesReading(context);
+                    // Stopped before a cycle ran, no cycle completion releases the lock set on start.
+                    this.hmiInteractionController.Sequence_SendHMILockReadMessage(null, false);
                     break;
                 case EchoCurveMessageReadRecord readRecord:
                     this.ECBoController.Sequence_SpecificSequenceRecordHandle(context, (uint)readRecord.RecordNumber);
@@ -504,7 +506,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             {
                 this.ECBoController.Sequence_InvokeFunction(context,
                     new FunctionIdentifier(CommonConstants.WriteSpecialCurveFunctionIdentifier, 0, null, null),
-                    new InstanceParameters(CommonConstants.EnvelopeCurveInstanceParameter));
+                    new StringParameters(CommonConstants.EnvelopeCurveInstanceParameter, mapId));
             }
         }
     }
