@@ -200,6 +200,9 @@ public class ViewModelTests
         var points = (JArray)record["Curves"].Single()["Points1"];
         points[points.Count / 2]["Y"] = 77.5;
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageSaveEditMap','RecordData':" + record.ToString(Newtonsoft.Json.Formatting.None) + "}");
+        // the completed write starts a new read, whose record is sent
+        for (int i = 0; i < 50 && (int)LastRecord(host)["TotalRecords"] < 2; i++) System.Threading.Thread.Sleep(100);
+        Assert.Equal(2, (int)LastRecord(host)["TotalRecords"]);
         // the map is read again from the device
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageGetEditMap'}");
         var map = Last(host, "EchoCurveMessageEditMapData")["RecordData"]["Curves"].Single()["Points1"];

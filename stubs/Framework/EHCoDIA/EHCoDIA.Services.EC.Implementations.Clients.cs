@@ -65,7 +65,8 @@ namespace EHCoDIA.Services.EC.Implementations.Clients
         public virtual void WriteSequenceEnded() { }
         public virtual void WriteCurvesStarted() { }
         public virtual void CurveWritingAvailableChanged(bool available) { }
-        public virtual void WriteCurvesCompleted(BoWriteCurvesCompletionInfo completionInfo) { WriteCurvesCompletedEvent?.Invoke(completionInfo); }
+        /// <summary>Raised from the framework's thread once the writing sequence has ended, as the module's notifications arrive.</summary>
+        public virtual void WriteCurvesCompleted(BoWriteCurvesCompletionInfo completionInfo) { EHCoDIA.BaseLib.GBO.Ports.CodiaThread.Post(() => WriteCurvesCompletedEvent?.Invoke(completionInfo)); }
         public virtual void WriteCurvesXmitStateChanged(BoCurveCycleStateChangeInfo stateChangeInfo) { WriteCurvesXmitStateChangedEvent?.Invoke(stateChangeInfo); }
     }
 
