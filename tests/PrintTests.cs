@@ -68,7 +68,9 @@ public class PrintTests
     [Fact]
     public void PrintWithoutARecordAndWithoutTheDeviceEndsWithoutAPage()
     {
-        Assert.Equal("nothing printed: the print job ended without a record to print" + System.Environment.NewLine + "  log: ERROR PrintJob: Record reading is not available",
-            _host.Execute("print"));
+        // (the log is the process's: lines of other sessions' threads may come in between)
+        string printed = _host.Execute("print");
+        Assert.StartsWith("nothing printed: the print job ended without a record to print" + System.Environment.NewLine, printed);
+        Assert.Contains("  log: ERROR PrintJob: Record reading is not available", printed);
     }
 }

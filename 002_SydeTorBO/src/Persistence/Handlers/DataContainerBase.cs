@@ -1193,11 +1193,11 @@ namespace SydeTor.BO.Persistence.Handlers
             }
             catch (Exception exception)
             {
-                // On failure the partly built storage is closed and its file deleted. In read-only
-                // mode that path is the permanent file itself.
+                // On failure the partly built storage is closed and its file deleted; in read-only
+                // mode that path is the permanent file itself, which stays.
                 if (storage != null)
                     storage.Close();
-                if (workingStorageFilePath != null)
+                if (workingStorageFilePath != null && !_readOnly)
                     File.Delete(workingStorageFilePath);
                 throw;
             }
