@@ -147,7 +147,7 @@ public class DataSetTests : IDisposable
         Assert.Contains("1 records, 1 in view", _host.Execute("extract SMR_FilteredDistance_1 > 1"));
     }
 
-    [Fact(Skip = "hangs now and then in the test process (about 1 run in 3; open): save as with append, then open")]
+    [Fact]
     public void SaveAsAppendThenReopenHoldsTheRecordsOfBoth()
     {
         _host.Execute("append 2");

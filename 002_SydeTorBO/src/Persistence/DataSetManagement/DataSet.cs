@@ -25,6 +25,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
     private Exception _syncSaveError;
     protected List<Job> _JobQueue;
     protected Thread _JobWorkerThread;
+    protected volatile bool _JobWorkerStopping;
     protected Job _CurrentExecutedJob;
     protected Job _InterruptedJob;
     protected bool _Modified;
@@ -90,9 +91,9 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         // End all initiated asyncronous requests and terminate thread
         if (_JobWorkerThread != null)
         {
-          // The worker blocks in its loop, so Abort is used to stop it. Join waits for it to end
-          // before the queue and container are released.
-          _JobWorkerThread.Abort();
+          // The worker looks at the stop flag between job steps (Abort of a thread that was interrupted
+          // can be lost on Mono). Join waits for it to end before the queue and container are released.
+          _JobWorkerStopping = true;
           _JobWorkerThread.Join();
           _JobWorkerThread = null;
         }
@@ -1187,10 +1188,10 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         _JobQueue.Insert(position + 1, job);
       }
 
-      // Interrupt worker thread if suspended (i.e. waiting for new job)
-      if ((_JobQueue.Count == 1) &&
-          ((_JobWorkerThread.ThreadState & ThreadState.WaitSleepJoin) != 0))
-        _JobWorkerThread.Interrupt();
+      // Wake the worker thread if it waits for a new job (callers hold the queue lock; an Interrupt
+      // would also hit the worker while it waits for that lock and end its loop)
+      if (_JobQueue.Count == 1)
+        Monitor.PulseAll(_JobQueue);
     }
 
     protected Job DequeueJob()
@@ -1215,7 +1216,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
     {
       try
       {
-        while (true)
+        while (!_JobWorkerStopping)
         {
           Job currentJob;
 
@@ -1235,19 +1236,12 @@ namespace SydeTor.BO.Persistence.DataSetManagement
           // Wait for new job if queue is empty
           if (currentJob == null)
           {
-            // Sleep without timeout till interrupted by other thread
-            try
-            {
-              // Sleeps until EnqueueJob calls Interrupt, or looks again after a short while in case a
-              // job came in between the check and the sleep. Either way leads back to the top of the
-              // loop, where the queue is checked again.
-              Thread.Sleep(100);
-              continue;
-            }
-            catch (ThreadInterruptedException)
-            {
-              continue;
-            }
+            // Waits until EnqueueJob pulses the queue, or looks again after a short while in case a
+            // job came in between the check and the wait. Either way leads back to the top of the
+            // loop, where the queue is checked again.
+            lock (_JobQueue)
+              Monitor.Wait(_JobQueue, 100);
+            continue;
           }
 
           // An Interruptible job is checked before every Execute call. If a CanInterrupt job is at
