@@ -51,6 +51,16 @@ public class PrintTests
     }
 
     [Fact]
+    public void PrintOnAConnectedDeviceWithAnEmptyDataSetReadsTheRecordWithItsReferenceCurveOnce()
+    {
+        Assert.StartsWith("connected", _host.Execute("connect"));
+        string page = _host.Execute("print");
+        Assert.Contains("record 1 (current): EnvelopeCurve", page);
+        Assert.Contains("global RefCurve", page);
+        Assert.EndsWith("print finished", page);
+    }
+
+    [Fact]
     public void OverlappedPrintShowsTheRecordsTheFilterLeaves()
     {
         _host.Execute("append 2");

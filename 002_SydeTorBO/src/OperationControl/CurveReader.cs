@@ -468,11 +468,11 @@ namespace SydeTor.BO.OperationControl
         {
             // Adds every reference curve of the description model to the read settings for this
             // sequence. The new array holds the existing curves first, all marked selected,
-            // followed by the reference curves. A reference curve that is already listed appears
-            // twice.
+            // followed by the reference curves that are not listed yet (a curve read twice would
+            // fail the record).
             List<string> list =
                 (from c in _DescriptionModel.Root.CurveSet.Curves
-                 where c.Kind == BoCurveKind.RefCurve
+                 where c.Kind == BoCurveKind.RefCurve && _SettingsManager.ReadSettings.Curves.All(s => s._CurveId != c.UniqueId)
                  select c.UniqueId).ToList();
 
             BoReadSettingsCurve[] newCurvesSet = new BoReadSettingsCurve[_SettingsManager.ReadSettings.Curves.Length + list.Count];
