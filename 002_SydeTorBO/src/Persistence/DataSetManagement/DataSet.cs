@@ -91,8 +91,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         // End all initiated asyncronous requests and terminate thread
         if (_JobWorkerThread != null)
         {
-          // The worker looks at the stop flag between job steps (Abort of a thread that was interrupted
-          // can be lost on Mono). Join waits for it to end before the queue and container are released.
+          // The worker looks at the stop flag between job steps and waits. Join waits for it to end
+          // before the queue and container are released.
           _JobWorkerStopping = true;
           _JobWorkerThread.Join();
           _JobWorkerThread = null;
