@@ -1,3 +1,6 @@
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using Host;
 using Xunit;
 
@@ -9,5 +12,34 @@ public class HostTests
         var host = new HostSession();
         Assert.Contains("quit", host.Execute("help"));
         Assert.Contains("unknown command: frobnicate", host.Execute("frobnicate"));
+    }
+
+    [Fact]
+    public void HostsStartedTogetherAllStart()
+    {
+        // a registry folder of their own, shared by the hosts of this test only
+        string registry = Path.Combine(Path.GetTempPath(), "HostsStartedTogether" + Process.GetCurrentProcess().Id);
+        Directory.CreateDirectory(registry);
+        try
+        {
+            for (int round = 0; round < 4; round++)
+            {
+                var hosts = Enumerable.Range(0, 8).Select(i =>
+                {
+                    var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
+                        { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true };
+                    start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+                    return Process.Start(start);
+                }).ToList();
+                foreach (var host in hosts) host.StandardInput.WriteLine("quit");
+                foreach (var host in hosts)
+                {
+                    string error = host.StandardError.ReadToEnd();
+                    host.WaitForExit();
+                    Assert.True(host.ExitCode == 0, error);
+                }
+            }
+        }
+        finally { Directory.Delete(registry, true); }
     }
 }

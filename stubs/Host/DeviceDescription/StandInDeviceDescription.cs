@@ -19,7 +19,8 @@ namespace Host
 
         /// <summary>
         /// Registers the driver as a driver installation does on Windows (class id in the DD category, ProgID with
-        /// its Index values), as a managed server; volatile keys, so nothing outlives the machine's start.
+        /// its Index values), as a managed server. Not as volatile keys: Mono clears those at a start that misreads the
+        /// boot time another process is rewriting, under the feet of hosts starting at the same time.
         /// </summary>
         public static void Register()
         {
@@ -36,7 +37,7 @@ namespace Host
 
         private static RegistryKey Set(string path, string name = null, string value = null)
         {
-            var key = Registry.ClassesRoot.CreateSubKey(path, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryOptions.Volatile);
+            var key = Registry.ClassesRoot.CreateSubKey(path, RegistryKeyPermissionCheck.ReadWriteSubTree);
             if (name != null) key.SetValue(name, value);
             return key;
         }
