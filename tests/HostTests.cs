@@ -15,6 +15,16 @@ public class HostTests
     }
 
     [Fact]
+    public void MissingArgumentsAnswerTheUsageAndAMissingSpecialRecordIsNamed()
+    {
+        var host = new HostSession();
+        Assert.Equal("usage: set <parameter> <value>", host.Execute("set LE_Empty_1"));
+        Assert.StartsWith("usage: settings [range", host.Execute("settings curves"));
+        Assert.Equal("no such special record RefCurve", host.Execute("record RefCurve"));
+        host.BusinessObject.MainPort.Dispose();
+    }
+
+    [Fact]
     public void HostsStartedTogetherAllStart()
     {
         // a registry folder of their own, shared by the hosts of this test only

@@ -125,6 +125,7 @@ namespace Host
                 seq ? (CoDIAValue)new BoSequentialRecordReferenceValue(number) : new BoSpecialRecordReferenceValue(which), 1) }));
             if (answer[0] != null) return "failed: " + ((CoDIAException)answer[0]).Message;
             var record = ((BoRecordValue)((ReadResponseData[])answer[1])[0].Value).Value;
+            if (record == null) return "no such special record " + which;
             var text = new StringBuilder(seq ? "record " + record.SeqNumber + " (index " + record.SeqIndex + ")" : "special record " + record.SpecialId);
             text.Append(" " + record.Info.TimeStamp.ToString("s", CultureInfo.InvariantCulture) + (string.IsNullOrEmpty(record.Info.Comment) ? "" : " \"" + record.Info.Comment + "\""));
             foreach (BoParameter p in record.ParameterArray)

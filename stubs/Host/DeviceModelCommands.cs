@@ -27,7 +27,7 @@ namespace Host
             host.Add("offline", "opens the offline dataset and the offline GUI port's session on it", a => c.Open());
             host.Add("menu", "menu [name]: lists a menu's items (the root menu when none is named)", a => c.Menu(a.FirstOrDefault()));
             host.Add("get", "get <parameter>: value, unit, range, writable, visible", a => c.Get(a[0]));
-            host.Add("set", "set <parameter> <value>: writes a value as the user does", a => c.Set(a[0], a[1], false));
+            host.Add("set", "set <parameter> <value>: writes a value as the user does", a => a.Length < 2 ? host.Usage("set") : c.Set(a[0], a[1], false));
             host.Add("upload", "upload <parameter> <value>: puts a device value into the dataset as an upload does", a => c.Set(a[0], a[1], true));
             host.Add("userlevel", "userlevel <n>: sets the host user's level (1 user, 2 service, 3 analyst)", a => c.UserLevel(a[0]));
             return c;

@@ -39,6 +39,9 @@ namespace Host
         /// <summary>Registers a command; the parts' wiring adds theirs.</summary>
         public void Add(string name, string help, Func<string[], string> run) => commands[name] = (help, run);
 
+        /// <summary>A command's usage line: its help up to the description.</summary>
+        public string Usage(string name) => "usage: " + commands[name].Help.Split(new[] { ": " }, 2, StringSplitOptions.None)[0];
+
         /// <summary>Runs one command line and returns what it prints.</summary>
         public string Execute(string line)
         {
