@@ -215,7 +215,7 @@ public class CurveReadingTests
         string good = Path.GetTempFileName(), bad = Path.GetTempFileName();
         File.WriteAllText(good, "IdealEcho;v1\n2026-12-18 12:00:00\nX;IdealEcho\n0;60\n5;80\n10;40\n");
         File.WriteAllText(bad, "Ideal;v1\n2026-12-18 12:00:00\nX;IdealEcho\n0;60\n");
-        Assert.Contains("curve RefCurve: 3 points (0, 60) (5, 80) (10, 40)", host.Execute("loadcurve " + good + " RefCurve"));
+        Assert.Contains("curve RefCurve: 3 points (0, 60) (5, 80) (10, 40)", host.Execute("loadcurve " + good));
         Assert.Equal("refused: Unrecognized data format in curve import file.", host.Execute("loadcurve " + bad + " RefCurve"));
         Assert.Equal("refused: The curve to be loaded is not described as loadable in the EC description", host.Execute("loadcurve " + good + " EnvelopeCurve"));
     }

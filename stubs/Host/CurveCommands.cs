@@ -47,7 +47,7 @@ namespace Host
             host.Add("readref", "readref [curve]: reads a reference (special) curve (EC_ReadReferenceCurve) into its special record",
                 a => { string id = a.FirstOrDefault() ?? "RefCurve"; return c.Run("EC_ReadReferenceCurve", id + ":0") ?? Points(c.Special(id), id, 12); });
             host.Add("writemap", "writemap <dB>: writes a map vector at the given amplitude (EC_WriteSpecialCurve) and reads it back", a => c.WriteMap(float.Parse(a[0], CultureInfo.InvariantCulture)));
-            host.Add("loadcurve", "loadcurve <file> [curve]: loads a curve from a text file (CurveLoadingServer)", a => c.Load(a[0], a.ElementAtOrDefault(1) ?? "EnvelopeCurve"));
+            host.Add("loadcurve", "loadcurve <file> [curve]: loads a curve (RefCurve when none is named) from a text file (CurveLoadingServer)", a => c.Load(a[0], a.ElementAtOrDefault(1) ?? "RefCurve"));
             return c;
         }
 
