@@ -105,6 +105,12 @@ public class DeviceModelOfflineTests
         Assert.Contains("SMR_HighBlockDistance_1 = 14.8 m", host.Execute("get SMR_HighBlockDistance_1"));
         host.Execute("set LE_Full_1 19.9");
         Assert.Contains("SMR_HighBlockDistance_1 = 0.05 m", host.Execute("get SMR_HighBlockDistance_1"));
+
+        // A unit change rescales the derived value; the far-value dependencies do not recalculate it half-converted.
+        host.Execute("set LE_Empty_1 10");
+        host.Execute("set LE_Full_1 7");
+        host.Execute("set SU_Length_1 1013");
+        Assert.Contains("SMR_HighBlockDistance_1 = 2800 mm", host.Execute("get SMR_HighBlockDistance_1"));
     }
 
     [Fact]

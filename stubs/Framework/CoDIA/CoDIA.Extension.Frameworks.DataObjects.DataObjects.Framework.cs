@@ -77,7 +77,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
     /// Makes a dataset live as the host framework does: creates the data objects of the container fields from their
     /// _Attrs (arrays from DataObjectContainerArray), applies defaults, ranges, units, formats and flags, resolves the
     /// argument paths, creates each dependency, calculates it once and again whenever its trigger changes (its
-    /// arguments; for a FarValueDependency its own data object), and checks written values with the constraint rules.
+    /// arguments; for a FarValueDependency its own data object, changed from outside, not by a calculating dependency), and checks written values with the constraint rules.
     /// </summary>
     public class DatasetEngine
     {
@@ -227,7 +227,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
                 try { dep.Init(); } catch (Exception ex) { Errors.Add(dep.GetType().Name + ".Init: " + ex.Message); continue; }
                 Dependencies.Add(dep);
                 foreach (var t in (dep is FarValueDependency ? new[] { d } : args).Where(x => x != null).Distinct())
-                    t.ValueChanged += (s, old) => Run(dep, s);
+                    t.ValueChanged += (s, old) => { if (!(dep is FarValueDependency) || _running.Count == 0) Run(dep, s); };
             }
         }
 
