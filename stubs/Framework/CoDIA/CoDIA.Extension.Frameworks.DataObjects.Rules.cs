@@ -28,7 +28,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
             GetRange(dataObject, out min, out max);
             double v = Convert.ToDouble(value);
             double t = tolerance ?? 0;
-            return v < min - t || v > max + t ? "Value " + value + " is out of range [" + min + ", " + max + "]" : null;
+            return !(v >= min - t && v <= max + t) ? "Value " + value + " is out of range [" + min + ", " + max + "]" : null;
         }
     }
 
