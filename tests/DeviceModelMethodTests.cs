@@ -145,11 +145,10 @@ public class DeviceModelMethodTests
     [Fact]
     public void BuildUpAndFoamDetectionWizardsRunOnline()
     {
-        // The set methods take the dataset's values when they are built (before their reads): the device's are read at connect.
-        var host = new HostSession();
+        // The set methods write the values their reads fetch from the device in the same run.
+        var host = Open("connect");
         host.Execute("device SMR_IntegralForRingingDetection_1 55");
         host.Execute("device SMR_RelativeEchoAmplitude_1 9");
-        host.Execute("connect");
         Assert.Contains("1 method Parameters.Local_SetBuildUpReferencePoint_1 \"Build-up zero adjustment\" (invalid)",
             host.Execute("wizard Online_BuildUpDetectionFMR6xB_27802516_495405613_1"));
         host.Execute("set SMR_BuildUpMonitoring_1 33006");

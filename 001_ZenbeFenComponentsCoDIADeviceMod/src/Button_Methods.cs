@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				CreateEventFor.Reading(minIncoupling),
 				CreateEventFor.Reading(ringingIntegral),
-				CreateEventFor.Writing(minIncoupling, new FloatValue(ringingIntegral.Value))
+				CreateEventFor.Writing(minIncoupling, new ReadFloatValue(ringingIntegral))
 			};
 		}
 	}
@@ -60,10 +60,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				CreateEventFor.Reading(filteredDistance),
 				CreateEventFor.Reading(relativeAmplitude),
 				CreateEventFor.Reading(lengthUnit),
-				CreateEventFor.Writing(foamZeroDistance, new FloatValue(filteredDistance.Value)),
-				CreateEventFor.Writing(foamZeroAmplitude, new FloatValue(relativeAmplitude.Value))
+				CreateEventFor.Writing(foamZeroDistance, new ReadFloatValue(filteredDistance)),
+				CreateEventFor.Writing(foamZeroAmplitude, new ReadFloatValue(relativeAmplitude))
 			};
 		}
+	}
+
+	/// <summary>A data object's float value as it is when its write runs, i.e. as the reads before it left it.</summary>
+	internal class ReadFloatValue : CoDIAValue
+	{
+		private readonly EDDFloatDataObject _source;
+		public ReadFloatValue(EDDFloatDataObject source) { _source = source; }
+		public override object BoxedValue { get { return _source.Value; } }
 	}
 
 	/// <summary>
