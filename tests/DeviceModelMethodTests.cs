@@ -73,6 +73,7 @@ public class DeviceModelMethodTests
     public void PasswordActionsFollowTheUserRoleAndPasswordState()
     {
         var host = Open();
+        Assert.Contains("wrote STD_PasswordActionChooser_1 = 3383", host.Execute("run Local_DefinePassword_1"));
         host.Execute("upload STD_UserLevel_1 33014");
         Assert.Contains("wrote STD_PasswordActionChooser_1 = 3383", host.Execute("run Local_DefinePassword_1"));
         Assert.Contains("wrote STD_PasswordActionChooser_1 = 3412", host.Execute("run Local_EnterPassword_1"));

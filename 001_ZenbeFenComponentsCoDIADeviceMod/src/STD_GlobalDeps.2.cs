@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Password actions: define, enter and recover are offered to the operator (LocalUserLevel 1),
-    /// change and delete once a higher role is active. Argument: LocalUserLevel.
+    /// Password actions: define at every role (as its button, Local_DefinePassword_1), enter and recover
+    /// for the operator (LocalUserLevel 1), change and delete once a higher role is active. Argument: LocalUserLevel.
     /// </summary>
     public class STD_PasswordActionChooser_1_GlobalDep : AttributeDependency
     {
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Parameter: STD_PasswordActionChooser_1 start IsDynamicEnum Dependency: ");
             calcInfo.CheckArgument(localUserLevel);
             bool isOperator = localUserLevel.Value <= 1;
-            dataObject.SetItemValidity(1, isOperator);
+            dataObject.SetItemValidity(1, localUserLevel.Value >= 1);
             dataObject.SetItemValidity(2, isOperator);
             dataObject.SetItemValidity(3, !isOperator);
             dataObject.SetItemValidity(4, !isOperator);
