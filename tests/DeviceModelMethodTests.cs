@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Text.RegularExpressions;
 using Host;
 using Xunit;
 
@@ -189,6 +191,26 @@ public class DeviceModelMethodTests
         Assert.StartsWith("written: Local_VerificationDateTime_1 = ", host.Execute("next"));
         host.Execute("next");
         Assert.Contains("(finished)", host.Execute("abort"));
+    }
+
+    [Fact]
+    public void HeartbeatVerificationStampIsUtcUnderALocalTimeZone()
+    {
+        // The host as a child process under a time zone ahead of UTC (CI runs in UTC).
+        var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
+            { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+        start.EnvironmentVariables["TZ"] = "Asia/Kolkata";
+        using (var host = Process.Start(start))
+        {
+            host.StandardInput.Write("connect\nwizard Online_PSHeartbeatVerification_1092631996_495405613_1\nnext\nquit\n");
+            host.StandardInput.Close();
+            string output = host.StandardOutput.ReadToEnd();
+            host.WaitForExit();
+            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var stamp = Regex.Match(output, @"HBTR_UTCTimeInt_1 = (\d+)");
+            Assert.True(stamp.Success, output);
+            Assert.InRange(long.Parse(stamp.Groups[1].Value), now - 60, now);
+        }
     }
 
     [Fact]

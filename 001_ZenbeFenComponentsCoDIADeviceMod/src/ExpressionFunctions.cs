@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         public ulong HBTRUTCDateTime(ulong HBTR_UTCTimeInt1) 
         {
-            return Convert.ToUInt64( (DateTime.Now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0))).TotalSeconds );
+            return Convert.ToUInt64( (DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0))).TotalSeconds );
         }
 
         /// <summary>
