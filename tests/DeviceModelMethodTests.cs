@@ -166,6 +166,7 @@ public class DeviceModelMethodTests
         Assert.Equal("device SMR_BuildUpMinIncoupling_1 = 0", host.Execute("device SMR_BuildUpMinIncoupling_1"));
 
         host.Execute("wizard Online_FoamDetectionFMR6xB_1267500468_495405613_1");
+        Assert.Contains("4 string \"Foam index 0% means: no foam.", host.Execute("menu Online_FDFMR6xBEchoAmplitude_HelpArea_865575058_1267500468_1"));
         Assert.Contains("page 3 of 0..3", host.Execute("next"));
         Assert.Contains("page 0 of", host.Execute("back"));
         host.Execute("set SMR_FoamDetection_1 33006");

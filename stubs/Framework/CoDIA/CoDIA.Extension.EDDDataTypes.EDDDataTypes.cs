@@ -9,9 +9,9 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
         /// <summary>The normal font: plain, 100 %, black.</summary>
         public Font() : this(false, false, false, 100, Color.Black, Color.Empty) { }
         public Font(bool bold, bool italic, bool underline, double size, Color foreColor) : this(bold, italic, underline, size, foreColor, Color.Empty) { }
-        public Font(bool bold, bool italic, bool underline, double size, Color foreColor, Color backColor)
+        public Font(bool isBold, bool isItalic, bool isUnderline, double maximumSize, Color fontColor, Color backgroundColor)
         {
-            Bold = bold; Italic = italic; Underline = underline; Size = size; ForeColor = foreColor; BackColor = backColor;
+            Bold = isBold; Italic = isItalic; Underline = isUnderline; Size = maximumSize; ForeColor = fontColor; BackColor = backgroundColor;
         }
         public bool Bold { get; private set; }
         public bool Italic { get; private set; }

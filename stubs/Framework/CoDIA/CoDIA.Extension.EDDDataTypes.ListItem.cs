@@ -111,21 +111,21 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class ImageMenuListItem : MenuListItem
     {
         public ImageMenuListItem(string image) : base(0, MenuListItemAttribute.None, image) { }
-        public ImageMenuListItem(object cluster, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool link = false)
-            : base(cluster, attributes, image == null ? null : image.Reference)
+        public ImageMenuListItem(object autocalculatedLabelWidth, MenuListItemAttribute options, DataObjectReferenceValue imageReference, bool createdByNetwork = false)
+            : base(autocalculatedLabelWidth, options, imageReference == null ? null : imageReference.Reference)
         {
-            Link = link;
+            CreatedByNetwork = createdByNetwork;
         }
-        public bool Link { get; private set; }
+        public bool CreatedByNetwork { get; private set; }
     }
 
     /// <summary>A text line of a menu, optionally shown only while the referenced parameters are valid.</summary>
     public class StringMenuListItem : MenuListItem
     {
-        public StringMenuListItem(object cluster, LocalizedString text, Font font, bool relatedToParameters = false, params string[] parameters)
-            : base(cluster, MenuListItemAttribute.None, null)
+        public StringMenuListItem(object autocalculatedLabelWidth, LocalizedString label, Font labelFont, bool interactive = false, params string[] itemsToShowOrHide)
+            : base(autocalculatedLabelWidth, MenuListItemAttribute.None, null)
         {
-            Text = text; Font = font; RelatedToParameters = relatedToParameters; Parameters = parameters ?? new string[0];
+            Text = label; Font = labelFont; RelatedToParameters = interactive; Parameters = itemsToShowOrHide ?? new string[0];
         }
         /// <summary>The text given by its parts: default text, resource set, key, id, arguments and description.</summary>
         public StringMenuListItem(object cluster, string text, string resourceSet, string key, string id, object[] args, string description, Font font,
