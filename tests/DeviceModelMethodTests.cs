@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Text.RegularExpressions;
 using Host;
 using Xunit;
 
@@ -73,6 +75,7 @@ public class DeviceModelMethodTests
     public void PasswordActionsFollowTheUserRoleAndPasswordState()
     {
         var host = Open();
+        Assert.Contains("wrote STD_PasswordActionChooser_1 = 3383", host.Execute("run Local_DefinePassword_1"));
         host.Execute("upload STD_UserLevel_1 33014");
         Assert.Contains("wrote STD_PasswordActionChooser_1 = 3383", host.Execute("run Local_DefinePassword_1"));
         Assert.Contains("wrote STD_PasswordActionChooser_1 = 3412", host.Execute("run Local_EnterPassword_1"));
@@ -145,11 +148,10 @@ public class DeviceModelMethodTests
     [Fact]
     public void BuildUpAndFoamDetectionWizardsRunOnline()
     {
-        // The set methods take the dataset's values when they are built (before their reads): the device's are read at connect.
-        var host = new HostSession();
+        // The set methods write the values their reads fetch from the device in the same run.
+        var host = Open("connect");
         host.Execute("device SMR_IntegralForRingingDetection_1 55");
         host.Execute("device SMR_RelativeEchoAmplitude_1 9");
-        host.Execute("connect");
         Assert.Contains("1 method Parameters.Local_SetBuildUpReferencePoint_1 \"Build-up zero adjustment\" (invalid)",
             host.Execute("wizard Online_BuildUpDetectionFMR6xB_27802516_495405613_1"));
         host.Execute("set SMR_BuildUpMonitoring_1 33006");
@@ -164,6 +166,7 @@ public class DeviceModelMethodTests
         Assert.Equal("device SMR_BuildUpMinIncoupling_1 = 0", host.Execute("device SMR_BuildUpMinIncoupling_1"));
 
         host.Execute("wizard Online_FoamDetectionFMR6xB_1267500468_495405613_1");
+        Assert.Contains("4 string \"Foam index 0% means: no foam.", host.Execute("menu Online_FDFMR6xBEchoAmplitude_HelpArea_865575058_1267500468_1"));
         Assert.Contains("page 3 of 0..3", host.Execute("next"));
         Assert.Contains("page 0 of", host.Execute("back"));
         host.Execute("set SMR_FoamDetection_1 33006");
@@ -189,6 +192,26 @@ public class DeviceModelMethodTests
         Assert.StartsWith("written: Local_VerificationDateTime_1 = ", host.Execute("next"));
         host.Execute("next");
         Assert.Contains("(finished)", host.Execute("abort"));
+    }
+
+    [Fact]
+    public void HeartbeatVerificationStampIsUtcUnderALocalTimeZone()
+    {
+        // The host as a child process under a time zone ahead of UTC (CI runs in UTC).
+        var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
+            { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+        start.EnvironmentVariables["TZ"] = "Asia/Kolkata";
+        using (var host = Process.Start(start))
+        {
+            host.StandardInput.Write("connect\nwizard Online_PSHeartbeatVerification_1092631996_495405613_1\nnext\nquit\n");
+            host.StandardInput.Close();
+            string output = host.StandardOutput.ReadToEnd();
+            host.WaitForExit();
+            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var stamp = Regex.Match(output, @"HBTR_UTCTimeInt_1 = (\d+)");
+            Assert.True(stamp.Success, output);
+            Assert.InRange(long.Parse(stamp.Groups[1].Value), now - 60, now);
+        }
     }
 
     [Fact]

@@ -28,6 +28,7 @@ public class DeviceModelOfflineTests
     {
         var host = Open();
         Assert.Contains("refused: Value 126 is out of range", host.Execute("set LE_Empty_1 126"));
+        Assert.Contains("refused: Value NaN is out of range", host.Execute("set LE_Empty_1 NaN"));
         Assert.Contains("refused: Value 1234 is not a valid item", host.Execute("set SU_Length_1 1234"));
         Assert.Contains("refused: Value does not match", host.Execute("set SU_UserUnit_1 ElevenChars"));
         Assert.Contains("LE_Empty_1 = 20 m", host.Execute("get LE_Empty_1"));
@@ -105,6 +106,12 @@ public class DeviceModelOfflineTests
         Assert.Contains("SMR_HighBlockDistance_1 = 14.8 m", host.Execute("get SMR_HighBlockDistance_1"));
         host.Execute("set LE_Full_1 19.9");
         Assert.Contains("SMR_HighBlockDistance_1 = 0.05 m", host.Execute("get SMR_HighBlockDistance_1"));
+
+        // A unit change rescales the derived value; the far-value dependencies do not recalculate it half-converted.
+        host.Execute("set LE_Empty_1 10");
+        host.Execute("set LE_Full_1 7");
+        host.Execute("set SU_Length_1 1013");
+        Assert.Contains("SMR_HighBlockDistance_1 = 2800 mm", host.Execute("get SMR_HighBlockDistance_1"));
     }
 
     [Fact]
