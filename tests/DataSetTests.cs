@@ -78,10 +78,13 @@ public class DataSetTests : IDisposable
     {
         ThreeRecords();
         _host.Execute("saveas " + File("a.ecd"));
-        string data = _host.Execute("devicedata " + File("a.ecd"));
+        _host.Execute("new");
+        Assert.Contains("3 records", _host.Execute("open " + File("a.ecd")));
+        string data = _host.Execute("devicedata");
         Assert.Contains("record 1: DATA_0000.ddl bytes 0..", data);
         Assert.Contains("record 3: DATA_0000.ddl", data);
         Assert.DoesNotContain("missing", data);
+        Assert.StartsWith("record 2: DATA_0000.ddl bytes ", _host.Execute("devicedata 2"));
     }
     [Fact]
     public void OpenAgainKeepsRecordsGlobalInfoAndSpecialRecords()

@@ -58,7 +58,7 @@ namespace Host
                 a => c.Export(a[0], a.Skip(1).ToArray()));
             host.Add("extract", "extract <indexes 1,3>|<expression>: keeps only these records in the data set",
                 a => c.Extract(a) + c.Summary());
-            host.Add("devicedata", "devicedata <file>: the device data logged next to each record of a saved data set", a => DeviceData(a[0]));
+            host.Add("devicedata", "devicedata [record]: the device data logged next to each record (or one) of the opened data set", a => c.DeviceData(a.Length > 0 ? uint.Parse(a[0]) : 0));
             return c;
         }
 
@@ -273,26 +273,51 @@ namespace Host
             return selection.Length == 1 && selection[0].Split(',').All(s => uint.TryParse(s, out i)) ? selection[0].Split(',').Select(uint.Parse).ToArray() : null;
         }
 
-        /// <summary>Reads a saved data set's record dictionary and the device data it points at for each record.</summary>
-        public static string DeviceData(string file)
+        /// <summary>
+        /// Reads the data set's record dictionary (in its record area) and then each record's device data through the
+        /// data view's device-data call (DataView.InitiateGetDeviceData, GetDeviceDataJob) on a view of the open data set.
+        /// </summary>
+        public string DeviceData(uint number)
         {
-            var package = new SydeTor.BO.Persistence.Handlers.Packaging.PackageAccess();
-            package.OpenExisting(file, true);
+            var view = Control.CreateView(false).View;
+            var retrieved = new Dictionary<Guid, Tuple<Exception, byte[]>>();
+            LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces.DataViewDeviceDataRetrievedHandler handler = (id, error, data) => { lock (retrieved) retrieved[id] = Tuple.Create(error, data); };
+            view.ServerView.DeviceDataRetrieved += handler;
             try
             {
-                string xml = package.ReadItemAsString(SydeTor.BO.Persistence.Handlers.GeneralConstants.HK_STREAM_RECORD_DICTIONARY_DATA_PATH, Encoding.UTF8);
-                if (xml == null) return "no device data";
-                var dictionary = (RecordDictionaryXmlTransform)new System.Xml.Serialization.XmlSerializer(typeof(RecordDictionaryXmlTransform)).Deserialize(new System.IO.StringReader(xml));
-                var records = dictionary.Records ?? new RecordXmlTransform[0];
-                return string.Join(Environment.NewLine, records.Select(r =>
+                Func<string, uint, uint, byte[]> read = (fileName, start, end) =>
                 {
-                    // A record's data runs up to the next record's start in the same file (or the file's end).
-                    byte[] file = package.ReadItemAsBytes(SydeTor.BO.Persistence.Handlers.GeneralConstants.HK_STREAM_BINARY_DATA_PATH + "/" + r.FileName) ?? new byte[0];
-                    uint end = records.Where(o => o.FileName == r.FileName && o.StartPosition > r.StartPosition).Select(o => o.StartPosition).DefaultIfEmpty((uint)file.Length).Min();
-                    return "record " + r.Id + ": " + r.FileName + " bytes " + r.StartPosition + ".." + end + (end > r.StartPosition && end <= file.Length ? " read" : " missing");
-                }));
+                    // An item whose end is its start runs to the end of its file.
+                    Guid id = Guid.NewGuid();
+                    view.ServerView.InitiateGetDeviceData(id, new DictionaryItem { FileName = fileName, StartPosition = start, EndPosition = end });
+                    Tuple<Exception, byte[]> answer = null;
+                    Await(() => { lock (retrieved) return retrieved.TryGetValue(id, out answer); });
+                    if (answer == null) throw new TimeoutException("no device data retrieved");
+                    if (answer.Item1 != null) throw answer.Item1;
+                    return answer.Item2;
+                };
+                string area = SydeTor.BO.Persistence.Handlers.GeneralConstants.HK_STREAM_BINARY_DATA_PATH + "/";
+                byte[] xml = read(SydeTor.BO.Persistence.Handlers.GeneralConstants.HK_STREAM_RECORD_DICTIONARY_DATA_PATH.Substring(area.Length), 0, 0);
+                if (xml == null || xml.Length == 0) return "no device data";
+                var dictionary = ServerHelper.DeSerializeRecordDictionary(new System.IO.StreamReader(new System.IO.MemoryStream(xml), Encoding.UTF8, true).ReadToEnd());
+                var records = dictionary.Records ?? new RecordXmlTransform[0];
+                // A record's data runs up to the next record's or remark's start in the same file (or the file's end).
+                var starts = records.Select(r => Tuple.Create(r.FileName, r.StartPosition))
+                    .Concat((dictionary.Remarks ?? new RemarkXmlTransform[0]).Select(r => Tuple.Create(r.FileName, r.StartPosition))).ToList();
+                var lines = records.Where(r => number == 0 || r.Id == number).Select(r =>
+                {
+                    uint end = starts.Where(o => o.Item1 == r.FileName && o.Item2 > r.StartPosition).Select(o => o.Item2).DefaultIfEmpty(r.StartPosition).Min();
+                    byte[] data = read(r.FileName, r.StartPosition, end) ?? new byte[0];
+                    return "record " + r.Id + ": " + r.FileName + " bytes " + r.StartPosition + ".." + (r.StartPosition + data.Length) +
+                        (data.Length == 0 ? " missing" : ": " + string.Join(" ", data.Take(8).Select(b => b.ToString("X2"))) + (data.Length > 8 ? " ..." : ""));
+                }).ToList();
+                return lines.Count == 0 ? "no device data for record " + number : string.Join(Environment.NewLine, lines);
             }
-            finally { package.Close(); }
+            finally
+            {
+                view.ServerView.DeviceDataRetrieved -= handler;
+                view.Dispose();
+            }
         }
 
         public void GetModifiedStateResponse(int requestId, bool modified, CoDIAException result) { Answer(requestId, result, modified); }

@@ -225,6 +225,14 @@ namespace SydeTor.BO.CurveDataServices
     }
 
     /// <summary>
+    /// The server view, for the calls this accessor does not wrap (device data).
+    /// </summary>
+    public IDataView ServerView
+    {
+      get { return _View; }
+    }
+
+    /// <summary>
     /// Number of records in the set.
     /// </summary>
     public uint RecordCount
