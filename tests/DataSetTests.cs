@@ -161,5 +161,6 @@ public class DataSetTests : IDisposable
         Assert.Equal("ok; modified False", _host.Execute("saveas " + File("b.ecd") + " append"));
         Assert.Contains("3 records, 3 in view, unmodified", _host.Execute("open " + File("b.ecd")));
         Assert.Contains("SMR_FilteredDistance_1 = 5", _host.Execute("record 3"));
+        Assert.StartsWith("record 3: DATA_0000.ddl bytes ", _host.Execute("devicedata 3"));
     }
 }

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces;
+using SydeTor.BO.CurveDataServices;
 
 namespace SydeTor.BO.Persistence.Handlers.Packaging
 {
@@ -122,21 +123,48 @@ namespace SydeTor.BO.Persistence.Handlers.Packaging
         }
 
         /// <summary>
-        /// Appends the other container's device data files to the files of the same name and takes
-        /// over its record dictionary when this container has none.
+        /// Appends the other container's device data files to the files of the same name and its
+        /// record dictionary entries behind the own ones: record ids after the own records, start
+        /// positions after the own former data of their file.
         /// </summary>
         public override void AppendDeviceDataFrom(IDataContainer dataContainer)
         {
+            // The other container's records stand behind the own ones (AppendFrom) or are not held here (SavePartlyJob).
+            uint idOffset = SeqRecordCount - Math.Min(SeqRecordCount, dataContainer.SeqRecordCount);
+            Dictionary<string, uint> formerSizes = new Dictionary<string, uint>();
             foreach (string fileName in dataContainer.GetDeviceDataFiles())
             {
                 byte[] content = dataContainer.ReadBinaryItem(DeviceDataPath(fileName));
+                byte[] former = _workingStorage.ReadBinaryItem(DeviceDataPath(fileName));
+                formerSizes[fileName] = former == null ? 0 : (uint)former.Length;
                 if (content != null && content.Length != 0)
                     _workingStorage.WriteBinaryItem(DeviceDataPath(fileName), content, true);
             }
             string dictionary = dataContainer.ReadRecordDictionaryData();
-            if (!string.IsNullOrEmpty(dictionary) && string.IsNullOrEmpty(OnReadRecordDictionaryData()))
-                OnWriteRecordDictionaryData(dictionary);
+            if (!string.IsNullOrEmpty(dictionary))
+                OnWriteRecordDictionaryData(AppendRecordDictionary(OnReadRecordDictionaryData(), dictionary, idOffset, formerSizes));
             _workingStorage.Flush();
+        }
+
+        protected static string AppendRecordDictionary(string own, string other, uint idOffset, Dictionary<string, uint> formerSizes)
+        {
+            RecordDictionaryXmlTransform target = string.IsNullOrEmpty(own) ? new RecordDictionaryXmlTransform() : ServerHelper.DeSerializeRecordDictionary(own);
+            RecordDictionaryXmlTransform source = ServerHelper.DeSerializeRecordDictionary(other);
+            uint size;
+            foreach (RecordXmlTransform record in source.Records ?? new RecordXmlTransform[0])
+            {
+                record.Id += idOffset;
+                record.StartPosition += record.FileName != null && formerSizes.TryGetValue(record.FileName, out size) ? size : 0;
+            }
+            foreach (RemarkXmlTransform remark in source.Remarks ?? new RemarkXmlTransform[0])
+                remark.StartPosition += remark.FileName != null && formerSizes.TryGetValue(remark.FileName, out size) ? size : 0;
+            target.Records = (target.Records ?? new RecordXmlTransform[0]).Concat(source.Records ?? new RecordXmlTransform[0]).ToArray();
+            target.Remarks = (target.Remarks ?? new RemarkXmlTransform[0]).Concat(source.Remarks ?? new RemarkXmlTransform[0]).ToArray();
+            using (System.IO.StringWriter writer = new System.IO.StringWriter())
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(RecordDictionaryXmlTransform)).Serialize(writer, target);
+                return writer.ToString();
+            }
         }
 
         protected static void ReportProgress(ProgressHandler handler, uint done, uint total)
