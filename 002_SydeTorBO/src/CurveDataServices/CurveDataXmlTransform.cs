@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Text;
 using System.Drawing;
-using CoDIA.Infrastructure.Diagnostics;
 using CoDIA.Infrastructure.DesignByContract;
 
 using EHCoDIA.DataTypes.EC.Implementations;
