@@ -164,7 +164,7 @@ public class CurveReadingTests
         package.Save(null);
         package.Close();
         package.OpenExisting(file, true, null);
-        Assert.ThrowsAny<Exception>(() => package.ReadEcCalculationSource());
+        Assert.Throws<SydeTor.BO.Persistence.Handlers.Packaging.CalculationSourceValidationException>(() => package.ReadEcCalculationSource());
         package.Close();
         File.Delete(file);
     }
