@@ -29,6 +29,8 @@ public class PrintTests
     public void OneClickPrintOfTheCurrentRecordWithCurvesMarkersAndTables()
     {
         Assert.StartsWith("connected", _host.Execute("connect"));
+        // The device reports the distance with the quality the Parameters table prints.
+        _host.Execute("device SMR_FilteredDistance_1 catDiagnostic3");
         _host.Execute("read");
         _host.Execute("read");
         string page = _host.Execute("print");
@@ -41,7 +43,7 @@ public class PrintTests
         Assert.Contains("== Diagram Tank Trace ==\ncolor #00A000 | Level trace", page.Replace("\r", ""));
         Assert.Contains("--- page 2", page);
         Assert.Contains("== Remark ==", page);
-        Assert.EndsWith("== Parameters ==\nprint finished", page.Replace("\r", ""));
+        Assert.EndsWith("== Parameters ==\n | 6.000 | m\nprint finished", page.Replace("\r", ""));
         // The display configuration's current record and curves decide what is printed.
         _host.Execute("displayconfig set range=0:20 curves=EnvelopeCurve current=1");
         page = _host.Execute("print");

@@ -21,6 +21,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
+using EHCoDIA.DataTypes.EC.Enumerations;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace Host
@@ -51,7 +52,8 @@ namespace Host
                 a => a.Length == 0 ? c.Transfer(false) : models.Set(a[0], a[1], true));
             host.Add("datachanged", "asks the module whether the device data changed", a => c.DataChanged());
             host.Add("use", "use online|offline: the dataset menu/get/set work on", a => c.Use(a[0]));
-            host.Add("device", "device <parameter> [value]: shows or changes a value in the simulated device itself", a => c.DeviceValue(a[0], a.ElementAtOrDefault(1)));
+            host.Add("device", "device <parameter> [value] [quality]: shows or changes a value in the simulated device itself and the quality it reports it with (Good, Bad, Forced, Local, catDiagnostic3, ...)",
+                a => c.DeviceValue(a[0], a.Skip(1).ToArray()));
             return c;
         }
 
@@ -242,11 +244,16 @@ namespace Host
             return "using the " + (_models.Online == null ? "offline" : "online") + " dataset";
         }
 
-        private string DeviceValue(string parameter, string value)
+        /// <summary>The words after the parameter: a value, a quality name, or both (value first).</summary>
+        private string DeviceValue(string parameter, string[] words)
         {
             if (Device == null) Device = new SimulatedDevice(typeof(DatasetParameterContainer));
-            if (value != null) Device[parameter] = value;
-            return "device " + parameter + " = " + Convert.ToString(Device[parameter], CultureInfo.InvariantCulture);
+            bool hasQuality = words.Length > 0 && Enum.IsDefined(typeof(CaParameterQuality), words[words.Length - 1]);
+            if (words.Length > (hasQuality ? 1 : 0)) Device[parameter] = words[0];
+            if (hasQuality) Device.Qualities[parameter] = (CaParameterQuality)Enum.Parse(typeof(CaParameterQuality), words[words.Length - 1]);
+            CaParameterQuality quality;
+            return "device " + parameter + " = " + Convert.ToString(Device[parameter], CultureInfo.InvariantCulture) +
+                (Device.Qualities.TryGetValue(parameter, out quality) ? " (" + quality + ")" : "");
         }
 
         /// <summary>The host's messaging service: shows (here: keeps) the module's messages and answers them at once.</summary>

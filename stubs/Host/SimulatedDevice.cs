@@ -1,6 +1,6 @@
 // Stand-in for the device (none can be had): a simulated CDI device that keeps parameter values by address, index
 // and slot. It starts from the defaults the device model's _Attrs give its parameters; name and firmware revision
-// are the values at the addresses of the identification parameters.
+// are the values at the addresses of the identification parameters. It reports a parameter with quality Good unless one is set.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -20,6 +20,9 @@ namespace Host
 
         /// <summary>The address of each parameter of the container type, by name.</summary>
         public readonly Dictionary<string, Tuple<int, int, int>> Addresses = new Dictionary<string, Tuple<int, int, int>>();
+
+        /// <summary>The quality the device reports a parameter with, by name, where it is not Good.</summary>
+        public readonly Dictionary<string, EHCoDIA.DataTypes.EC.Enumerations.CaParameterQuality> Qualities = new Dictionary<string, EHCoDIA.DataTypes.EC.Enumerations.CaParameterQuality>();
 
         /// <summary>A device holding the default value of each parameter (with a CDI address) of the container type.</summary>
         public SimulatedDevice(Type parameterContainer)

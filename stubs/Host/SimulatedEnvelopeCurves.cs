@@ -51,8 +51,17 @@ namespace Host
 
         private static double Sq(double v) { return v * v; }
 
-        /// <summary>Device parameters read with a curve set.</summary>
+        /// <summary>Device parameters read with a curve set, with the quality the device reports them with (Good unless set).</summary>
         public object Parameter(string id)
+        {
+            object parameter = Read(id);
+            CaParameterQuality quality;
+            SimulatedDevice device = _parameters();
+            if (parameter is CaParameter && device != null && device.Qualities.TryGetValue(id, out quality)) ((CaParameter)parameter).Quality = quality;
+            return parameter;
+        }
+
+        private object Read(string id)
         {
             switch (id)
             {
@@ -74,7 +83,7 @@ namespace Host
 
         private static CaParameter Float(float v, string unit)
         {
-            return new CaParameter { Value = new FloatValue(v), Unit = new LocalizedString(null, unit, null, unit), DisplayFormat = new StringValue("%.3f"), Quality = CaParameterQuality.Good };
+            return new CaParameter { Value = new FloatValue(v), Unit = new LocalizedString(null, unit, null, unit), DisplayFormat = new StringValue(".3f"), Quality = CaParameterQuality.Good };
         }
 
         /// <summary>The samples of an envelope (or reference) curve over the property set's range.</summary>

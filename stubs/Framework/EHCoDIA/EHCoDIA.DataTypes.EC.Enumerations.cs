@@ -108,7 +108,7 @@ namespace EHCoDIA.DataTypes.EC.Enumerations
 
     public enum CaCurveQuality { QualityGood, QualityBad }
 
-    public enum CaParameterQuality { Good, Bad, Unknown, [XmlIgnore] catDiagnostic3 = Unknown, Invalid, Forced, Local }
+    public enum CaParameterQuality { Good, Bad, Unknown, Invalid, Forced, Local, catDiagnostic3 }
 
     public enum CaTargetType
     {
