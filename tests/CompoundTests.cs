@@ -38,7 +38,9 @@ public class CompoundTests : IDisposable
         Assert.Contains("data set LevelRadar 1.0.0 (): 3 records, 3 in view", _host.Execute("open " + Legacy("a.dat")));
         string record = _host.Execute("record 2");
         Assert.Contains("record 2 (index 2) 2009-03-01T09:00:00 \"record 2\"", record);
-        Assert.Contains("SMR_FilteredDistance_1 = 3", record);
+        // Labels and enumeration texts are the installed device description's.
+        Assert.Contains("SMR_FilteredDistance_1 = 3 \"Filtered distance\"", record);
+        Assert.Contains("SU_Length_1 = 0 \"Distance unit\" (m)", record);
         Assert.Contains("curve Curve1: 64 points", record);
         Assert.Contains("marker Level: 3, 80", record);
         Assert.Contains("marker Noise: 0, 25", record);
@@ -65,8 +67,9 @@ public class CompoundTests : IDisposable
         string csv = Path.Combine(_dir, "a.csv");
         Assert.Contains("completed", _host.Execute("export " + csv + " all"));
         string text = File.ReadAllText(csv);
-        Assert.Contains("P;2009-03-01T08:00:00;20;1;0", text);
-        Assert.Contains("P;2009-03-01T10:00:00;20;5;0", text);
+        Assert.Contains("T;Time;Empty distance;Filtered distance;Distance unit", text);
+        Assert.Contains("P;2009-03-01T08:00:00;20;1;m", text);
+        Assert.Contains("P;2009-03-01T10:00:00;20;5;m", text);
     }
 
     [Fact]

@@ -47,7 +47,8 @@ namespace Host
             public string Label; public object Default; public string[] Enum;
             public void GetAttribute(uint devId, AttribType type, out object value)
             {
-                value = type == AttribType.DD_LABEL ? Label : type == AttribType.DD_DEFAULT ? Default : null;
+                value = type == AttribType.DD_LABEL ? Label : type == AttribType.DD_DEFAULT ? Default
+                    : type == AttribType.DD_ENUMLIST_ID && Enum != null ? (object)(short)0 : null;
             }
             public void GetEnumText(short listId, int value, out string text)
             {

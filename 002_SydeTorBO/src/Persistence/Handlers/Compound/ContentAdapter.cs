@@ -31,6 +31,12 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
     {
         public const short VT_I2 = 2, VT_I4 = 3, VT_R4 = 4, VT_BSTR = 8, VT_BOOL = 11;
 
+        /// <summary>
+        /// Resolves device-model text keys to the device description's texts (the data container's
+        /// ResolveResourceLocKeys); without it, parameter labels and enumeration texts carry their keys only.
+        /// </summary>
+        public Func<string[], string[]> ResolveLocKeys { get; set; }
+
         #region Device description information
 
         /// <summary>&lt;DDAccessInfo DeviceName DeviceId DeviceVersion/&gt;: what picks an installed device description.</summary>
@@ -208,6 +214,15 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                     : ddParameter._varValue is bool ? new BooleanValue((bool)ddParameter._varValue) : (CoDIAValue)new StringValue(Convert.ToString(ddParameter._varValue));
                 parameter.Quality = ddParameter._quality == 1 ? CaParameterQuality.Good : CaParameterQuality.Invalid;
                 parameter.QualitySpecified = true;
+                // Label and enumeration text are device-model texts under the keys the resolver reads: the parameter
+                // id, and id_#_<enum list id>_#_<value> (the order in which it hands them to GetEnumText).
+                parameter.Label = DeviceModelText(ddParameter._id);
+                object enumListId;
+                if (ddInfo.GetParameterAttribute(ddParameter._id, MelveVio.AttribType.DD_ENUMLIST_ID, out enumListId))
+                {
+                    parameter.IsEnumeration = true;
+                    parameter.Enumeration = DeviceModelText(ddParameter._id + "_#_" + enumListId + "_#_" + Convert.ToInt32(ddParameter._varValue, CultureInfo.InvariantCulture));
+                }
                 record.AddParameter(parameter);
             }
 
@@ -224,6 +239,13 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                 }
             }
             return record;
+        }
+
+        /// <summary>A text of the device-model resources by its key, with the text the resolver gives (if any).</summary>
+        protected LocalizedStringValue DeviceModelText(string locKey)
+        {
+            string text = ResolveLocKeys == null ? null : ResolveLocKeys(new string[] { locKey })[0];
+            return new LocalizedStringValue(new CoDIA.Infrastructure.Localization.LocalizedString(PersistenceControl.DeviceModelResourceNamespace, locKey, locKey, text));
         }
 
         /// <summary>The parameters of a Parameters item; none when it was not read (null).</summary>

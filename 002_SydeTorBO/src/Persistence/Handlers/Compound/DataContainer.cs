@@ -543,6 +543,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
             }
 
             ContentAdapter adapter = new ContentAdapter();
+            adapter.ResolveLocKeys = locKeys => ResolveResourceLocKeys(SydeTor.BO.CurveDataServices.PersistenceControl.DeviceModelResourceDomainId, locKeys);
             return adapter.BuildRecordInfoFromContent(recordContent, paramContent, markerContent, _ddInfo, _cachedDeviceName, _cachedDeviceTag, _cachedDeviceSerialNumber);
         }
 
