@@ -78,10 +78,13 @@ public class DataSetTests : IDisposable
     {
         ThreeRecords();
         _host.Execute("saveas " + File("a.ecd"));
-        string data = _host.Execute("devicedata " + File("a.ecd"));
+        _host.Execute("new");
+        Assert.Contains("3 records", _host.Execute("open " + File("a.ecd")));
+        string data = _host.Execute("devicedata");
         Assert.Contains("record 1: DATA_0000.ddl bytes 0..", data);
         Assert.Contains("record 3: DATA_0000.ddl", data);
         Assert.DoesNotContain("missing", data);
+        Assert.StartsWith("record 2: DATA_0000.ddl bytes ", _host.Execute("devicedata 2"));
     }
     [Fact]
     public void OpenAgainKeepsRecordsGlobalInfoAndSpecialRecords()
@@ -158,5 +161,6 @@ public class DataSetTests : IDisposable
         Assert.Equal("ok; modified False", _host.Execute("saveas " + File("b.ecd") + " append"));
         Assert.Contains("3 records, 3 in view, unmodified", _host.Execute("open " + File("b.ecd")));
         Assert.Contains("SMR_FilteredDistance_1 = 5", _host.Execute("record 3"));
+        Assert.StartsWith("record 3: DATA_0000.ddl bytes ", _host.Execute("devicedata 3"));
     }
 }
