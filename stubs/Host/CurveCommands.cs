@@ -79,11 +79,17 @@ namespace Host
             var log = new Errors();
             System.Diagnostics.Trace.Listeners.Add(log);
             FunctionAnswers a;
+            // a cycle that fails completes the function all the same; its error comes with the cycle's completion
+            CoDIAException cycle = null;
+            _bo.EnsureStarted();
+            SydeTor.BO.OperationControl.CycleCompletedHandler completed = info => { if (info.Failed) cycle = info.Error; };
+            _bo.BusinessObject.CurveReader.CycleCompleted += completed;
             try { a = Invoke(function, param); }
-            finally { System.Diagnostics.Trace.Listeners.Remove(log); }
+            finally { System.Diagnostics.Trace.Listeners.Remove(log); _bo.BusinessObject.CurveReader.CycleCompleted -= completed; }
             Log = log.Lines;
             if (a.Result != null && !a.Result.IsSuccess()) return function + " refused: " + a.Result.Message;
             if (!a.Finished) return function + " not finished";
+            if (a.Error == null || a.Error.IsSuccess()) a.Error = cycle;
             return a.Error == null || a.Error.IsSuccess() ? null : function + " failed: " + a.Error.Message;
         }
 

@@ -408,8 +408,8 @@ namespace SydeTor.BO.CurveTransmitting
 		 **/
 		public void RunJob(CurveJob job)
 		{
-			// A failure here is logged and swallowed, so the caller gets no exception; the job is
-			// simply never started.
+			// A failure here is logged and ends the job as failed, so its error reaches the job's
+			// owner through the job's state.
 			CurveRequest request = null;
 			bool addedToJobList = false;
 			try
@@ -449,6 +449,8 @@ namespace SydeTor.BO.CurveTransmitting
 					_Jobs.Remove(request);
 				}
 				LogTrace.Method.TerminateAbnormal(this, "RunJob", e.Message);
+				if (job != null)
+					job.SetFailed(e as CoDIAException ?? new CoDIAException(e.Message, e));
 			}
 		}
 

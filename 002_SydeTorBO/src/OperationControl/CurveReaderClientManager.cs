@@ -144,8 +144,9 @@ namespace SydeTor.BO.OperationControl
 			{
 				_Actions.Add("Read", client.GetHashCode());
 				// The slot is taken before the reader starts, so a SequenceEnded raised during the
-				// start call still clears it.
-				_CurveReader.StartOneShotReadSequence(client);
+				// start call still clears it; a start that throws gives it back.
+				try { _CurveReader.StartOneShotReadSequence(client); }
+				catch { _Actions.Remove("Read"); throw; }
 			}
 		}
 
@@ -154,7 +155,8 @@ namespace SydeTor.BO.OperationControl
 			if (!_Actions.ContainsKey("Read"))
 			{
 				_Actions.Add("Read", client.GetHashCode());
-				_CurveReader.StartCyclicReadSequence();
+				try { _CurveReader.StartCyclicReadSequence(); }
+				catch { _Actions.Remove("Read"); throw; }
 			}
 		}
 
@@ -163,7 +165,8 @@ namespace SydeTor.BO.OperationControl
 			if (!_Actions.ContainsKey("Read"))
 			{
 				_Actions.Add("Read", client.GetHashCode());
-				_CurveReader.StartSpecialReadSequence(seqNumber, curveId);
+				try { _CurveReader.StartSpecialReadSequence(seqNumber, curveId); }
+				catch { _Actions.Remove("Read"); throw; }
 			}
 		}
 
@@ -172,7 +175,8 @@ namespace SydeTor.BO.OperationControl
 			if (!_Actions.ContainsKey("Write"))
 			{
 				_Actions.Add("Write", client.GetHashCode());
-				_CurveReader.StartSpecialWriteSequence(curveId);
+				try { _CurveReader.StartSpecialWriteSequence(curveId); }
+				catch { _Actions.Remove("Write"); throw; }
 			}
 		}
 
