@@ -352,13 +352,14 @@ namespace SydeTor.BO.CurveDataServices
         }
 
         /// <summary>
-        /// Normal end of the exporter run, dispatched by the synchronizer. Exceptions are logged
-        /// rather than rethrown, because no caller could handle them here.
+        /// End of the exporter run (with the error it failed with, if any), dispatched by the
+        /// synchronizer. Exceptions are logged rather than rethrown, because no caller could
+        /// handle them here.
         /// </summary>
         public virtual void HandleServerCompleted()
         {
             try{
-                Complete(false, null);
+                Complete(false, _Exporter.Error);
             }
             catch(Exception ex){
                 Trace.CatchedException(this, ex);

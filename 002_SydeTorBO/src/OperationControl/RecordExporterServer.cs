@@ -381,8 +381,9 @@ namespace SydeTor.BO.OperationControl
                 Guid invokeId = (Guid)_RequestsByJob[job];
                 if (_Client != null)
                 {
-                    // Always reports Success. A failure while the job runs is not passed on here.
-                    _Client.ExportCompleted(invokeId, CoDIAException.Success);
+                    // A failure while the job ran is passed on as the completion's result.
+                    _Client.ExportCompleted(invokeId, job.Error == null ? CoDIAException.Success
+                        : job.Error as CoDIAException ?? new CoDIAException(job.Error.Message, job.Error));
                 }
             }
             catch (Exception ex)

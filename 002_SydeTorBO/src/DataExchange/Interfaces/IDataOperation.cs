@@ -9,6 +9,8 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.DataExchange.Interfaces
     public interface IDataOperation
     {
         event DataOperationFinishedHandler OperationFinished;
+        /// <summary>The error the last run ended with, or null.</summary>
+        Exception Error { get; }
         void Run();
         void Stop();
         void Close();

@@ -49,6 +49,11 @@ namespace SydeTor.BO.Persistence.ClientServices
             }
         }
 
+        public Exception Error
+        {
+            get { return _operation.Error; }
+        }
+
         public void Run()
         {
             try

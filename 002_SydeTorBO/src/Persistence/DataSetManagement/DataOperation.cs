@@ -8,7 +8,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
     /// Base of the long-running operations on a data set (export, extract). Run starts the work
     /// (PerformRunActions), Stop aborts it (PerformStopActions); either way the operation ends in
     /// Complete, which calls DoComplete once and raises OperationFinished. _running is true from Run
-    /// until Complete; all state is guarded by _sync.
+    /// until Complete; all state is guarded by _sync. An operation that fails ends in Complete(error),
+    /// and the error stays in Error for the OperationFinished handlers.
     /// </summary>
     public abstract class DataOperation : Resource
     {
@@ -17,6 +18,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         protected bool _aborted;
         protected uint _lastProgress;
         protected uint _lastTotal;
+        protected Exception _error;
 
         public event DataOperationFinishedHandler OperationFinished;
 
@@ -50,6 +52,11 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             get { lock (_sync) { return _aborted; } }
         }
 
+        public Exception Error
+        {
+            get { lock (_sync) { return _error; } }
+        }
+
         public void Run()
         {
             lock (_sync)
@@ -60,6 +67,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     throw new ApplicationException("The data operation has no data set.");
                 _running = true;
                 _aborted = false;
+                _error = null;
                 _lastProgress = 0;
                 _lastTotal = 0;
             }
@@ -104,6 +112,18 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                 _lastTotal = total;
             }
             RaiseProgressEvent(current, total);
+        }
+
+        /// <summary>Ends the running operation with the error that stopped it.</summary>
+        protected void Complete(Exception error)
+        {
+            lock (_sync)
+            {
+                if (!_running)
+                    return;
+                _error = error;
+            }
+            Complete();
         }
 
         /// <summary>Ends the operation; a second call does nothing.</summary>

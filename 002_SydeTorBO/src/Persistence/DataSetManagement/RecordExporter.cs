@@ -657,7 +657,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                         RecordContentSelector.Info,
                         SchedulingMode.Interruptible,
                         new GetSeqRecordsJob.ContentRetrievedHandler(HandleGetSeqRecordContentRetrieved),
-                        null);
+                        new Job.FinishedHandler(HandleGetRecordsFinished));
                 }
                 // Records whose info is already known are exported right away. If none are
                 // missing, this returns true at once and the next phase starts here rather than
@@ -887,7 +887,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                         readInfo.Selector,
                         SchedulingMode.Interruptible,
                         new GetSeqRecordsJob.ContentRetrievedHandler(HandleGetSeqRecordContentRetrieved),
-                        null);
+                        new Job.FinishedHandler(HandleGetRecordsFinished));
                 }
 
                 // Records that are already complete are exported right away. If every record was
@@ -1066,7 +1066,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                         specialIds.ToArray(),
                         RecordContentSelector.All,
                         new GetSpecialRecordsJob.ContentRetrievedHandler(HandleGetSpecialRecordContentRetrieved),
-                        null);
+                        new Job.FinishedHandler(HandleGetRecordsFinished));
                 }
 
                 if (ContinueSpecialRecordExporting())
@@ -1226,6 +1226,18 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             // Progress is reported at its full total before completion, even if some phases
             // reported nothing.
             Complete();
+        }
+
+        /// <summary>
+        /// Ends the export with the error of a fetch that failed; the records it did not fetch
+        /// never arrive.
+        /// </summary>
+        protected void HandleGetRecordsFinished(Job job)
+        {
+            if (job.Error != null)
+            {
+                Complete(job.Error);
+            }
         }
 
         /// <summary>
