@@ -1131,6 +1131,21 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             #endregion
         }
 
+        /// <summary>
+        /// A read that failed stops at the failing id: the error is given for each requested id
+        /// (one delivered already is known to the receiver and skipped there).
+        /// </summary>
+        protected void HandleGetSpecialRecordsFinished(Job job, string[] specialIds)
+        {
+            if (job.Error == null)
+                return;
+            foreach (string specialId in specialIds)
+            {
+                if (SpecialRecordRetrieved != null)
+                    SpecialRecordRetrieved.Invoke(job.InvokeId, specialId, job.Error, null, null);
+            }
+        }
+
         protected void HandleDeviceDataRetrieved(Guid invokeId, IDictionaryItem requestData, byte[] data)
         {
             #region implementation
@@ -1315,7 +1330,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             try
             {
                 _DataSet.InitiateGetSpecialRecords(invokeId, specialIds, selector,
-                    new GetSpecialRecordsJob.ContentRetrievedHandler(this.HandleSpecialRecordRetrieved), null);
+                    new GetSpecialRecordsJob.ContentRetrievedHandler(this.HandleSpecialRecordRetrieved),
+                    job => HandleGetSpecialRecordsFinished(job, specialIds));
             }
             catch (Exception exception)
             {
