@@ -125,7 +125,8 @@ namespace SydeTor.BO.CurveDataServices
                 //AutoCoScriptInsert:INSERT_BEGIN:ID="ExecuteInitialTasks"
 
 
-                _PendingRanges = (SeqRecordIndexRange[])_Ranges.Clone();
+                // Ranges holding no number (Lower above Upper) are dropped.
+                _PendingRanges = SeqRecordIndexRange.UnionRanges(_Ranges);
                 // An empty request completes at once without any ContentRetrieved event.
                 if (_PendingRanges.Length == 0)
                 {

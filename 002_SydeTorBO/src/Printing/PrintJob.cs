@@ -411,11 +411,15 @@ namespace SydeTor.BO.Printing
 			}
 
 			// These members have to be set here, because the tables and the diagram depend on
-			// them. currentRecord can be null if no fetched record matched the requested current
-			// record.
+			// them. Without a current record (no record fetched, or none matched the requested
+			// current record) nothing is printed.
+			if(this.currentRecord == null)
+			{
+				this.Complete(false);
+				return;
+			}
 			DbC.RequireMemberNotNull(this, this.businessLogic, "businessLogic not set in PrintJob.");
 			BusinessObject bo = (BusinessObject)this.businessLogic;
-			DbC.RequireMemberNotNull(this, this.currentRecord, "currentRecord not set in PrintJob.");
 			DbC.RequireMemberNotNull(this, this.descriptionModel, "descriptionModel not set in PrintJob.");
 			IResourceManager resourceManager = this.businessLogic.ResourceManager;
 
@@ -1513,7 +1517,7 @@ namespace SydeTor.BO.Printing
 
 			// With a current record set in the settings, the record with that SeqIndex becomes
 			// current. Otherwise the one with the lowest SeqIndex wins. If no record matches,
-			// currentRecord stays null, and the DbC check after this phase fails.
+			// currentRecord stays null, and nothing is printed.
 			if(this.PrintSettings.CurrentSeqRecord != 0)
 			{
 				if(record.SeqIndex == this.PrintSettings.CurrentSeqRecord)
@@ -1590,7 +1594,16 @@ namespace SydeTor.BO.Printing
 			this.getSingleSeqRecordJob = new SydeTor.BO.CurveDataServices.GetSeqRecordJob(ranges, false);
 			this.getSingleSeqRecordJob.ContentRetrieved +=new SydeTor.BO.CurveDataServices.GetSeqRecordJob.ContentRetrievedHandler(this.HandleGetSingleSeqContentRetrieved);
 			this.getSingleSeqRecordJob.Finished +=new SydeTor.BO.CurveDataServices.PersistenceJob.FinishedHandler(this.HandleGetSingleSeqFinished);
-			this.persistenceControl.RunJob(this.getSingleSeqRecordJob, this.persistenceContext);
+			try
+			{
+				this.persistenceControl.RunJob(this.getSingleSeqRecordJob, this.persistenceContext);
+			}
+			catch(Exception e)
+			{
+				// A job that fails to start (no such record in the view) ends this phase with its error.
+				this.StopGetSingleSeqRecord();
+				this.ProceedAfterGetSingleSeqRecord(e);
+			}
 		}
 
 		protected virtual void StopGetSingleSeqRecord()
