@@ -43,6 +43,8 @@ public class CompoundTests : IDisposable
         Assert.Contains("marker Level: 3, 80", record);
         Assert.Contains("marker Noise: 0, 25", record);
         Assert.Contains("curve Curve2: 16 points, max 10", _host.Execute("record Curve2"));
+        // a special record the file does not hold is refused, and the next record is read
+        Assert.StartsWith("failed: ", _host.Execute("record Map"));
         // The first record's curve sets end their marker value table before the noise marker's slot.
         Assert.DoesNotContain("marker Noise", _host.Execute("record 1"));
     }

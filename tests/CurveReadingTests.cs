@@ -120,12 +120,17 @@ public class CurveReadingTests
         host.Execute("bo");
         Assert.StartsWith("EC_ReadCurve not finished", host.Execute("read"));
         Assert.Empty(host.Curves.Device.Requests);
+        // the refused start gives the reader back: once connected, it reads
+        Assert.StartsWith("connected", host.Execute("connect"));
+        Assert.StartsWith("record 1 of 1", host.Execute("read"));
     }
 
     [Fact]
     public void ReferenceCurveIsTheEmptyTanksCurveCutAtTheBottomByItsJavaScriptCalculation()
     {
         var host = Online();
+        // a curve the description does not know fails the read, and the reader reads again
+        Assert.StartsWith("EC_ReadReferenceCurve failed: ", host.Execute("readref Bogus"));
         // the description's RefCurveToBottom.js keeps the samples up to the empty distance (10 m of 20 read)
         Assert.Contains("curve RefCurve: 21 points", host.Execute("readref"));
         Assert.Contains(host.Curves.Device.Requests, r => r[0].TransactionIdTag == CaTransactionIdTag.ReferenceCurveRead);

@@ -119,6 +119,8 @@ public class DataSetTests : IDisposable
     public void ExportWritesAllChosenOrMatchingRecordsWithLabelsAndEnumerationTexts()
     {
         ThreeRecords();
+        // an index beyond the records fails the export, and the next one runs
+        Assert.Contains(" failed: Seq record index greater than seq record count", _host.Execute("export " + File("bad.csv") + " 9"));
         Assert.EndsWith("completed", _host.Execute("export " + File("all.csv") + " all"));
         Assert.EndsWith("completed", _host.Execute("export " + File("some.csv") + " 1,3"));
         Assert.EndsWith("completed", _host.Execute("export " + File("far.csv") + " SMR_FilteredDistance_1 > 1"));

@@ -76,6 +76,18 @@ public class PrintTests
     }
 
     [Fact]
+    public void PrintWhoseFilterOrCurrentRecordLeavesNoRecordEndsWithoutAPage()
+    {
+        _host.Execute("append 3");
+        _host.Execute("displayconfig set overlapped=true");
+        Assert.StartsWith("nothing printed", _host.Execute("print SMR_FilteredDistance_1 > 99"));
+        _host.Execute("displayconfig set overlapped=false current=7");
+        Assert.StartsWith("nothing printed", _host.Execute("print"));
+        _host.Execute("displayconfig set current=2");
+        Assert.EndsWith("print finished", _host.Execute("print"));
+    }
+
+    [Fact]
     public void PrintWithoutARecordAndWithoutTheDeviceEndsWithoutAPage()
     {
         // (the log is the process's: lines of other sessions' threads may come in between)
