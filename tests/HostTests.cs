@@ -32,9 +32,10 @@ public class HostTests
         Directory.CreateDirectory(registry);
         try
         {
-            for (int round = 0; round < 4; round++)
+            // the first round is one host, which registers the driver as an installation does; then 8 at once, 4 times
+            for (int round = 0; round < 5; round++)
             {
-                var hosts = Enumerable.Range(0, 8).Select(i =>
+                var hosts = Enumerable.Range(0, round == 0 ? 1 : 8).Select(i =>
                 {
                     var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
                         { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true };

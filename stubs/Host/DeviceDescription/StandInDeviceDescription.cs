@@ -20,11 +20,14 @@ namespace Host
         /// <summary>
         /// Registers the driver as a driver installation does on Windows (class id in the DD category, ProgID with
         /// its Index values), as a managed server. Not as volatile keys: Mono clears those at a start that misreads the
-        /// boot time another process is rewriting, under the feet of hosts starting at the same time.
+        /// boot time another process is rewriting, under the feet of hosts starting at the same time. Written once, as an
+        /// installation is: a start that finds it registered writes nothing (Mono's flush timer would race the exit).
         /// </summary>
         public static void Register()
         {
             string clsid = "CLSID\\{" + ClassId + "}";
+            using (var known = Registry.ClassesRoot.OpenSubKey(clsid + "\\InprocServer32"))
+                if (known?.GetValue("Assembly") as string == typeof(StandInDeviceDescription).Assembly.FullName) return;
             Set(clsid + "\\Implemented Categories\\{43C77695-4886-488f-8158-4FF074F98AEA}");
             Set(clsid + "\\ProgID", "", ProgId);
             var server = Set(clsid + "\\InprocServer32", "Class", typeof(StandInDeviceDescription).FullName);
