@@ -109,25 +109,29 @@ public class ViewModelTests
     }
 
     [Fact]
-    public void AChosenRecordIsSentAndANumberPastTheTotalResendsTheLastOne()
+    public void AChosenRecordIsSentAndANumberPastTheTotalSendsNothingAndNewRecordsStillShow()
     {
-        var host = Open("bo", "append 2");
-        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':1}");
+        var host = Open("connect", "read", "read");
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':2}");
         var record = LastRecord(host);
-        Assert.Equal(1, (int)record["CurrentRecord"]);
+        Assert.Equal(2, (int)record["CurrentRecord"]);
         Assert.Equal(2, (int)record["TotalRecords"]);
         Assert.NotEmpty(record["Curves"].First()["Points1"]);
         int sent = host.ViewModel.Ui.Telegrams.Count;
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':9}");
-        Assert.Equal(sent + 1, host.ViewModel.Ui.Telegrams.Count);
-        Assert.Equal(1, (int)LastRecord(host)["CurrentRecord"]);
+        Assert.Equal(sent, host.ViewModel.Ui.Telegrams.Count);
+        host.Execute("read");
+        Assert.Equal(3, (int)LastRecord(host)["CurrentRecord"]);
     }
 
     [Fact]
-    public void DiscardCurvesTellsTheUi()
+    public void DiscardCurvesTellsTheUiAndTheNextRecordReadIsTheFirst()
     {
-        var host = Open();
+        var host = Open("connect", "read", "read");
         Assert.Contains("EchoCurveMessageDiscardCurves", Ui(host, "{'MessageTypeDescription':'EchoCurveMessageDiscardCurves'}"));
+        host.Execute("read");
+        Assert.Equal(1, (int)LastRecord(host)["CurrentRecord"]);
+        Assert.Equal(1, (int)LastRecord(host)["TotalRecords"]);
     }
 
     [Fact]

@@ -1025,6 +1025,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             {
                 // There's a big probability of a smartlive synchronization deviation
                 Log.Error(this, $"The requested record is more than total. Total - {this.dataSet.SequentialRecordTotal}, requested record - {specificNumber}");
+                this.dataSet.BoRecord = null;
             }
             else
             {
@@ -1047,7 +1048,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             EchoCurveMessageDiscardCurves eventData;
 
             this.Sequence_SetNewData(context);
-            // Discarding reloads the common data. Success clears the unsaved flag and resets the
+            // Discarding starts a new, empty data set and reloads the common data. Success clears the unsaved flag and resets the
             // record counters to 0, so the next record starts the numbering again.
             this.ResetNewCurveDataAvailableFlag(context.ExecutionResult.IsSuccessful());
 
@@ -1066,7 +1067,11 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
         [Sequence]
         private void Sequence_SetNewData(SequenceContext context)
         {
-            this.Sequence_GetCommonData(context);
+            this.boPersistenceProviderServer.NewDataSetRequest(context.RequestIdentifier);
+            if (context.ExecutionResult.IsSuccessful())
+            {
+                this.Sequence_GetCommonData(context);
+            }
         }
 
         [Sequence]
