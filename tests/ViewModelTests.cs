@@ -43,6 +43,14 @@ public class ViewModelTests
     }
 
     [Fact]
+    public void HostCommandsOnPart002sSettingsAndPrintServersAreRefusedWhileTheViewIsOpen()
+    {
+        var host = Open();
+        foreach (var command in new[] { "settings", "displayconfig", "print" }) Assert.StartsWith("refused:", host.Execute(command));
+        Assert.Equal("20", (string)Config(host)["ReadSettings"]["CurveReadSettings"]["ReadRangeUpper"]["value"]);
+    }
+
+    [Fact]
     public void ZoomSetsTheDisplayRangeAndGrid()
     {
         var host = Open();
