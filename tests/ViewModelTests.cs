@@ -145,7 +145,8 @@ public class ViewModelTests
     [Fact]
     public void LeavingTheViewWhileReadingAsksOnReturnWhetherToContinue()
     {
-        var host = Open();
+        var host = Open("connect");
+        host.Curves.Device.Hold = true;
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
         Assert.True((bool)Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]);
         Ui(host, "{'MessageTypeDescription':'RunInBackgroundResponse','Disconnected':false}");
@@ -162,6 +163,19 @@ public class ViewModelTests
         Assert.False(Unlocked(host));
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStopRead'}");
         Assert.True(Unlocked(host));
+    }
+
+    [Fact]
+    public void AStartThatFailsOfflineShowsTheFailureAndReleasesTheReadLock()
+    {
+        var host = new HostSession();
+        host.Execute("bo");
+        Assert.StartsWith("open: ok", host.Execute("vm open offline"));
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
+        // the function ends with the error on the framework's thread
+        for (int i = 0; i < 50 && !Unlocked(host); i++) System.Threading.Thread.Sleep(100);
+        Assert.True(Unlocked(host));
+        Assert.Contains("error box: Error! : Fail to start cyclic read.", host.Execute("vm"));
     }
 
     private static bool Unlocked(HostSession host) { return Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]?.Value<bool>() != true; }

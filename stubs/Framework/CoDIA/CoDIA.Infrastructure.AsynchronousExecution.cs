@@ -133,6 +133,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         /// returns true when the answer is there, so the method goes on, and false when it stays pending.
         /// </summary>
         public bool SourceForm { get; set; }
+        /// <summary>Raised when a step of this sequence throws (the sequence ends with the error).</summary>
+        public event Action<Exception> Failed;
         /// <summary>True while the sequence waits for an answer or a child.</summary>
         public bool IsWaiting { get { return _parked; } }
 
@@ -223,6 +225,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 Log.Error(this, "Sequence failed", ex);
                 _parked = false;
                 SetSequenceResult(ex);
+                Failed?.Invoke(ex);
             }
             finally { _stepping = stepping; }
             if (!_parked) Done();

@@ -63,7 +63,28 @@ namespace EHCoDIA.BaseLib.GBO.UserInteraction
         public void Initialize(FunctionExecutionManager manager) { _Manager = manager; }
         public void SetClient(IFunctionExecutionClient client) { ExternalProvidedFunctionExecutionClient = client; }
 
-        public void SetContinueRequestID(string instanceName, int requestId) { _continueIds[instanceName] = requestId; }
+        public void SetContinueRequestID(string instanceName, int requestId)
+        {
+            _continueIds[instanceName] = requestId;
+            SequenceContext running = SequenceContext.Find(requestId);
+            if (running != null) running.Failed += error => EndFunction(instanceName, error);
+        }
+
+        /// <summary>
+        /// The function's sequence threw: the host ends the function with the error and tells its client, after the call
+        /// running now (the client has its invoke answer first).
+        /// </summary>
+        private void EndFunction(string instanceName, Exception error)
+        {
+            IFunctionExecutionClient client = _Manager.CurrentFunctionClient;
+            FunctionInstanceHandle handle = _Manager.CurrentFunctionInstanceHandle;
+            _continueIds.Remove(instanceName);
+            _Manager.CurrentFunctionClient = null;
+            _Manager.CurrentFunctionInstanceHandle = null;
+            if (client != null)
+                EHCoDIA.BaseLib.GBO.Ports.CodiaThread.Post(() => client.FunctionFinishedNotification(error as CoDIAException ?? new CoDIAException(error.Message, error), handle, new TransparentFunctionResult(true)));
+        }
+
         public void ContinueRequest(string instanceName, CoDIAException result)
         {
             int id;

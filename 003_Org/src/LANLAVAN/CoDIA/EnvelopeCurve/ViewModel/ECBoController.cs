@@ -276,6 +276,14 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             if (this.LastFunctionHandle != null && this.LastFunctionHandle.FunctionName == "EC_CyclicReadCurve")
             {
                 this.IsCurveReadingCanceled = true;
+
+                // Ended with an error after a successful invoke: the start failed, as in Sequence_StartCycleReading.
+                if (!result.IsSuccess())
+                {
+                    this.hmiInteractionController.Sequence_SendMessageToUi(null, EchoCurveMessageFactory.CreateEchoCurveMessageStopRead().ToJson());
+                    this.hmiInteractionController.Sequence_SendHMILockReadMessage(null, false);
+                    this.messagingServer.ShowErrorMessageRequest(new SequenceContext().RequestIdentifier, Resources.Localization.ErrorMessage, Resources.Localization.FailToStartCyclicRead);
+                }
             }
 
             // Cleared before resuming a waiting sequence, so Sequence_DeactivatePort sees no
