@@ -43,6 +43,14 @@ public class ViewModelTests
     }
 
     [Fact]
+    public void HostCommandsOnPart002sSettingsAndPrintServersAreRefusedWhileTheViewIsOpen()
+    {
+        var host = Open();
+        foreach (var command in new[] { "settings", "displayconfig", "print" }) Assert.StartsWith("refused:", host.Execute(command));
+        Assert.Equal("20", (string)Config(host)["ReadSettings"]["CurveReadSettings"]["ReadRangeUpper"]["value"]);
+    }
+
+    [Fact]
     public void ZoomSetsTheDisplayRangeAndGrid()
     {
         var host = Open();
@@ -109,31 +117,36 @@ public class ViewModelTests
     }
 
     [Fact]
-    public void AChosenRecordIsSentAndANumberPastTheTotalResendsTheLastOne()
+    public void AChosenRecordIsSentAndANumberPastTheTotalSendsNothingAndNewRecordsStillShow()
     {
-        var host = Open("bo", "append 2");
-        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':1}");
+        var host = Open("connect", "read", "read");
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':2}");
         var record = LastRecord(host);
-        Assert.Equal(1, (int)record["CurrentRecord"]);
+        Assert.Equal(2, (int)record["CurrentRecord"]);
         Assert.Equal(2, (int)record["TotalRecords"]);
         Assert.NotEmpty(record["Curves"].First()["Points1"]);
         int sent = host.ViewModel.Ui.Telegrams.Count;
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':9}");
-        Assert.Equal(sent + 1, host.ViewModel.Ui.Telegrams.Count);
-        Assert.Equal(1, (int)LastRecord(host)["CurrentRecord"]);
+        Assert.Equal(sent, host.ViewModel.Ui.Telegrams.Count);
+        host.Execute("read");
+        Assert.Equal(3, (int)LastRecord(host)["CurrentRecord"]);
     }
 
     [Fact]
-    public void DiscardCurvesTellsTheUi()
+    public void DiscardCurvesTellsTheUiAndTheNextRecordReadIsTheFirst()
     {
-        var host = Open();
+        var host = Open("connect", "read", "read");
         Assert.Contains("EchoCurveMessageDiscardCurves", Ui(host, "{'MessageTypeDescription':'EchoCurveMessageDiscardCurves'}"));
+        host.Execute("read");
+        Assert.Equal(1, (int)LastRecord(host)["CurrentRecord"]);
+        Assert.Equal(1, (int)LastRecord(host)["TotalRecords"]);
     }
 
     [Fact]
     public void LeavingTheViewWhileReadingAsksOnReturnWhetherToContinue()
     {
-        var host = Open();
+        var host = Open("connect");
+        host.Curves.Device.Hold = true;
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
         Assert.True((bool)Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]);
         Ui(host, "{'MessageTypeDescription':'RunInBackgroundResponse','Disconnected':false}");
@@ -150,6 +163,19 @@ public class ViewModelTests
         Assert.False(Unlocked(host));
         Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStopRead'}");
         Assert.True(Unlocked(host));
+    }
+
+    [Fact]
+    public void AStartThatFailsOfflineShowsTheFailureAndReleasesTheReadLock()
+    {
+        var host = new HostSession();
+        host.Execute("bo");
+        Assert.StartsWith("open: ok", host.Execute("vm open offline"));
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageStartRead'}");
+        // the function ends with the error on the framework's thread
+        for (int i = 0; i < 50 && !Unlocked(host); i++) System.Threading.Thread.Sleep(100);
+        Assert.True(Unlocked(host));
+        Assert.Contains("error box: Error! : Fail to start cyclic read.", host.Execute("vm"));
     }
 
     private static bool Unlocked(HostSession host) { return Last(host, "EchoCurveMessageToUi")["Payload"]["Lock"]?.Value<bool>() != true; }

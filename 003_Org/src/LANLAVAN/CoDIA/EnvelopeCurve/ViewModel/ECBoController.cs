@@ -276,6 +276,14 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             if (this.LastFunctionHandle != null && this.LastFunctionHandle.FunctionName == "EC_CyclicReadCurve")
             {
                 this.IsCurveReadingCanceled = true;
+
+                // Ended with an error after a successful invoke: the start failed, as in Sequence_StartCycleReading.
+                if (!result.IsSuccess())
+                {
+                    this.hmiInteractionController.Sequence_SendMessageToUi(null, EchoCurveMessageFactory.CreateEchoCurveMessageStopRead().ToJson());
+                    this.hmiInteractionController.Sequence_SendHMILockReadMessage(null, false);
+                    this.messagingServer.ShowErrorMessageRequest(new SequenceContext().RequestIdentifier, Resources.Localization.ErrorMessage, Resources.Localization.FailToStartCyclicRead);
+                }
             }
 
             // Cleared before resuming a waiting sequence, so Sequence_DeactivatePort sees no
@@ -1025,6 +1033,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             {
                 // There's a big probability of a smartlive synchronization deviation
                 Log.Error(this, $"The requested record is more than total. Total - {this.dataSet.SequentialRecordTotal}, requested record - {specificNumber}");
+                this.dataSet.BoRecord = null;
             }
             else
             {
@@ -1047,7 +1056,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
             EchoCurveMessageDiscardCurves eventData;
 
             this.Sequence_SetNewData(context);
-            // Discarding reloads the common data. Success clears the unsaved flag and resets the
+            // Discarding starts a new, empty data set and reloads the common data. Success clears the unsaved flag and resets the
             // record counters to 0, so the next record starts the numbering again.
             this.ResetNewCurveDataAvailableFlag(context.ExecutionResult.IsSuccessful());
 
@@ -1066,7 +1075,11 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
         [Sequence]
         private void Sequence_SetNewData(SequenceContext context)
         {
-            this.Sequence_GetCommonData(context);
+            this.boPersistenceProviderServer.NewDataSetRequest(context.RequestIdentifier);
+            if (context.ExecutionResult.IsSuccessful())
+            {
+                this.Sequence_GetCommonData(context);
+            }
         }
 
         [Sequence]
