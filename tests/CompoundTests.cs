@@ -72,6 +72,9 @@ public class CompoundTests : IDisposable
         Assert.Contains("T;Time;Empty distance;Filtered distance;Distance unit", text);
         Assert.Contains("P;2009-03-01T08:00:00;20;1;m", text);
         Assert.Contains("P;2009-03-01T10:00:00;20;5;m", text);
+        // Curve labels are the device description's, which the data set's own description carries.
+        Assert.Contains("Envelope curve X; Envelope curve Y;Envelope curve X; Envelope curve Y;Envelope curve X; Envelope curve Y", text);
+        Assert.Contains("Map X; Map Y", text);
     }
 
     [Fact]

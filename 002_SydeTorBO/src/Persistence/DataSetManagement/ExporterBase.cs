@@ -294,6 +294,18 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         }
 
         /// <summary>
+        /// Takes curve labels that need no resolving, such as those of the data set's own description.
+        /// </summary>
+        /// <param name="curveLabels">The labels by curve id.</param>
+        public virtual void AddCurveLabels(Dictionary<string, string> curveLabels)
+        {
+            foreach (KeyValuePair<string, string> curveLabel in curveLabels)
+            {
+                _cachedCurveLabels[curveLabel.Key] = curveLabel.Value;
+            }
+        }
+
+        /// <summary>
         /// Resolves the given curve label loc text keys.
         /// </summary>
         /// <param name="locKeys">The loc keys to resolve.</param>

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
 
 using CoDIA.Infrastructure.Logging;
 
@@ -265,6 +267,10 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                 {
                     _outputStream = new System.IO.StreamWriter(_path);
                     _exporter = new CsvExporter(_outputStream, _locTextResolver);
+                    // A legacy compound data set describes its curves in its own description (CurveSet/Curve with Id and
+                    // Label, from the device description), which the business object's description does not know.
+                    _exporter.AddCurveLabels(XDocument.Parse(dataSet.EcDescription).Root.Elements("CurveSet").Elements("Curve")
+                        .ToDictionary(curve => (string)curve.Attribute("Id"), curve => (string)curve.Attribute("Label")));
                 }
 
                 if (filtered)
