@@ -43,7 +43,7 @@ public class PrintTests
         Assert.Contains("== Diagram Tank Trace ==\ncolor #00A000 | Level trace", page.Replace("\r", ""));
         Assert.Contains("--- page 2", page);
         Assert.Contains("== Remark ==", page);
-        Assert.EndsWith("== Parameters ==\n | 6.000 | m\nprint finished", page.Replace("\r", ""));
+        Assert.EndsWith("== Parameters ==\nDistance (103) | 6.000 | m\nprint finished", page.Replace("\r", ""));
         // The display configuration's current record and curves decide what is printed.
         _host.Execute("displayconfig set range=0:20 curves=EnvelopeCurve current=1");
         page = _host.Execute("print");

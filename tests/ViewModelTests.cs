@@ -43,11 +43,14 @@ public class ViewModelTests
     }
 
     [Fact]
-    public void HostCommandsOnPart002sSettingsAndPrintServersAreRefusedWhileTheViewIsOpen()
+    public void HostCommandsOnPart002sSettingsPrintAndPersistenceServersAreRefusedWhileTheViewIsOpen()
     {
-        var host = Open();
-        foreach (var command in new[] { "settings", "displayconfig", "print" }) Assert.StartsWith("refused:", host.Execute(command));
+        var host = Open("append 3");
+        foreach (var command in new[] { "settings", "displayconfig", "print", "new", "open", "save", "saveas", "append", "records", "record", "remark", "special", "filter", "export", "extract", "devicedata" })
+            Assert.StartsWith("refused:", host.Execute(command));
         Assert.Equal("20", (string)Config(host)["ReadSettings"]["CurveReadSettings"]["ReadRangeUpper"]["value"]);
+        Ui(host, "{'MessageTypeDescription':'EchoCurveMessageReadRecord','RecordNumber':2}");
+        Assert.Equal(2, (int)LastRecord(host)["CurrentRecord"]);
     }
 
     [Fact]
@@ -183,13 +186,15 @@ public class ViewModelTests
     [Fact]
     public void AReadSendsProgressReleasesTheLockAndSendsTheNewRecord()
     {
-        var host = Open("connect");
+        var host = Open("connect", "device SMR_EmptyDistance_1 Forced");
         host.Execute("read");
         Assert.Equal(101, (int)Last(host, "EchoCurveMessageProgress")["FinalProgress"]);
         Assert.True(Unlocked(host));
         var record = LastRecord(host);
         Assert.Equal(1, (int)record["CurrentRecord"]);
         Assert.Contains(record["Curves"], c => (string)c["UniqueId"] == "EnvelopeCurve1" && c["Points1"].Any());
+        // A parameter the device reports Forced is listed with the device model's label.
+        Assert.Equal("Tank/silo height (105)", (string)record["Parameters"].Single()["Label"]);
     }
 
     [Fact]

@@ -29,7 +29,7 @@ namespace Host
         public CurveCommands(BusinessObjectHost bo, OnlineCommands online)
         {
             _bo = bo;
-            Device = new SimulatedEnvelopeCurves(() => online.Device);
+            Device = new SimulatedEnvelopeCurves(() => online.Device, id => DataSetCommands.Label(online.Session, id));
             bo.Provider.Register("CommunicationAdapterAlias", Device.OpenPort);
         }
 

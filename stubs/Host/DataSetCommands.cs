@@ -12,6 +12,7 @@ using System.Threading;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Application.DataAccess;
@@ -41,24 +42,26 @@ namespace Host
         public static DataSetCommands Register(HostSession host, BusinessObjectHost bo, DeviceModelCommands models)
         {
             var c = new DataSetCommands(bo, models);
-            host.Add("new", "new: a new, empty data set", a => c.Call(id => c.Persistence.NewDataSetRequest(id)));
-            host.Add("open", "open <file>: opens a data set file", a => c.Call(id => c.Persistence.OpenDataSetRequest(id, a[0])) + c.Summary());
-            host.Add("save", "save: saves the data set to its file", a => c.Call(id => c.Persistence.SaveDataSetRequest(id), "modified"));
-            host.Add("saveas", "saveas <file> [append]: saves the data set as a file (append: behind the records of an existing file)",
+            // While a view is open it is the one client of the persistence provider: the data-set commands are refused.
+            Action<string, string, Func<string[], string>> add = (name, help, run) => host.Add(name, help, a => host.ViewModel.IsOpen ? ViewModelCommands.Refused : run(a));
+            add("new", "new: a new, empty data set", a => c.Call(id => c.Persistence.NewDataSetRequest(id)));
+            add("open", "open <file>: opens a data set file", a => c.Call(id => c.Persistence.OpenDataSetRequest(id, a[0])) + c.Summary());
+            add("save", "save: saves the data set to its file", a => c.Call(id => c.Persistence.SaveDataSetRequest(id), "modified"));
+            add("saveas", "saveas <file> [append]: saves the data set as a file (append: behind the records of an existing file)",
                 a => c.Call(id => c.Persistence.SaveAsDataSetRequest(id, a[0], a.Length > 1 && a[1] == "append"), "modified"));
-            host.Add("append", "append [count]: appends records built from the device model's parameters and a simulated curve", a => c.Append(a.Length > 0 ? int.Parse(a[0]) : 1));
-            host.Add("records", "records: global info, record total and count, modified state", a => c.Summary().TrimStart());
-            host.Add("record", "record <number>|<special id>: a sequential record of the view or a special record", a => c.Record(a[0]));
-            host.Add("remark", "remark <number> <text>: writes a record's remark", a => c.Write(new BoSequentialRecordRemarksReferenceValue(uint.Parse(a[0])), new StringValue(string.Join(" ", a.Skip(1)))));
-            host.Add("special", "special <id> <amplitude>: writes a special record holding a flat curve",
+            add("append", "append [count]: appends records built from the device model's parameters and a simulated curve", a => c.Append(a.Length > 0 ? int.Parse(a[0]) : 1));
+            add("records", "records: global info, record total and count, modified state", a => c.Summary().TrimStart());
+            add("record", "record <number>|<special id>: a sequential record of the view or a special record", a => c.Record(a[0]));
+            add("remark", "remark <number> <text>: writes a record's remark", a => c.Write(new BoSequentialRecordRemarksReferenceValue(uint.Parse(a[0])), new StringValue(string.Join(" ", a.Skip(1)))));
+            add("special", "special <id> <amplitude>: writes a special record holding a flat curve",
                 a => c.Write(new BoSpecialRecordReferenceValue(a[0]), new BoRecordValue(SpecialRecord(a[0], float.Parse(a[1], CultureInfo.InvariantCulture)))));
-            host.Add("filter", "filter [expression]: filters the records (no expression: all), e.g. number >= 2 and SMR_FilteredDistance_1 < 5",
+            add("filter", "filter [expression]: filters the records (no expression: all), e.g. number >= 2 and SMR_FilteredDistance_1 < 5",
                 a => c.Call(id => c.Filtering.FilterByExpressionRequest(id, Expression(a)), "filter") + c.Summary());
-            host.Add("export", "export <file> all|<indexes 1,3>|<expression>: exports records to CSV (indexes as the records show them)",
+            add("export", "export <file> all|<indexes 1,3>|<expression>: exports records to CSV (indexes as the records show them)",
                 a => c.Export(a[0], a.Skip(1).ToArray()));
-            host.Add("extract", "extract <indexes 1,3>|<expression>: keeps only these records in the data set",
+            add("extract", "extract <indexes 1,3>|<expression>: keeps only these records in the data set",
                 a => c.Extract(a) + c.Summary());
-            host.Add("devicedata", "devicedata [record]: the device data logged next to each record (or one) of the opened data set", a => c.DeviceData(a.Length > 0 ? uint.Parse(a[0]) : 0));
+            add("devicedata", "devicedata [record]: the device data logged next to each record (or one) of the opened data set", a => c.DeviceData(a.Length > 0 ? uint.Parse(a[0]) : 0));
             return c;
         }
 
@@ -166,7 +169,8 @@ namespace Host
         /// </summary>
         private string Append(int count)
         {
-            var desc = _bo.BusinessObject == null ? null : _bo.BusinessObject.DescriptionModel;
+            _bo.EnsureStarted();
+            var desc = _bo.BusinessObject.DescriptionModel;
             var lines = new List<string>();
             for (int n = 0; n < count; n++)
             {
@@ -193,12 +197,18 @@ namespace Host
             return string.Join(Environment.NewLine, lines) + Summary();
         }
 
+        /// <summary>A data object's label in a device model's dataset (its constant or dynamic label); null without one.</summary>
+        public static LocalizedStringValue Label(DatasetEngine session, string id)
+        {
+            var label = session?.Resolve(session.Root, id)?.Attributes.OfType<LocalizedTextAttributeBase>().FirstOrDefault(a => a is ConstantLabelAttribute || a is DynamicLabelAttribute);
+            return label == null ? null : new LocalizedStringValue(label.Text);
+        }
+
         /// <summary>A parameter as the device hands it to the communication adapter: value, label, unit, enumeration text.</summary>
         private CaParameter DeviceParameter(string id)
         {
             var session = _models.Offline ?? throw new InvalidOperationException("no offline dataset open (offline)");
             var d = session.Resolve(session.Root, id) ?? throw new ArgumentException("no data object " + id);
-            var label = d.Attributes.OfType<LocalizedTextAttributeBase>().FirstOrDefault(a => a is ConstantLabelAttribute || a is DynamicLabelAttribute);
             var item = (d as EnumDataObject)?.GetCurrentItem();
             object raw = d.RawValue;
             CoDIAValue value = raw is float ? new FloatValue((float)raw) : raw is byte ? new U8Value((byte)raw) : raw is ushort ? new U16Value((ushort)raw)
@@ -206,7 +216,7 @@ namespace Host
             return new CaParameter
             {
                 Value = value, Quality = CaParameterQuality.Good,
-                Label = label == null ? null : new LocalizedStringValue(label.Text),
+                Label = Label(session, id),
                 IsEnumeration = item != null,
                 Enumeration = item == null ? null : new LocalizedStringValue(item.Description),
             };

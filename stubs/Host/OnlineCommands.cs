@@ -41,6 +41,8 @@ namespace Host
         private OnlineCommands(HostSession host, DeviceModelCommands models) { _host = host; _models = models; }
 
         public SimulatedDevice Device { get; private set; }
+        /// <summary>The connected device model's dataset (null when not connected).</summary>
+        public DatasetEngine Session { get { return _port == null ? null : _session; } }
 
         public static OnlineCommands Register(HostSession host, DeviceModelCommands models)
         {

@@ -35,9 +35,10 @@ namespace Host
         private readonly List<Tuple<Guid, CaBinaryTransferRequestData, ICaBinaryTransactionClient>> _queue = new List<Tuple<Guid, CaBinaryTransferRequestData, ICaBinaryTransactionClient>>();
 
         private readonly Func<SimulatedDevice> _parameters;
+        private readonly Func<string, LocalizedStringValue> _label;
 
-        /// <summary>A device whose other parameters are those of the simulated device (when connected).</summary>
-        public SimulatedEnvelopeCurves(Func<SimulatedDevice> parameters) { _parameters = parameters; }
+        /// <summary>A device whose other parameters are those of the simulated device (when connected), labelled as the connected device model labels them.</summary>
+        public SimulatedEnvelopeCurves(Func<SimulatedDevice> parameters, Func<string, LocalizedStringValue> label) { _parameters = parameters; _label = label; }
 
         public float Distance { get { return Empty - Level; } }
 
@@ -51,13 +52,14 @@ namespace Host
 
         private static double Sq(double v) { return v * v; }
 
-        /// <summary>Device parameters read with a curve set, with the quality the device reports them with (Good unless set).</summary>
+        /// <summary>Device parameters read with a curve set, with their label and the quality the device reports them with (Good unless set).</summary>
         public object Parameter(string id)
         {
             object parameter = Read(id);
             CaParameterQuality quality;
             SimulatedDevice device = _parameters();
             if (parameter is CaParameter && device != null && device.Qualities.TryGetValue(id, out quality)) ((CaParameter)parameter).Quality = quality;
+            if (parameter is CaParameter) ((CaParameter)parameter).Label = _label(id);
             return parameter;
         }
 

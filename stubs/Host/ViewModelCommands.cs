@@ -32,9 +32,9 @@ namespace Host
         /// <summary>What the view model sent since the last command: telegrams (JSON inside) and message boxes.</summary>
         public readonly List<string> Output = new List<string>();
         public FunctionExecutionPort Port { get; private set; }
-        /// <summary>True while the view is open: it is then the one client of part 002's settings and print servers.</summary>
+        /// <summary>True while the view is open: it is then the one client of part 002's settings and print servers and persistence provider.</summary>
         public bool IsOpen { get { return _client.Handle != null; } }
-        public const string Refused = "refused: the envelope-curve view is open and is the client of part 002's settings and print servers (vm close first)";
+        public const string Refused = "refused: the envelope-curve view is open and is the client of part 002's settings and print servers and its persistence provider (vm close first)";
         /// <summary>The UI behind the HMI port the view model opened.</summary>
         public HmiUi Ui { get; private set; }
 
