@@ -27,7 +27,7 @@ namespace Host
         {
             var c = new BusinessObjectCommands(bo);
             host.Add("desc", "desc [curveset]: the envelope-curve description (global part and curve sets; a curve set's curves and markers)", a => c.Desc(a.FirstOrDefault()));
-            host.Add("settings", "settings [range lo:hi|resolution r|curves id,..|cycle ms|custom id,..]: the curve reading settings, or changes one", a => host.ViewModel.IsOpen ? ViewModelCommands.Refused : a.Length == 1 ? host.Usage("settings") : c.Settings(a.ElementAtOrDefault(0), a.ElementAtOrDefault(1)));
+            host.AddBesideView("settings", "settings [range lo:hi|resolution r|curves id,..|cycle ms|custom id,..]: the curve reading settings, or changes one", a => a.Length == 1 ? host.Usage("settings") : c.Settings(a.ElementAtOrDefault(0), a.ElementAtOrDefault(1)));
             host.Add("state", "the business object's operation state and incidents", a => c.State());
             host.Add("mode", "mode [Maintenance|Operation]: the operation mode, or sets it", a => c.Mode(a.FirstOrDefault()));
         }

@@ -42,26 +42,24 @@ namespace Host
         public static DataSetCommands Register(HostSession host, BusinessObjectHost bo, DeviceModelCommands models)
         {
             var c = new DataSetCommands(bo, models);
-            // While a view is open it is the one client of the persistence provider: the data-set commands are refused.
-            Action<string, string, Func<string[], string>> add = (name, help, run) => host.Add(name, help, a => host.ViewModel.IsOpen ? ViewModelCommands.Refused : run(a));
-            add("new", "new: a new, empty data set", a => c.Call(id => c.Persistence.NewDataSetRequest(id)));
-            add("open", "open <file>: opens a data set file", a => c.Call(id => c.Persistence.OpenDataSetRequest(id, a[0])) + c.Summary());
-            add("save", "save: saves the data set to its file", a => c.Call(id => c.Persistence.SaveDataSetRequest(id), "modified"));
-            add("saveas", "saveas <file> [append]: saves the data set as a file (append: behind the records of an existing file)",
+            host.AddBesideView("new", "new: a new, empty data set", a => c.Call(id => c.Persistence.NewDataSetRequest(id)));
+            host.AddBesideView("open", "open <file>: opens a data set file", a => c.Call(id => c.Persistence.OpenDataSetRequest(id, a[0])) + c.Summary());
+            host.AddBesideView("save", "save: saves the data set to its file", a => c.Call(id => c.Persistence.SaveDataSetRequest(id), "modified"));
+            host.AddBesideView("saveas", "saveas <file> [append]: saves the data set as a file (append: behind the records of an existing file)",
                 a => c.Call(id => c.Persistence.SaveAsDataSetRequest(id, a[0], a.Length > 1 && a[1] == "append"), "modified"));
-            add("append", "append [count]: appends records built from the device model's parameters and a simulated curve", a => c.Append(a.Length > 0 ? int.Parse(a[0]) : 1));
-            add("records", "records: global info, record total and count, modified state", a => c.Summary().TrimStart());
-            add("record", "record <number>|<special id>: a sequential record of the view or a special record", a => c.Record(a[0]));
-            add("remark", "remark <number> <text>: writes a record's remark", a => c.Write(new BoSequentialRecordRemarksReferenceValue(uint.Parse(a[0])), new StringValue(string.Join(" ", a.Skip(1)))));
-            add("special", "special <id> <amplitude>: writes a special record holding a flat curve",
+            host.AddBesideView("append", "append [count]: appends records built from the device model's parameters and a simulated curve", a => c.Append(a.Length > 0 ? int.Parse(a[0]) : 1));
+            host.AddBesideView("records", "records: global info, record total and count, modified state", a => c.Summary().TrimStart());
+            host.AddBesideView("record", "record <number>|<special id>: a sequential record of the view or a special record", a => c.Record(a[0]));
+            host.AddBesideView("remark", "remark <number> <text>: writes a record's remark", a => c.Write(new BoSequentialRecordRemarksReferenceValue(uint.Parse(a[0])), new StringValue(string.Join(" ", a.Skip(1)))));
+            host.AddBesideView("special", "special <id> <amplitude>: writes a special record holding a flat curve",
                 a => c.Write(new BoSpecialRecordReferenceValue(a[0]), new BoRecordValue(SpecialRecord(a[0], float.Parse(a[1], CultureInfo.InvariantCulture)))));
-            add("filter", "filter [expression]: filters the records (no expression: all), e.g. number >= 2 and SMR_FilteredDistance_1 < 5",
+            host.AddBesideView("filter", "filter [expression]: filters the records (no expression: all), e.g. number >= 2 and SMR_FilteredDistance_1 < 5",
                 a => c.Call(id => c.Filtering.FilterByExpressionRequest(id, Expression(a)), "filter") + c.Summary());
-            add("export", "export <file> all|<indexes 1,3>|<expression>: exports records to CSV (indexes as the records show them)",
+            host.AddBesideView("export", "export <file> all|<indexes 1,3>|<expression>: exports records to CSV (indexes as the records show them)",
                 a => c.Export(a[0], a.Skip(1).ToArray()));
-            add("extract", "extract <indexes 1,3>|<expression>: keeps only these records in the data set",
+            host.AddBesideView("extract", "extract <indexes 1,3>|<expression>: keeps only these records in the data set",
                 a => c.Extract(a) + c.Summary());
-            add("devicedata", "devicedata [record]: the device data logged next to each record (or one) of the opened data set", a => c.DeviceData(a.Length > 0 ? uint.Parse(a[0]) : 0));
+            host.AddBesideView("devicedata", "devicedata [record]: the device data logged next to each record (or one) of the opened data set", a => c.DeviceData(a.Length > 0 ? uint.Parse(a[0]) : 0));
             return c;
         }
 

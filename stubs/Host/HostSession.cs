@@ -38,6 +38,8 @@ namespace Host
 
         /// <summary>Registers a command; the parts' wiring adds theirs.</summary>
         public void Add(string name, string help, Func<string[], string> run) => commands[name] = (help, run);
+        /// <summary>Adds a command on part 002's settings, print or persistence servers, whose one client an open view is: refused while it is open.</summary>
+        public void AddBesideView(string name, string help, Func<string[], string> run) => Add(name, help, a => ViewModel.IsOpen ? ViewModelCommands.Refused : run(a));
 
         /// <summary>A command's usage line: its help up to the description.</summary>
         public string Usage(string name) => "usage: " + commands[name].Help.Split(new[] { ": " }, 2, StringSplitOptions.None)[0];

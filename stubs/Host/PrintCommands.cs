@@ -36,9 +36,9 @@ namespace Host
         public static PrintCommands Register(HostSession host, BusinessObjectHost bo)
         {
             var c = new PrintCommands(host, bo);
-            host.Add("displayconfig", "displayconfig [get] | set [range=x0:x1] [amplitude=y0:y1] [level=l0:l1] [grid=xdist:ydist:ldist] [curves=a,b] [overlapped=true|false] [current=n] [unit=x:y]: the display configuration printed with",
-                a => host.ViewModel.IsOpen ? ViewModelCommands.Refused : a.Length > 0 && a[0] == "set" ? c.SetConfig(a.Skip(1)) : c.GetConfig());
-            host.Add("print", "print [filter expression]: one-click print (overlapped: the records the filter leaves); the printed pages", a => host.ViewModel.IsOpen ? ViewModelCommands.Refused : c.Print(a.Length == 0 ? null : string.Join(" ", a)));
+            host.AddBesideView("displayconfig", "displayconfig [get] | set [range=x0:x1] [amplitude=y0:y1] [level=l0:l1] [grid=xdist:ydist:ldist] [curves=a,b] [overlapped=true|false] [current=n] [unit=x:y]: the display configuration printed with",
+                a => a.Length > 0 && a[0] == "set" ? c.SetConfig(a.Skip(1)) : c.GetConfig());
+            host.AddBesideView("print", "print [filter expression]: one-click print (overlapped: the records the filter leaves); the printed pages", a => c.Print(a.Length == 0 ? null : string.Join(" ", a)));
             return c;
         }
 

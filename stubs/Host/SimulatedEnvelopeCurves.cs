@@ -55,11 +55,13 @@ namespace Host
         /// <summary>Device parameters read with a curve set, with their label and the quality the device reports them with (Good unless set).</summary>
         public object Parameter(string id)
         {
-            object parameter = Read(id);
+            object read = Read(id);
+            var parameter = read as CaParameter;
+            if (parameter == null) return read;
             CaParameterQuality quality;
             SimulatedDevice device = _parameters();
-            if (parameter is CaParameter && device != null && device.Qualities.TryGetValue(id, out quality)) ((CaParameter)parameter).Quality = quality;
-            if (parameter is CaParameter) ((CaParameter)parameter).Label = _label(id);
+            if (device != null && device.Qualities.TryGetValue(id, out quality)) parameter.Quality = quality;
+            parameter.Label = _label(id);
             return parameter;
         }
 
