@@ -207,9 +207,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 #pragma warning restore 612,618
             Log.Debug(this, "Parameter: LE_CstOutputUnit_1 start IsDynamicEnum Dependency: ");
-            // This registers doV_CloudApplicType again even though the test below reads
-            // doV_AppConfigLevel, which is never passed to CheckArgument in this method.
-            calcInfo.CheckArgument(doV_CloudApplicType);
+            // The test below reads doV_AppConfigLevel, so it is registered here.
+            calcInfo.CheckArgument(doV_AppConfigLevel);
             // Items 18 to 21 are offered only at an application configuration level of 5 or
             // higher, for example level 5 enables them and level 4 hides them. The four blocks use
             // the same test, so these items always share one validity state.
