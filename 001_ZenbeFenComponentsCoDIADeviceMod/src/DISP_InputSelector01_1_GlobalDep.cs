@@ -86,9 +86,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, String.Format("Parameter: DISP_InputSelector01_1 start IsDynamicEnum Dependency: "));
 
-            // This checks the display-options argument again, but the condition below reads
-            // _Block2Length, which is never passed to CheckArgument.
-            calcInfo.CheckArgument(_DISP_DisplayOptions);
+            // The condition below reads _Block2Length, so that argument is checked here.
+            calcInfo.CheckArgument(_Block2Length);
 
             // Item 11 is offered when the length is 2 or more. Example: 1 removes it and 2 keeps
             // it.
