@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				),
 				new ConstantHelpLinkAttribute("CDIIP_DeviceSubnetMask_1_1.html"),
 				new ConstantStringDefaultAttribute("255.255.255.0"),
-				new ConstantStringValidationRegexAttribute("^(?:[0-9]{1,3}\\.){3}[0-9]{1,3}$"),
+				new ConstantStringValidationRegexAttribute("^(([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])\\.){3}([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])$"),
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(15),
 				new DependencyAttribute(
