@@ -31,6 +31,7 @@ public class DeviceModelOfflineTests
         Assert.Contains("refused: Value NaN is out of range", host.Execute("set LE_Empty_1 NaN"));
         Assert.Contains("refused: Value 1234 is not a valid item", host.Execute("set SU_Length_1 1234"));
         Assert.Contains("refused: Value does not match", host.Execute("set SU_UserUnit_1 ElevenChars"));
+        Assert.Contains("refused: Value does not match", host.Execute("set Tag " + new string('T', 37)));
         Assert.Contains("LE_Empty_1 = 20 m", host.Execute("get LE_Empty_1"));
         Assert.Contains("SU_Length_1 = 1010 (m)", host.Execute("get SU_Length_1"));
     }

@@ -302,7 +302,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
         // DefaultTag is the initial value and must itself satisfy the validation regex.
         return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute(@""), 
                       new ConstantStringDefaultAttribute(@"DefaultTag"), 
-                      new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{1,36}"),
+                      new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{1,36}$"),
                       new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                       new ConstantLabelAttribute(@"DeviceModelResources", @"Tag", @"5952ee00-9445-45f1-842c-c2e839ba3b83", @"Tag", @"DTM Tag"),
                       new ConstantHelpAttribute(@"DeviceModelResources", @"TagHelp", @"d325091c-85f1-4ab1-bd92-8e14343ba603", @"This is the device tag", @"Tag of business object"), 
