@@ -266,7 +266,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                   new ConstantEDDEnumeratedListAttribute(updateeventmode_enum8_list),
                   new ConstraintAttribute(typeof(EDDEnumValidationRule)), // you can pass more classes in comma seperated style
                   new DependencyAttribute(typeof(PHYPNI_UpdateEventMode_1_GlobalDep), "STD_LockingState_1"),
-                  new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
                   new ConstantLabelAttribute( "DeviceModelResources","ParameterChangeAcknowledgeMode", "04115756-5c56-5d09-29ef-07214650a3d2","Parameter change acknowledge mode", "Parameter is persistent but not in UDL dataset since it is set via PLC"),
                   new UserLevelAttribute(1,2)
               };
@@ -335,6 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           // class gets no triggering object from here.
           return new DataObjectDecoratorAttributeBase[]
               {
+                  new NotPersistentAttribute(),
                   new CommunicationConfigCDIReadWriteAttribute(311, 38, 0),
                   new ConstantHelpLinkAttribute(""),
                   new ConstantRangeAttribute(0, 60),
