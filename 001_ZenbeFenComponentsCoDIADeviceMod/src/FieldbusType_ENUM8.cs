@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new EnumListItem(12, 132, new LocalizedString("DeviceModelResources", "MODBUS_AndBootloader", "94b7c4a1-cea1-6485-3e0c-31e189392b33", "MODBUS & bootloader", "no description available")),
 					new EnumListItem(13, 133, new LocalizedString("DeviceModelResources", "PROFIBUS_DP_AndBootloader", "076ea596-c8cc-9566-97ad-9928af6ea28a", "PROFIBUS DP & bootloader", "no description available")),
 					new EnumListItem(14, 134, new LocalizedString("DeviceModelResources", "FF_HSE_AndBootloader", "94b7c49a-9e93-6569-0efd-31e189392b33", "FF HSE & bootloader", "no description available")),
-					new EnumListItem(15, 137, new LocalizedString("DeviceModelResources", "PROFINET", "0d4d473a-684b-fdf4-160b-fcd9373d3dd6", "PROFINET", "no description available")),
+					new EnumListItem(15, 137, new LocalizedString("DeviceModelResources", "PROFINET_AndBootloader", "0d4d473a-684b-fdf4-160b-fcd9373d3dd6", "PROFINET & bootloader", "no description available")),
 					new EnumListItem(16, 11, new LocalizedString("DeviceModelResources", "PROFINETAPL", "1130351c-4c27-e3f8-050c-0390e7d8c5c1", "PROFINET APL", "no description available")),
 				});
 
