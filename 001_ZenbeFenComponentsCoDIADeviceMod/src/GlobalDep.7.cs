@@ -59,8 +59,8 @@ SMR_PLLConfigurationSelector_1_GlobalDep
 		calcInfo.CheckAttribute(eDD_DO, "Handling");
 
 		Log.Debug(this, "Parameter: SMR_PLLConfigurationSelector_1 start IsDynamicEnum Dependency: ");
-		// arg1 is checked again here, though the rule below reads arg0.
-		calcInfo.CheckArgument(arg1);
+		// arg0 is checked here, as the rule below reads it.
+		calcInfo.CheckArgument(arg0);
 		// Choice 10 is offered only when arg0 is 5 or more; below 5 it is removed from the list.
 		if (((arg0.Value) >= (5)))
 		{

@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// This marks the writability result as recalculated before the enumeration rule runs.
 			calcInfo.CheckAttribute(dataObject, "Handling");
 			Log.Debug(this, "Parameter: SMR_TargetingMode_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(SMR_DisplayCommunicationInfo_1);
+			calcInfo.CheckArgument(SMR_NumberOfConfiguredEchoes_1);
 			
 			// Item index 1 of the targeting mode list can be selected only when at least two
 			// echoes are configured. A count of 0, 1 or a negative value hides it. Item 0 is never
