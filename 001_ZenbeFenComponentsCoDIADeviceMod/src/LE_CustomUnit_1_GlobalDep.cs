@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             Log.Debug(this, "Parameter: LE_CustomUnit_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(eDDBitEnumerated16DataObject);
+            calcInfo.CheckArgument(eDDI32DataObject);
             // Items 18 to 21 are selectable only while the I32 argument is 5 or more. Each item is
             // checked separately, so changing one threshold leaves the others alone.
             if (eDDI32DataObject.Value >= 5)

@@ -45,9 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(ResetHistoryCtrl, "Handling");
 			
             Log.Debug(this, "Parameter: SMR_ResetHistoryCtrl_1 start IsDynamicEnum Dependency: ");
-			// The check registers the access level switch again, not the accumulated time that the
-			// condition below reads.
-			calcInfo.CheckArgument(SMR_ResetHistoryCtrl_1_DevVar_AppReqAccessLevelSwitch); 
+			// The condition below reads the accumulated time, so it is checked here.
+			calcInfo.CheckArgument(SMR_ResetHistoryCtrl_1_DevVar_AccumulateStackLocalTime); 
 			// Item 1 becomes valid from 5 upward. A value of exactly 5 enables it and 4 disables
 			// it.
 			if(SMR_ResetHistoryCtrl_1_DevVar_AccumulateStackLocalTime.Value >= 5)
