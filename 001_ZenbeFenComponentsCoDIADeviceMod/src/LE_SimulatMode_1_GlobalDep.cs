@@ -78,9 +78,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 		        Log.Debug(this, "Parameter: LE_SimulatMode_1 start IsDynamicEnum Dependency: ");
 		
-		        // Each validity block checks the write protection argument, but the condition
-		        // reads EquipCategory, which is never passed to CheckArgument.
-		        calcInfo.CheckArgument(dataObjectWriteProt);
+		        // Each validity block checks the equipment category argument, which its condition
+		        // reads.
+		        calcInfo.CheckArgument(EquipCategory);
 		
 		        // Items 2, 3, 5 and 6 are offered only when the equipment category is 5 or higher;
 		        // a category of 4 hides all four.
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 		        Log.Debug(this, "Parameter: LE_SimulatMode_1 start IsDynamicEnum Dependency: ");
 		
-		        calcInfo.CheckArgument(dataObjectWriteProt);
+		        calcInfo.CheckArgument(EquipCategory);
 		
 		        if (EquipCategory.Value >= 5)
 		        {
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                 Log.Debug(this, "Parameter: LE_SimulatMode_1 start IsDynamicEnum Dependency: ");
 		
-		        calcInfo.CheckArgument(dataObjectWriteProt);
+		        calcInfo.CheckArgument(EquipCategory);
 		
 		        if (EquipCategory.Value >= 5)
 		        {
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                 Log.Debug(this, "Parameter: LE_SimulatMode_1 start IsDynamicEnum Dependency: ");
 		
-		        calcInfo.CheckArgument(dataObjectWriteProt);
+		        calcInfo.CheckArgument(EquipCategory);
 		
 		        if (EquipCategory.Value >= 5)
 		        {
