@@ -547,6 +547,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The medium type goes through CheckArgument a second time before its value is read
             // again for the list below.
             calcInfo.CheckArgument(argMediumType);
+            calcInfo.CheckArgument(argDevCount);
 
             //only fill this enumlist if more than 1 sensors are connected
             if(argDevCount.Value >= 2)
