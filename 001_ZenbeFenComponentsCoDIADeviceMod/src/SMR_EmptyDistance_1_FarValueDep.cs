@@ -67,9 +67,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			if (!calcInfo.IsParameterOnline(dobj_HoldOffDistance) && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged)
 			{
-				// The 3 is converted to the active unit but compared against the base-unit empty
-				// distance; the two agree only when the active unit is the base unit.
-				double targetDistance_m = cu.ConvertUnitsToActual_Length(3, dobj_Units.Value);
+				// The 3 is in base units and compared against the base-unit empty distance.
+				double targetDistance_m = 3;
 				if (dEmptyDistance <= (float)targetDistance_m)
 				{
 					// Written values 1 and 3 are stored without unit conversion.
