@@ -65,6 +65,10 @@ public class DeviceModelOfflineTests
         Assert.Contains("LE_Empty_1 = 20000 mm", empty);
         Assert.Contains("range: 0 .. 125000", empty);
         Assert.Contains("SMR_EmptyDistance_1 = 20000 mm", host.Execute("get SMR_EmptyDistance_1"));
+        // The presets compare lengths in one unit: an empty distance of 20 m is more than 3 m.
+        host.Execute("userlevel 3");
+        Assert.Equal("SMR_PosGate_1 = 600 mm", host.Execute("set SMR_PosGate_1 600"));
+        Assert.Contains("SMR_TbrThreshold_1 = 3 dB", host.Execute("get SMR_TbrThreshold_1"));
         host.Execute("set SU_Length_1 1018");
         Assert.Contains("LE_Empty_1 = 65.6168 ft", host.Execute("get LE_Empty_1"));
     }

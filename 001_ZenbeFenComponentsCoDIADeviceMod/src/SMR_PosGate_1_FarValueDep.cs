@@ -110,11 +110,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 }
             }
 
-            // Here the threshold is 3 converted to the actual unit while the distance stays in
-            // base units, so the comparison mixes the two scales unless the unit is the base one.
+            // Here the threshold is 3 converted to the actual unit and is compared with the
+            // distance in that same actual unit.
             if (!calcInfo.IsParameterOnline(arg_Txt_SoilLevel_1_damping) && !this.IsUpOrDownloadActive() && !this.IsRestoreActive() && calcInfo.Reason.ValueChanged) {
                 float temp_convert = unitConverter.ConvertUnitsToActual_Length(3, arg_Enum_dimension.Value);
-                if (local_differenz_convert <= temp_convert) {
+                if (arg_Txt_Distance_2.Value <= temp_convert) {
                     arg_Txt_SoilLevel_1_damping.Value = 1;
                 } else {
                     arg_Txt_SoilLevel_1_damping.Value = 3;
