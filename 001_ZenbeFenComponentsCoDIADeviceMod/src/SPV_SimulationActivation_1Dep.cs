@@ -78,9 +78,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             
             Log.Debug(this, @"Parameter: SPV_SimulationActivation_1 start IsDynamicEnum Dependency: ");
             
-            // The argument checked here is write protection, while the condition below reads the
-            // software option index, so the index argument is never passed to CheckArgument.
-            calcInfo.CheckArgument(objWriteProtection);
+            // The argument checked here is the software option index, which the condition below
+            // reads.
+            calcInfo.CheckArgument(objSPV_SoftwareOptionCodeIndexEnabled);
             
             // The index is compared as a signed 32-bit value: 2 and above enables item 4, and 1, 0
             // or any negative value disables it.
