@@ -200,8 +200,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             float temp0 = sU_Length_Cmpnt0_AModel_1.Default;
             // Every temp starts from the parameter's Default. A switch below can fail to match the
             // reference unit, or a gated parameter's Units value can differ from 32856. In either
-            // case the temp keeps this Default. The new-unit switch can then write that Default,
-            // divided by the new factor, into the parameter's Value.
+            // case the temp keeps this Default. The new-unit switches run only for a known
+            // reference unit, so an unmatched reference does not write that Default into a Value.
             float temp1 = sU_Length_Cmpnt1_AModel_1.Default;
             float temp2 = sU_Length_Cmpnt2_AModel_1.Default;
             float temp3 = sU_Length_Cmpnt3_AModel_1.Default;
@@ -263,6 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             float tempax = sU_Length_Cmpnt59_AModel_1.Default;
             float tempay = sU_Length_Cmpnt60_AModel_1.Default;
             float tempaz = sU_Length_Cmpnt61_AModel_1.Default;
+            bool refUnitKnown = sU_Ref_Length_Unit_1.Value == UnitMillimeter || sU_Ref_Length_Unit_1.Value == UnitMeter
+                || sU_Ref_Length_Unit_1.Value == UnitFoot || sU_Ref_Length_Unit_1.Value == UnitInch;
             
             //Convert to Displayed Units.  Should only be done if unit
             //has changed and we're currently offline
@@ -272,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // Only the first group of parameters is limited to the case where no upload,
                 // download or restore is running and the trigger reason is a value change. The
                 // second block below has no such condition.
-                if (!IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged)
+                if (!IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged && refUnitKnown)
                 {
                     // The reference unit holds the unit the current Values are expressed in. Each
                     // factor turns those Values into meters. For example, 100 mm times 0.001 gives
@@ -983,6 +985,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 }
                 //Convert to new displayed units
 
+                if (refUnitKnown)
                 switch (sU_Length_1_OfflineUnitDep.Value)
                 {
                     // The new unit is millimeters, so meters are divided by 0.001. For example,
