@@ -688,6 +688,8 @@ namespace SydeTor.BO
                 // Resetting to Initialized lets a following Activate try again.
                 case StartupState.ActivateFailed:
                     _StartupState = StartupState.Initialized;
+                    if (_UiDataSubscriptionService != null)
+                        DeactivateUiDataAccess();
                     _OperationStateManager.SetTerminating();
                     break;
 
