@@ -76,6 +76,7 @@ namespace SydeTor.BO.Calculation
                         // can be read in context.
                         Trace.Error(this, string.Format("Calculation compile error: {0}, in file: {1}", err, sourceCode));
                     }
+                    throw new InvalidOperationException("Calculation source could not be compiled.");
                 }
         
                 return compilerResults.CompiledAssembly;
