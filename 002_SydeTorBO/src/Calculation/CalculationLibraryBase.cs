@@ -71,7 +71,7 @@ namespace SydeTor.BO.Calculation
 
 			if (!(value.Value is string))
 			{
-				throw new CoDIAException(string.Format("Invalid value type {0} for unit parameter argument {1}", value.GetType().Name, argName));
+				throw new CoDIAException(string.Format("Invalid value type {0} for unit parameter argument {1}", value.Value == null ? "null" : value.Value.GetType().Name, argName));
 			}
 
 			return value.AsString;
