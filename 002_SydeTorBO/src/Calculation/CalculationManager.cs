@@ -372,8 +372,8 @@ namespace SydeTor.BO.Calculation
 		}
 
 		/// <summary>
-		/// Unlike the other getters, this one has no null check on the description. A null
-		/// description falls through to the assertion branch.
+		/// Like the other getters, a null description returns null and is not remembered, so the
+		/// description is read again on the next call.
 		/// </summary>
 		public CalculationBase GetDynAlgFeaturesCalculation()
 		{
@@ -383,6 +383,12 @@ namespace SydeTor.BO.Calculation
 				{
 					// get calculation description
 					ICalculationDesc calculationDesc = _DescriptionModel.Root.CurveSet.DynamicAlgorithms.Features.Calculation;
+
+					// if no calculation description is available, stop here
+					if( calculationDesc == null )
+					{
+						return null;
+					}
 
 					CalculationBase calculation;
 
