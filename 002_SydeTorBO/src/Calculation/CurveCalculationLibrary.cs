@@ -128,7 +128,7 @@ namespace SydeTor.BO.Calculation
                     }
 
                 }
-                else if (inactiveLengthMeter < 0.0f)
+                else if (inactiveLengthMeter > 0.0f)
                 {
                     // add only points before INA
                     if (scaledPoints[i].X > inactiveLengthMeterConverted)
