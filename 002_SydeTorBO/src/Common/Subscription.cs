@@ -367,6 +367,7 @@ namespace SydeTor.BO.Common
 			else
 			{
 				// Fail
+				_SubscriptionService = null;
 				DbC.Fail( this, response.ResponseCode.Message );
 			}
 
@@ -451,9 +452,9 @@ namespace SydeTor.BO.Common
 		{
 			// Local variables to hold new data
 			CoDIAValue newValue = null;
-			// newUnit starts as an empty string, never null, so the deferred unit below is never
-			// used in place of it. A publish without a unit part passes an empty unit to SetData.
-			string newUnit = string.Empty;
+			// newUnit stays null when the bundle has no unit part, so the deferred unit below is
+			// used in place of it, else the stored unit, else an empty unit.
+			string newUnit = null;
             string newFormatString = string.Empty;
 
             // Starts true, so a bundle with no value part is treated as not applicable and not
@@ -524,7 +525,7 @@ namespace SydeTor.BO.Common
 
 			if ( newUnit == null )
 			{
-				newUnit = _DeferredUnit;
+				newUnit = _DeferredUnit ?? _Unit ?? string.Empty;
 			}
 			// Cleared after each applied bundle, so a deferred unit is carried over at most once.
 			_DeferredUnit = null;
