@@ -19,16 +19,18 @@ namespace SydeTor.BO.Common
 		private BaseSubscriptionConsumer _SubscriptionService;
 		private Hashtable _SubscriptionsByParameterId;
 		private Hashtable _SubscriptionsBySubscriptionId;
+		private Hashtable _WithFormatStringByParameterId;
 
 		public SubscriptionResultDispatcher()
 		{
 			_SubscriptionsByParameterId = new Hashtable();
 			_SubscriptionsBySubscriptionId = new Hashtable();
+			_WithFormatStringByParameterId = new Hashtable();
 		}
 
 		/// <summary>
-		/// Drops the service reference and empties the tables. It does not unsubscribe from the
-		/// service or detach the Published handler.
+		/// Unsubscribes from the service, detaches the Published handler, drops the service
+		/// reference and empties the tables.
 		/// </summary>
 		protected virtual void Dispose( bool disposing )
 		{
@@ -36,7 +38,7 @@ namespace SydeTor.BO.Common
 			{
 				if( _SubscriptionService != null )
 				{
-					_SubscriptionService = null;
+					ClearSubscriptionService();
 				}
 				if( _SubscriptionsByParameterId != null )
 				{
@@ -64,9 +66,9 @@ namespace SydeTor.BO.Common
 		{
 			Subscription subscription = null;
 
-			// The lock is on the caller's monitor object. The shared tables are not locked, so two
-			// different monitors can register at the same time without exclusion.
-			lock( monitor )
+			// The lock is on the shared parameter table, so registrations of different monitors
+			// are mutually exclusive.
+			lock( _SubscriptionsByParameterId )
 			{
 				try
 				{
@@ -80,6 +82,7 @@ namespace SydeTor.BO.Common
 					if( subscription == null )
 					{
 						subscription = new Subscription( paramId, withFormatString );
+						_WithFormatStringByParameterId[ paramId ] = withFormatString;
 						// Added before the subscribe call, so a failed subscribe still leaves the
 						// entry in the table.
 						_SubscriptionsByParameterId.Add( paramId, subscription );
@@ -165,10 +168,10 @@ namespace SydeTor.BO.Common
 			_SubscriptionService.Published += new BaseSubscriptionClient.PublishedEventHandler( HandlePublished );
 
 			// Subscribes everything registered before the service was available. Format-string
-			// subscriptions are resubscribed here as plain value subscriptions.
+			// subscriptions are resubscribed here as format-string subscriptions.
 			foreach( Subscription subscription in _SubscriptionsByParameterId.Values )
 			{
-				Subscribe( subscription, false );
+				Subscribe( subscription, true.Equals( _WithFormatStringByParameterId[ subscription.ParameterId ] ) );
 			}
 		}
 
