@@ -61,15 +61,15 @@ namespace SydeTor.BO
         }
 
         /// <summary>
-        /// With disposing true both servers are dereferenced without a null check, so this path
-        /// expects both to have been created first.
+        /// With disposing true each server that has been created is disposed; either may still
+        /// be null.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                _CurveDataAccessServer.Dispose();
-                _RecordFilteringServer.Dispose();
+                if (_CurveDataAccessServer != null) _CurveDataAccessServer.Dispose();
+                if (_RecordFilteringServer != null) _RecordFilteringServer.Dispose();
             }
             base.Dispose(disposing);
         }
