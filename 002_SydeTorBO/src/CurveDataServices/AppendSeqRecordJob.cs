@@ -435,11 +435,20 @@ namespace SydeTor.BO.CurveDataServices
                 {
                     seqRecord.SeqNumber = _SeqRecord.SeqNumber;
 
-                    _Context.View.AppendRecordDictionary(
-                        Guid.NewGuid(),
-                        _DeviceData,
-                        HandleRecordDictionaryAppended
-                        );
+                    try
+                    {
+                        _Context.View.AppendRecordDictionary(
+                            Guid.NewGuid(),
+                            _DeviceData,
+                            HandleRecordDictionaryAppended
+                            );
+                    }
+                    catch (Exception ex)
+                    {
+                        EHCoDIA.Trace.CatchedException(this, ex);
+                        _RecordDictionaryAppending = false;
+                        _RecordDictionaryAppendError = ex;
+                    }
                 }
                 else
                 {
