@@ -517,12 +517,18 @@ namespace SydeTor.BO.CurveDataServices
                 // fetches what is missing. The first and last records are requested only if that
                 // fetch did not cover them.
                 SuspendWindow();
+                try
+                {
+                    ClearSeqRecordCache();
+                    // An empty window makes ResumeWindow refill the cleared cache.
+                    _WindowSize = 0;
 
-                ClearSeqRecordCache();
-
-                CurrentRecord = 1;
-
-                ResumeWindow();
+                    CurrentRecord = 1;
+                }
+                finally
+                {
+                    ResumeWindow();
+                }
 
                 BoRecord firstRecord;
                 if (!LookupSeqRecord(1, out firstRecord))
@@ -620,6 +626,10 @@ namespace SydeTor.BO.CurveDataServices
                 {
                     // A failed server insert undoes the local insertion made in
                     // HandleSeqRecordInserting.
+                    if (!_SeqRecordCache.ContainsKey(seqNumber))
+                    {
+                        _SeqRecordCache[seqNumber] = null;
+                    }
                     RemoveRecord(seqNumber, seqIndex);
                 }
             }
@@ -868,6 +878,11 @@ namespace SydeTor.BO.CurveDataServices
                     uint center = ChooseSeqRecordToCacheAfterRemoval();
                     if (center != 0)
                     {
+                        if (center + 1 == _WindowStart)
+                        {
+                            _WindowStart--;
+                        }
+                        _WindowSize++;
                         ranges.Add(new SeqRecordIndexRange(center, center));
                     }
 
