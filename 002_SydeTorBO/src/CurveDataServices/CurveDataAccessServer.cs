@@ -937,11 +937,9 @@ namespace SydeTor.BO.CurveDataServices
 				{
 					return;
 				}
-				else if (item.Error != null)
+				else if (item.Error != null && xcp == null)
 				{
 					xcp		= item.Error;
-
-					break;
 				}	
 			}
 
