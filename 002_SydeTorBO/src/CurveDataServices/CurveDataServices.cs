@@ -493,7 +493,12 @@ namespace SydeTor.BO.CurveDataServices
                 Trace.Error(this, "Persistence server failed to run record extractor", pex);
                 // The failure path detaches the handlers so that no further events from this
                 // extractor are queued.
-                _Extractor = null;
+                if (_Extractor != null){
+                    Log.Warn("ECRemoting","_Extractor.Close ");
+                    _Extractor.Close();
+                    Log.Warn("ECRemoting","_Extractor.Close done");
+                    _Extractor = null;
+                }
                 if (_EventHelper != null){
                     _EventHelper.ExtractingProceeded -= new ExtractingProceededHandler(HandleServerProceeded_unsyncd);
                     _EventHelper.OperationFinished -= new DataOperationFinishedHandler(HandleServerCompleted_unsyncd);
@@ -504,7 +509,12 @@ namespace SydeTor.BO.CurveDataServices
             }
             catch(Exception ex){
                 Trace.CatchedException(this, ex);
-                _Extractor = null;
+                if (_Extractor != null){
+                    Log.Warn("ECRemoting","_Extractor.Close ");
+                    _Extractor.Close();
+                    Log.Warn("ECRemoting","_Extractor.Close done");
+                    _Extractor = null;
+                }
                 if (_EventHelper != null){
                     _EventHelper.ExtractingProceeded -= new ExtractingProceededHandler(HandleServerProceeded_unsyncd);
                     _EventHelper.OperationFinished -= new DataOperationFinishedHandler(HandleServerCompleted_unsyncd);
