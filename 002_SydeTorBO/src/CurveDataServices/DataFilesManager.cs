@@ -334,7 +334,7 @@ namespace SydeTor.BO.CurveDataServices
                 var headerCurveData = new HeaderCurveData
                                           {
                                               XEngUnit = (boCurve.XUnit),
-                                              YEngUnit = (boCurve.XUnit),
+                                              YEngUnit = (boCurve.YUnit),
                                               SampleType = boCurve.DataType,
                                               Status = curveStatusOk,
                                               Size = (size),
