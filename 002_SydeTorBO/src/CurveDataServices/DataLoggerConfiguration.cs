@@ -49,6 +49,10 @@ namespace SydeTor.BO.CurveDataServices
         {
             // Every part must match, so any null descriptor or an empty curve list on both sides
             // makes the configurations unequal.
+            if (dataLoggerConfiguration == null)
+            {
+                return false;
+            }
             bool ret = true;
             ret &= DdlAdapter.DDLDataItemsEqual(this.DeviceTypeInformation, dataLoggerConfiguration.DeviceTypeInformation);
             ret &= DdlAdapter.DDLDataItemsEqual(this.CurveDescriptors.ToArray(), dataLoggerConfiguration.CurveDescriptors.ToArray());
