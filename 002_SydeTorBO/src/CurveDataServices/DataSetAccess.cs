@@ -1091,6 +1091,19 @@ namespace SydeTor.BO.CurveDataServices{
 				// Nulled in finally, after the sponsor is unregistered, because the lease lookup
 				// above still needs this reference. Every later call that uses _DataSet fails
 				// until a new open creates one.
+				if ( this._DataSetSponsor != null && this._DataSet != null )
+				{
+					try
+					{
+						((ILease)(RemotingServices.GetLifetimeService((MarshalByRefObject)(object)this._DataSet))).Unregister( this._DataSetSponsor );
+					}
+					catch ( Exception ex )
+					{
+						Trace.CatchedException(this, ex);
+						Log.Error(this, "Failed to remote unregistering the sponsor", ex);
+					}
+					this._DataSetSponsor = null;
+				}
 				this._DataSet = null;
 			}
 		}
