@@ -123,6 +123,7 @@ namespace SydeTor.BO.CurveDataServices
         // same flag.
         _ViewSponsor = new SimpleSponsor("DataView", PersistenceDefs.DefaultRenewalTime);
         ILease lease = (ILease)RemotingServices.GetLifetimeService((MarshalByRefObject)_View);
+        lease.Register(_ViewSponsor);
       }
 
       // Request remote event service from server view.
@@ -250,6 +251,7 @@ namespace SydeTor.BO.CurveDataServices
     public void AppendSequentialRecord(Guid invokeId, BoRecord record, ServerAppendSeqFinishedHandler finishedHandler)
     {
       bool inserting = false;
+      bool begun = false;
       try
       {
         // Assign new record number. Note that this operation needs _RecordCount to be
@@ -258,6 +260,7 @@ namespace SydeTor.BO.CurveDataServices
         // Each BeginAddRecord must be closed by exactly one EndAddRecord. That is either the catch
         // block here or HandleViewSeqRecordAppended once the server reports the outcome.
         _DataSet.BeginAddRecord();
+        begun = true;
         Log.Warn("ECRemoting", "_DataSet.BeginAddRecord() done");
         // The counter is raised before the server confirms the append. The append event lowers it
         // again on error, and the catch block below does the same. With 5 records in the view and
@@ -280,13 +283,16 @@ namespace SydeTor.BO.CurveDataServices
       catch(Exception e)
       {
         Trace.CatchedException(this, e);
-        // Undoes the counter increment and closes the pending add with the error, so RecordCount
-        // and the data set return to their state before the call. The exception is then rethrown
-        // to the caller.
-        _RecordCount--;
-        Log.Warn("ECRemoting", "_DataSet.EndAddRecord()");
-        _DataSet.EndAddRecord(e);
-        Log.Warn("ECRemoting", "_DataSet.EndAddRecord() done");
+        // When the add was begun, undoes the counter increment and closes the pending add with the
+        // error, so RecordCount and the data set return to their state before the call. The
+        // exception is then rethrown to the caller.
+        if(begun)
+        {
+          _RecordCount--;
+          Log.Warn("ECRemoting", "_DataSet.EndAddRecord()");
+          _DataSet.EndAddRecord(e);
+          Log.Warn("ECRemoting", "_DataSet.EndAddRecord() done");
+        }
         if(inserting && SeqRecordInserted != null)
           SeqRecordInserted(this, record.SeqNumber, record.SeqIndex, e);
         LogTrace.Method.TerminateAbnormal(this, "AppendSequentialRecord", e.Message, null);
