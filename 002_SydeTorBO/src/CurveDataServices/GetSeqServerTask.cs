@@ -218,7 +218,14 @@ namespace SydeTor.BO.CurveDataServices
 						// pending gets the error.
 						for (uint i = range.Lower; i <= range.Upper; i++)
 						{
-							NotifyContentReceivers(i, actualError, null);
+							try
+							{
+								NotifyContentReceivers(i, actualError, null);
+							}
+							catch(Exception notifyError)
+							{
+								Trace.CatchedException(this, notifyError);
+							}
 						}
 					}
 				}

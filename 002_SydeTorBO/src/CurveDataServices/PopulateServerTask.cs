@@ -377,7 +377,14 @@ namespace SydeTor.BO.CurveDataServices
 							{
 								recordError = actualError;
 							}
-							NotifyContentReceivers(i, recordError, null);
+							try
+							{
+								NotifyContentReceivers(i, recordError, null);
+							}
+							catch(Exception notifyError)
+							{
+								Trace.CatchedException(this, notifyError);
+							}
 						}
 					}
 				}
