@@ -235,7 +235,15 @@ namespace SydeTor.BO.CurveDataServices
 			foreach (Object receiverObj in _ContentReceivers)
 			{
 				SpecialRecordContentReceiver receiver = (SpecialRecordContentReceiver)receiverObj;
-				receiver.Notify(specialId, error, record);
+				try
+				{
+					receiver.Notify(specialId, error, record);
+				}
+				catch(Exception e)
+				{
+					Trace.CatchedException(this, e);
+					Log.Warn(this, String.Format("Content receiver failed to handle record (id={0}): {1}", specialId, e.Message));
+				}
 			}
 		}
 		#endregion
