@@ -108,13 +108,14 @@ namespace SydeTor.BO.CurveDataServices
 
 		/// <summary>
 		/// disposing is true from Dispose() and false from the finalizer. Only the true path
-		/// releases owned objects. The session is not closed here.
+		/// releases owned objects and closes the session.
 		/// </summary>
 		public void Dispose( bool disposing )
 		{
 			if ( !disposed )
 				if ( disposing )
 				{
+					ClosePersistenceServerSession();
 					_DescriptionModel = null;
 					if ( _Scheduler != null )
 					{
