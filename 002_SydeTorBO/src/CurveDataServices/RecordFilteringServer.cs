@@ -273,10 +273,9 @@ namespace SydeTor.BO.CurveDataServices
                     }
                     else
                     {
-                        // The rewrap keeps the message and the original's inner exception but not
-                        // the original exception itself, so its type and stack trace are lost to
-                        // the client.
-                        cx = new CoDIAException(error.Message, error.InnerException);
+                        // The rewrap keeps the message and carries the original exception as the
+                        // inner exception, so its type and stack trace reach the client.
+                        cx = new CoDIAException(error.Message, error);
                     }
 
                     _Client.FilteringCompleted(cx);
