@@ -206,9 +206,9 @@ namespace SydeTor.BO.CurveDataServices
                 par.Value = new CoDIA.BasicDataTypes.StringValue("");
                 par.DataType = EHCoDIA.DataTypes.EC.Enumerations.BoParameterType.NoData;
                 par.DataTypeSpecified = false;
-                // As the inline note says, setting this flag keeps the quality attribute out of
+                // As the inline note says, clearing this flag keeps the quality attribute out of
                 // the output.
-                par.QualitySpecified = true; // avoid serialization of quality attribute
+                par.QualitySpecified = false; // avoid serialization of quality attribute
                 par.SerializeValueSpecified = false;
                 // The set removes only parameters that BoParameter's own equality treats as
                 // duplicates.
