@@ -229,14 +229,15 @@ namespace SydeTor.BO.CurveDataServices
 					}
 					return;
 				}
-				// A read error leaves the update flag still armed from PerformRunActions, so
-				// CheckComplete waits on it.
+				// A read error clears the update flag armed in PerformRunActions, since no
+				// update follows.
 				_SeqGetPending = false;
 				_SeqGetError = error;
 				if (error != null)
 				{
 					// Failure,
 					// Cannot do anything more
+					_SeqUpdatePending = false;
 				}
 				else
 				{
