@@ -21,6 +21,7 @@ namespace SydeTor.BO.CurveTransmitting
 	public class CurveCommunicator: IDisposable
 	{
 		protected CommAdapterBinaryTransactionConsumer _BinaryTransactionConsumer;
+		private bool _CommAdapterProvided;
 		protected IModuleServiceProvider _ServiceProvider;
 		protected ArrayList _ScheduledRequests;
 		protected bool _ProcessingScheduledRequests;
@@ -97,7 +98,7 @@ namespace SydeTor.BO.CurveTransmitting
 				_ScheduledRequests.Add(request);
 				added = true;
 
-				// AccessCommAdapter returns true only if a consumer already existed. Otherwise it
+				// AccessCommAdapter returns true only if the adapter was already provided. Otherwise it
 				// asks the provider for the adapter, and the request stays queued until
 				// HandleBinaryTransactionServerProvided runs the queue.
 				if (AccessCommAdapter())
@@ -126,7 +127,7 @@ namespace SydeTor.BO.CurveTransmitting
 			{
 				if (_BinaryTransactionConsumer != null)
 				{
-					return true;
+					return _CommAdapterProvided;
 				}
 
 				_BinaryTransactionConsumer = new CommAdapterBinaryTransactionConsumer();
@@ -136,6 +137,8 @@ namespace SydeTor.BO.CurveTransmitting
 			catch (Exception error)
 			{
 				Trace.CatchedException(this, error);
+				ReleaseCommAdapter();
+				FailScheduledRequests(error);
 				LogTrace.Method.TerminateAbnormal(this, "AccessCommAdapter", error.Message);
 				return false;
 			}
@@ -160,6 +163,7 @@ namespace SydeTor.BO.CurveTransmitting
 					_BinaryTransactionConsumer.Dispose();
 					// Clearing the field makes the next RunRequest request the adapter again.
 					_BinaryTransactionConsumer = null;
+					_CommAdapterProvided = false;
 				}
 			}
 			catch (Exception error)
@@ -176,6 +180,7 @@ namespace SydeTor.BO.CurveTransmitting
 				// nothing else would ever start them.
 				if (error != null)
 				{
+					ReleaseCommAdapter();
 					FailScheduledRequests(error);
 					return;
 				}
@@ -189,12 +194,17 @@ namespace SydeTor.BO.CurveTransmitting
 				_BinaryTransactionConsumer.BinaryTransactionExecutionStartedNotificationEvent += new CaBinaryTransactionClient.BinaryTransactionExecutionStartedNotificationEventHandler(OnBinaryTransactionExecutionStartedNotification);
 				_BinaryTransactionConsumer.BinaryTransactionFailedNotificationEvent += new CaBinaryTransactionClient.BinaryTransactionFailedNotificationEventHandler(OnBinaryTransactionFailedNotification);
 				_BinaryTransactionConsumer.BinaryTransactionProgressChangedNotificationEvent += new CaBinaryTransactionClient.BinaryTransactionProgressChangedNotificationEventHandler(OnBinaryTransactionProgressChangedNotification);
+				_CommAdapterProvided = true;
 
 				RunScheduledRequests();
 			}
 			catch (Exception exception)
 			{
 				Trace.CatchedException(this, exception);
+				if (!_CommAdapterProvided)
+				{
+					ReleaseCommAdapter();
+				}
 				FailScheduledRequests(exception);
 				LogTrace.Method.TerminateAbnormal(this, "HandleBinaryTransactionServerProvided", exception.Message);
 			}
@@ -300,7 +310,7 @@ namespace SydeTor.BO.CurveTransmitting
 					_RequestParts.Remove(requestPart.InvokeId);
 				}
 
-				_RunningRequests.Remove(request.Job);
+				_RunningRequests.Remove(request);
 
 				LogTrace.Method.TerminateAbnormal(this, "StartRequest", error.Message);
 				throw;
