@@ -29,13 +29,14 @@ namespace SydeTor.BO.CurveTransmitting
 
 		/// <summary>
 		/// Copies header fields from the device curve onto the curve, runs the calculation and
-		/// keeps the raw data. A bad-quality curve returns early: its Error is set and nothing is
-		/// copied. Every exception is traced and then rethrown.
+		/// keeps the raw data. A bad-quality curve returns early: its Error is set and nothing but
+		/// the quality is copied. Every exception is traced and then rethrown.
 		/// </summary>
 		public virtual void Execute(BoCurve curve, CaCurve caCurve, Hashtable parameters)
 		{
 			try
 			{
+                curve.Quality = caCurve.Quality;
                 if (CurveCannotCalculate(curve))
 					return;
 
@@ -73,6 +74,7 @@ namespace SydeTor.BO.CurveTransmitting
 		{
 			try
 			{
+				curve.Quality = caCurve.Quality;
 				if (CurveCannotCalculate(curve))
 					return;
 
