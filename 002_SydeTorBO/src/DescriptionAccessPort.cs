@@ -57,12 +57,12 @@ namespace SydeTor.BO
         }
 
         /// <summary>
-        /// Disposes the server without a null check, so the disposing path assumes it was already
+        /// Disposes the server on the disposing path, if it was
         /// created.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if ( disposing )
+            if ( disposing && _DescriptionDataAccessServer != null )
                 _DescriptionDataAccessServer.Dispose();
             base.Dispose( disposing );
         }
