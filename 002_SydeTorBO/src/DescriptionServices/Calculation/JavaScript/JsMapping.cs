@@ -55,7 +55,12 @@ namespace SydeTor.BO.DescriptionServices.Calculation.JavaScript
 
 		private static CalculationCurvePoint[] TryMappingToCalculationCurvePoints(IEnumerable list)
 		{
-			// Cast throws InvalidCastException if any element is not a JObject.
+			// A list with any element that is not a JObject is not mapped.
+			if (list.Cast<object>().Any(item => !(item is JObject)))
+			{
+				return null;
+			}
+
 			var curvePoints = list.Cast<JObject>().ToList();
 			var points = new System.Collections.Generic.List<CalculationCurvePoint>(curvePoints.Count);
 
