@@ -185,9 +185,13 @@ namespace SydeTor.BO.DescriptionServices
             if (argumentsNode == null)
                 return;
 
-            // Only the first child of Format is walked, so the argument list has to be the first
-            // node under Format; a Format element with no children throws here.
-            foreach (XmlNode subNode in argumentsNode.FirstChild.ChildNodes)
+            // Only the first child element of Format is walked, so the argument list has to be the
+            // first element under Format; a Format element without child elements is skipped.
+            XmlNode argumentListNode = argumentsNode.SelectSingleNode("*");
+            if (argumentListNode == null)
+                return;
+
+            foreach (XmlNode subNode in argumentListNode.ChildNodes)
             {
                 string argumentName = subNode.Attributes?["name"]?.Value;
                 XmlElement parameterNode = subNode["Parameter"];
