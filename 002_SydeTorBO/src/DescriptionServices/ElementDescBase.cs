@@ -109,9 +109,9 @@ namespace SydeTor.BO.DescriptionServices
 		{
 			string attribVal = GetAttributeValue(attributeName);
 			// A missing attribute passes null to Convert.ChangeType, which throws for value types
-			// such as UInt32. Convert uses the current culture, unlike the invariant parsing
-			// elsewhere in this class.
-			return (T)Convert.ChangeType(attribVal, typeof(T));
+			// such as UInt32. Conversion uses the invariant culture, so "1.5" reads the same
+			// on every machine.
+			return (T)Convert.ChangeType(attribVal, typeof(T), CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace SydeTor.BO.DescriptionServices
 			}
 			else
 			{
-				return (T)Convert.ChangeType(attribVal, typeof(T));
+				return (T)Convert.ChangeType(attribVal, typeof(T), CultureInfo.InvariantCulture);
 			}
 		}
 
