@@ -196,6 +196,8 @@ namespace SydeTor.BO.DescriptionServices
                         _ResolveQueue.RemoveAt(0);
                     }
                 }
+                try
+                {
                 switch (entry.Kind)
                 {
                     case ResolveEntryKind.DeviceModelText:
@@ -220,6 +222,15 @@ namespace SydeTor.BO.DescriptionServices
                             }
                         }
                         break;
+                    }
+                }
+                }
+                catch (Exception)
+                {
+                    // Slots left unresolved by a failed lookup get empty strings, as on dispose.
+                    for (int i = 0; i < entry.Texts.Length; i++)
+                    {
+                        if (entry.Texts[i] == null) entry.Texts[i] = string.Empty;
                     }
                 }
             }
