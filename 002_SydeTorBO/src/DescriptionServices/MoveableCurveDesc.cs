@@ -31,9 +31,12 @@ namespace SydeTor.BO.DescriptionServices
             {
                 DbC.Require(this, _DomNode != null, "_DomNode member variable is null.");
 
-                // Convert.ToBoolean on a string accepts only "true" or "false", case-insensitive;
-                // "1", "0" or a missing attribute (empty string) throws a FormatException.
-                return Convert.ToBoolean(_DomNode.GetAttribute("peak"));
+                // A missing attribute (empty string) reads as false; "1" and "0" are accepted as flags,
+                // otherwise Convert.ToBoolean accepts only "true" or "false", case-insensitive.
+                string peak = _DomNode.GetAttribute("peak").Trim();
+                if (peak.Length == 0 || peak == "0") return false;
+                if (peak == "1") return true;
+                return Convert.ToBoolean(peak);
             }
         }
     }
