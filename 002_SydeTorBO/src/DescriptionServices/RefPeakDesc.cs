@@ -37,6 +37,9 @@ namespace SydeTor.BO.DescriptionServices
                 if (_Curve == null) {
                     System.Xml.XmlNode elemNode = _DomNode.SelectSingleNode("ec:Curve", _Env.NamespaceManager);
                     DbC.Assert(this, elemNode != null, "Missing mandatory child element Curve.");
+                    if (elemNode == null) {
+                        throw new CoDIAException("Missing mandatory child element Curve.");
+                    }
                     _Curve = new CurveRefDesc(((System.Xml.XmlElement)elemNode).GetAttribute("uniqueId"));
                 }
                 return _Curve;
