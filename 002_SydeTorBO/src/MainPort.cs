@@ -771,6 +771,7 @@ namespace SydeTor.BO
                 // ToArray with typeof(int) requires every entry in _OpenedPorts to be an int port
                 // id. For example, ids {3, 7} give two close requests, sent one after the other.
                 openPorts = (int[])this._OpenedPorts.ToArray(typeof(int));
+                this._OpenedPorts.Clear();
                 loopCounter = 0;
             }
 
