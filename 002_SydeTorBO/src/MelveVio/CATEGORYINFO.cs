@@ -15,7 +15,7 @@ namespace MelveVio {
         /// <summary>the locale id</summary>
         private uint localeId;
         /// <summary>the category description</summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = CATDESC_MAX)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = CATDESC_MAX)]
         private char[] description;
     }
 }
