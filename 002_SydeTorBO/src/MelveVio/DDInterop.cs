@@ -98,10 +98,16 @@ namespace MelveVio
                 RegistryKey indexKey = IndexKey;
                 // The value must be stored as a DWORD; a missing value unboxes null and throws,
                 // and a string value throws InvalidCastException.
-                Int32 locale = (Int32) indexKey.GetValue("LCID");
-                indexKey.Close();
-                indexKey = null;
-                return (UInt32)locale; 
+                try
+                {
+                    Int32 locale = (Int32) indexKey.GetValue("LCID");
+                    return (UInt32)locale; 
+                }
+                finally
+                {
+                    indexKey.Close();
+                    indexKey = null;
+                }
             }
         }
 
@@ -111,10 +117,16 @@ namespace MelveVio
             get 
             {
                 RegistryKey indexKey = IndexKey;
-                Int32 offline = (Int32) indexKey.GetValue("Offline");
-                indexKey.Close();
-                indexKey = null;
-                return (UInt32)offline; 
+                try
+                {
+                    Int32 offline = (Int32) indexKey.GetValue("Offline");
+                    return (UInt32)offline; 
+                }
+                finally
+                {
+                    indexKey.Close();
+                    indexKey = null;
+                }
             }
         }
 
@@ -222,6 +234,8 @@ namespace MelveVio
         private IntPtr _heap; 
         private IDD _dd;
         private Int32 _refCount;  
+        // Keeps the manager owning the shared heap reachable while this object is in use.
+        internal DdManager _owner;
     }
 
 	//------------------------------------------------------------------------
@@ -302,7 +316,9 @@ namespace MelveVio
             {
                 // Every driver gets the same heap handle, so the heap has to outlive all loaded
                 // drivers.
-                _dds.Add(new DdAccess(clsId[0], _heap));
+                DdAccess dd = new DdAccess(clsId[0], _heap);
+                dd._owner = this;
+                _dds.Add(dd);
             }
        }
 
