@@ -480,6 +480,7 @@ namespace SydeTor.BO.OperationControl
             DbC.RequireMemberNotNull(this, dataPaths);
             DbC.RequireMemberNotNull(this, handler);
             Hashtable mParametersValuesTable;
+            bool handlerCalled = false;
 
             mParametersValuesTable = new Hashtable();
 
@@ -487,7 +488,7 @@ namespace SydeTor.BO.OperationControl
             {
                 int id = context.RequestIdentifier;
                 // Hashtable.Add throws on a duplicate path. The catch below then logs the
-                // exception, and the handler is never called.
+                // exception and reports the error to the handler.
                 foreach (string dataPath in dataPaths)
                 {
                     // Every requested path is pre-seeded with null. On failure the handler
@@ -532,6 +533,7 @@ namespace SydeTor.BO.OperationControl
                     {
                         // On failure the handler gets the null-filled table together with an
                         // exception, rather than Success.
+                        handlerCalled = true;
                         handler(mParametersValuesTable, new CoDIAException("Reading data objects failed"));
                     }
 
@@ -541,7 +543,7 @@ namespace SydeTor.BO.OperationControl
                 
                 // The result is not type-checked here, unlike in the single-read handler. A
                 // different result type gives a null readResponse, so the exception lands in the
-                // catch and the handler is not called.
+                // catch and the handler receives an error.
                 ReadDataObjectsResponse readResponse = context.ExecutionResult.Result as ReadDataObjectsResponse;
 
                 DbC.Assert(this, readResponse.DataObjects.Length > 0, string.Format("Empty read data objects response (id={0}", context.RequestIdentifier));
@@ -564,6 +566,7 @@ namespace SydeTor.BO.OperationControl
                 }
                 if (handler != null)
                 {
+                    handlerCalled = true;
                     handler(mParametersValuesTable, CoDIAException.Success);
                 }
 
@@ -572,6 +575,10 @@ namespace SydeTor.BO.OperationControl
             {
                 EHCoDIA.Trace.CatchedException(this, e);
                 LogTrace.Method.TerminateAbnormal(this, "HandleReadDatasObjectResponse", e.Message);
+                if (handler != null && !handlerCalled)
+                {
+                    handler(mParametersValuesTable, new CoDIAException("Reading data objects failed"));
+                }
             }
         }
         /// <summary>
