@@ -97,14 +97,15 @@ namespace SydeTor.BO.OperationControl
 			DbC.Require(this, _CurrentState == BoOperationState.Initializing, "Current state is not Initializing");
 
 			_CurrentState = DetermineCurrentState();
-			// DetermineCurrentState runs before the startup incident is added, so the state
-			// reported to listeners ignores that Critical incident. If startup incidents had
+			// DetermineCurrentState runs again after the startup incident is added, so the state
+			// reported to listeners includes that Critical incident. If startup incidents had
 			// already left the module Disabled, no further startup incident is recorded.
 			if (startupError != null && _CurrentState != BoOperationState.Disabled)
 			{
 				BoIncident incident = new BoIncident(BoIncidentSeverity.Critical, BoIncidentKind.StartupError);
 				incident.Error = startupError;
 				AddToActiveIncidents(incident);
+				_CurrentState = DetermineCurrentState();
 			}
 
 			if (StateChanged != null)
