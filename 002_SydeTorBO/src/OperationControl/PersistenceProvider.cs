@@ -811,9 +811,9 @@ namespace SydeTor.BO.OperationControl
                     DeviceFirmwareRevision = value.BoxedValue.ToString();
                     break;
                 case "RefCurveAvailability":
-                    // The property is UInt32, but the value passes through ToUInt16, so only
-                    // 0..65535 are accepted.
-                    IsReferenceCurveAvailableStatus = Convert.ToUInt16(value.BoxedValue);
+                    // The property is UInt32, and the value passes through ToUInt32, so the full
+                    // 32-bit range is accepted.
+                    IsReferenceCurveAvailableStatus = Convert.ToUInt32(value.BoxedValue);
                     break;
             }
         }
