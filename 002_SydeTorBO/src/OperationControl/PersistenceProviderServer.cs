@@ -605,15 +605,23 @@ namespace SydeTor.BO.OperationControl
 
         private void HandleFunctionRefCurveChanged(bool isAvailable, string reason)
         {
-           if (this._Client != null)
-            {
-                this._Client.FunctionRefCurveChanged(isAvailable, reason);
-            }
-
-            // The cache is updated after notifying, so a client notification that throws leaves
-            // the old state cached and the exception goes to the provider.
+            // The cache is updated before notifying, so a client notification that throws still
+            // leaves the new state cached; the exception is logged and not passed to the provider.
             isRefCurveAvailable = isAvailable;
             isRefCurveAvailableReason = reason;
+
+            try
+            {
+                if (this._Client != null)
+                {
+                    this._Client.FunctionRefCurveChanged(isAvailable, reason);
+                }
+            }
+            catch (System.Exception e)
+            {
+                EHCoDIA.Trace.CatchedException(this, e);
+                LogTrace.Method.TerminateAbnormal(this, "HandleFunctionRefCurveChanged", e.Message, null);
+            }
         }
     }
 }
