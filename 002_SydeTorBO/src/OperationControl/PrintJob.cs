@@ -110,6 +110,7 @@ namespace SydeTor.BO.OperationControl
         _RecordReadingInvolved = false;
         _SpecialRecordIds.Clear();
         _SpecialRecords.Clear();
+        _OverlappedRecords.Clear();
         _SpecialCount = 0;
         _OverlappedCount = 0;
         // Sequence record numbers start at 1.
