@@ -318,6 +318,10 @@ namespace SydeTor.BO.OperationControl
                 }
 
                 Guid invokeId = (Guid)_RequestsByJob[job];
+                _RequestsByJob.Remove(job);
+                ExtractJob extractJob = (ExtractJob)job;
+                extractJob.Proceeded -= HandleExtractProceeded;
+                extractJob.Finished -= HandleExtractFinished;
                 if (_Client != null)
                 {
                     // Completion is always reported as Success from here.
