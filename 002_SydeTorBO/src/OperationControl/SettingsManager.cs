@@ -545,7 +545,7 @@ namespace SydeTor.BO.OperationControl
                 }
 
                 formatStringXMonitor.Active = false;
-                formatStringXMonitor.ParameterChanged -= HandleFormatStringXChanged;
+                formatStringXMonitor.FormatStringChanged -= HandleFormatStringXChanged;
                 formatStringXMonitor.RemoveAllParameters();
 
                 formatStringXMonitor = null;
@@ -572,7 +572,7 @@ namespace SydeTor.BO.OperationControl
                 }
 
                 formatStringYMonitor.Active = false;
-                formatStringYMonitor.ParameterChanged -= HandleFormatStringYChanged;
+                formatStringYMonitor.FormatStringChanged -= HandleFormatStringYChanged;
                 formatStringYMonitor.RemoveAllParameters();
 
                 formatStringYMonitor = null;
