@@ -26,6 +26,9 @@ namespace SydeTor.BO.Persistence.ClientServices
         protected Dictionary<DataSet, Guid> _openDataSetInvokeIds = new Dictionary<DataSet, Guid>();
 
         //--------------------------------------------------
+        private bool _disposed;
+
+        //--------------------------------------------------
         public Session()
         {
             // Invariant culture is the default. The Culture setter rejects null, so the culture is
@@ -47,6 +50,7 @@ namespace SydeTor.BO.Persistence.ClientServices
             try
             {
                 this.Dispose(true);
+                GC.SuppressFinalize(this);
             }
             catch (Exception)
             {
@@ -57,6 +61,12 @@ namespace SydeTor.BO.Persistence.ClientServices
         //--------------------------------------------------
         protected virtual void Dispose(bool disposing)
         {
+            if (this._disposed)
+            {
+                return;
+            }
+            this._disposed = true;
+
             if (disposing)
             {
                 HashSet<Resource> resources;
