@@ -114,6 +114,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                                 select el.Attribute("Points1").Value).First();
 
             ArrayList points1 = LoadPointsFromString(curvePoints1String);
+            if (points1 == null)
+                throw new FormatException("Points1 of curve '" + curveId + "' does not hold a whole number of points.");
 
             string curvePoints2String = (from el in _RecordDocument.Descendants(XName.Get("Curve")).
                                 Where(val => val.Attribute(XName.Get("Id")).Value.Equals(curveId))
