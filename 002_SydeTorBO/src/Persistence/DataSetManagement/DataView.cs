@@ -308,9 +308,9 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                             _SeqRecordIndexes.Add(index);
                         }
 
-                        // The record number is the 1-based position in the list after the append.
+                        // The record number is the 1-based position of the index in the list.
                         // It is 0 when the record is not contained.
-                        newRecordNumber = (uint)_SeqRecordIndexes.Count;
+                        newRecordNumber = GetRecordNumber(index);
                     }
 
                     populateInvokeId = _PopulateInvokeId;
@@ -893,6 +893,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                 AppendSeqRecordJob appendSeqRecordJob = (AppendSeqRecordJob)job;
 
                 uint index = appendSeqRecordJob.SeqIndex;
+                uint number;
                 lock (_SeqRecordIndexes)
                 {
                     // The appended record gets the next view number, unless its index is already
@@ -902,15 +903,17 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     {
                         _SeqRecordIndexes.Add(index);
                     }
+
+                    number = GetRecordNumber(index);
                 }
 
                 if (SeqRecordAppended != null)
                 {
                     try
                     {
-                        // GetRecordNumber runs outside the lock here, unlike in the other
+                        // GetRecordNumber runs inside the lock above, as in the other
                         // handlers.
-                        SeqRecordAppended.Invoke(appendSeqRecordJob.InvokeId, GetRecordNumber(index), index, 
+                        SeqRecordAppended.Invoke(appendSeqRecordJob.InvokeId, number, index, 
                             appendSeqRecordJob.Error, appendSeqRecordJob.InfoData, appendSeqRecordJob.CurveData);
                     }
 
@@ -1358,6 +1361,10 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             #region implementation
             try
             {
+                // Ends any running cycle properly, stopping its progress strategy and filter and
+                // raising PopulatingCanceled.
+                CancelPopulate();
+
                 lock (_SeqRecordIndexes)
                 {
                     // While not outside _SeqRecordIndexes lock, ensure that we no longer are populating.
@@ -1421,7 +1428,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     // The view is rebuilt to hold every data set record, numbered 1..n in index
                     // order, so that view numbers match data set indexes. The count is read before
                     // the lock is taken.
-                    _SeqRecordIndexes = new List<uint>((int)dsCount);
+                    _SeqRecordIndexes.Clear();
                     for (uint i = 1; i <= dsCount; i++)
                     {
                         _SeqRecordIndexes.Add(i);
@@ -1617,8 +1624,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         }
 
         /// <summary>
-        /// A live read-only wrapper over the current list, read without the lock. Reset replaces
-        /// the list, and after that an earlier wrapper no longer tracks the view.
+        /// A live read-only wrapper over the current list, read without the lock. Reset refills
+        /// the same list, so an earlier wrapper keeps tracking the view.
         /// </summary>
         public ReadOnlyCollection<uint> SeqRecordIndexes
         {
