@@ -318,7 +318,18 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     RecordContentSelector.SeqCore,
                     SchedulingMode.Interruptible,
                     HandleSeqRecordContentRetrieved,
-                    HandleGetSeqRecordsFinished);
+                    delegate(Job job)
+                    {
+                        lock (_sync)
+                        {
+                            if (invokeId != _getSeqInvokeId)
+                            {
+                                return;
+                            }
+                        }
+
+                        HandleGetSeqRecordsFinished(job);
+                    });
             }
             catch (Exception)
             {
@@ -361,6 +372,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                         // readable after the run has ended.
                         _dataSet = null;
                         _evaluator = null;
+                        _getSeqInvokeId = Guid.Empty;
                     }
                     else
                     {
@@ -426,8 +438,9 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     Complete(false, null);
                 }
             }
-            catch (Exception)
+            catch (Exception exc)
             {
+                Complete(false, exc);
             }
         }
 
