@@ -563,8 +563,9 @@ namespace SydeTor.BO.Persistence.DataSetManagement
 
 
         /// <summary>
-        /// When the filter finishes, the export phases start on the filter's thread. The aborted
-        /// and error arguments are not examined here; a stopped job is recognized through _running.
+        /// When the filter finishes, the export phases start on the filter's thread. If the filter
+        /// was aborted or failed, the job is completed without exporting; a stopped job is
+        /// recognized through _running.
         /// If starting the export throws, the job is completed instead of leaving it hanging.
         /// </summary>
         protected void HandleFilterFinished(
@@ -580,6 +581,12 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     {
                         return;
                     }
+                }
+
+                if (aborted || error != null)
+                {
+                    Complete(error);
+                    return;
                 }
 
                 StartExporting();
@@ -745,6 +752,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                             //
                             // we've waiting for the next record to arrive
                             //
+                            _parameterExportGuard = false;
+                            guardSet = false;
                             done = false;
                             break;
                         }
@@ -786,8 +795,11 @@ namespace SydeTor.BO.Persistence.DataSetManagement
 
                 lock (_sync)
                 {
-                    _parameterExportGuard = false;
-                    guardSet = false;
+                    if (guardSet)
+                    {
+                        _parameterExportGuard = false;
+                        guardSet = false;
+                    }
                 }
 
                 return done;
