@@ -347,6 +347,11 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                     return;
                 }
             }
+            if (aborted || error != null)
+            {
+                Complete(error);
+                return;
+            }
             StartExtractingProcedure();
         }
 
