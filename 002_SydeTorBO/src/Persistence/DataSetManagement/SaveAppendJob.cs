@@ -149,9 +149,9 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                 }
                 else
                 {
-                    // Both operands are long, so this division truncates, and a zero
-                    // appendFileSize throws DivideByZeroException, which lands in _error.
-                    if (saveFileSize / appendFileSize < 20)  // 20 times the size to be saved over network for the content inside _filePath
+                    // Comparing against 20 times appendFileSize gives the same result as the
+                    // truncated ratio and also holds for a zero-length working file.
+                    if (saveFileSize < 20 * appendFileSize)  // 20 times the size to be saved over network for the content inside _filePath
                     {
                         networkPathFractionFactor = 1.3;  // 130% of 50 Hit (2050 Records) per sec receives 11 Hit/s with 2 x _filePath size over 30 MBit/s LAN
                     }
