@@ -120,7 +120,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
 
         public override void UpdateGlobalContentFrom(IDataContainer container)
         {
-            byte[] globalInfoItemContent = ReadBinaryItem(GlobalInfoItemPath);
+            byte[] globalInfoItemContent = ((DataContainer)container)._workingStorage.ReadBinaryItem(GlobalInfoItemPath);
             WriteBinaryItem(GlobalInfoItemPath, globalInfoItemContent);
         }
 
@@ -162,12 +162,17 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                 int recCount = 1;
                 foreach (string specialId in container.GetSpecialRecordIds())
                 { 
-                    // The path is resolved through this container's mapping and is used as both
-                    // source and target path. The id must therefore already be mapped here, or the
-                    // dictionary lookup throws KeyNotFoundException. Any record already at that
-                    // path is replaced.
-                    string basePath = BuildSpecialRecordBasePath(specialId);
-                    CopyRecordFromStorage(container._workingStorage, basePath, basePath);
+                    // The source path is resolved through the source's mapping. The target path
+                    // uses this container's mapping when the id is already mapped here, and the
+                    // source storage name otherwise. Any record already at that path is replaced.
+                    string targetName;
+                    if (!_specialRecordIdMapping.TryGetValue(specialId, out targetName))
+                    {
+                        targetName = container._specialRecordIdMapping[specialId];
+                    }
+                    string basePath = SpecialRecordsItemPath + "/" + targetName;
+                    CopyRecordFromStorage(container._workingStorage, container.BuildSpecialRecordBasePath(specialId), basePath);
+                    _specialRecordIdMapping[specialId] = targetName;
                     // Progress continues after the sequential phase, so the last special record
                     // reports 100. For example, 3 sequential and 2 special records give 4/5 and
                     // then 5/5, that is 80 and 100.
@@ -322,10 +327,10 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                 tempStorage = new CompoundAccess();
                 tempStorage.OpenExisting(tempStorageFilePath, false);
                 uint proceededCount = 0;
-                // totalCount is the record count minus one less than the number of deletions. For
-                // example, 5 records with indexes {2,4} give 5 - (2 - 1) = 4. It is passed to the
+                // totalCount is the record count minus the lowest deleted index plus one. For
+                // example, 5 records with indexes {2,4} give 5 - 2 + 1 = 4. It is passed to the
                 // handler as the total.
-                uint totalCount = _seqRecordCount - (uint)(sortedIndexes.Length - 1);
+                uint totalCount = _seqRecordCount - sortedIndexes[0] + 1;
                 int toDeleteIndex = 0;
                 uint targetIndex = sortedIndexes[0];
                 // Records below the lowest deleted index keep their slots, so the walk starts
@@ -943,6 +948,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                 string deviceName = reader.GetAttribute("DeviceName");
                 string deviceId = reader.GetAttribute("DeviceId");
                 string deviceVersion = reader.GetAttribute("DeviceVersion");
+                string requestedLocaleName = localeName;
 
                 for (int i = 0; i < _ddManager.Dds.Count; i++)
                 {
@@ -950,6 +956,7 @@ namespace SydeTor.BO.Persistence.Handlers.Compound
                     {
                         if (_ddManager.Dds[i].Locale == _culture.LCID)
                         {
+                            localeName = requestedLocaleName;
                             indexOfInstalledLoadableDd = i;
                             foundFileCompatibleInstalledDD = true;
                             break;
