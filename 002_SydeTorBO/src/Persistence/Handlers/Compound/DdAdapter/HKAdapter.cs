@@ -888,6 +888,11 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 
         protected override void DoCalculate(uint id, HKDDRecord baseRecord, List<HKDDParameter> requiredParameters, HKDDRecord resultRecord)
         {
+            StreamUtil streamUtil = new StreamUtil();
+            UtilStreamBuffer streamBuffer1 = default(UtilStreamBuffer);
+            UtilStreamBuffer streamBuffer2 = default(UtilStreamBuffer);
+            bool haveBuffer1 = false;
+            bool haveBuffer2 = false;
             try
             {
                 // Build required parameter arrays
@@ -901,12 +906,10 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
                     requiredParameterValues[requiredParameterIndex] = requiredParameters[requiredParameterIndex]._varValue;
                 }
 
-                StreamUtil streamUtil = new StreamUtil();
-
                 // Encode stream
-                UtilStreamBuffer streamBuffer1;
                 streamUtil.UtilInitiateStreamBuffer(out streamBuffer1);
                 streamUtil.UtilStreamCreate(ref streamBuffer1, 0);
+                haveBuffer1 = true;
 
                 _codec.Encode(baseRecord, requiredParameters, ref streamBuffer1);
 
@@ -935,19 +938,23 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
 
 
                 // Decode result stream
-                UtilStreamBuffer streamBuffer2;
                 streamUtil.UtilInitiateStreamBuffer(out streamBuffer2);
                 streamUtil.UtilStreamCreateFromIStream(ref streamBuffer2, cs);
+                haveBuffer2 = true;
 
                 _codec.Decode(streamBuffer2, requiredParameters, resultRecord);
-
-                // Both buffers are only cleared on success; an exception on the way skips this.
-                streamUtil.UtilStreamClear(ref streamBuffer1);
-                streamUtil.UtilStreamClear(ref streamBuffer2);
             }
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                // Both buffers are cleared whether or not the calculation succeeded.
+                if (haveBuffer1)
+                    streamUtil.UtilStreamClear(ref streamBuffer1);
+                if (haveBuffer2)
+                    streamUtil.UtilStreamClear(ref streamBuffer2);
             }
         }
     }
