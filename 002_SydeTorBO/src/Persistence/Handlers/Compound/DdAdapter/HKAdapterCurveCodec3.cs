@@ -108,7 +108,12 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
             BinaryReader binaryReader = new BinaryReader(tagMemStream);
 
             // Skip the curve set header.
-            BuildCurveSetData(binaryReader);
+            DDV3CurveSet curveSetMeta = BuildCurveSetData(binaryReader);
+            if (index >= curveSetMeta.cntMarkerValues)
+            {
+                value = 0.0f;
+                return false;
+            }
             // Pass the marker values.
             for (int sum = 0; sum < index; sum++)
             {
