@@ -648,12 +648,13 @@ namespace SydeTor.BO.Persistence.Handlers.Compound.DdAdapter
                     throw new System.ApplicationException("No adapter created");
                 }
 
-                // Any exception from the adapter, including a missing adapter, is swallowed here,
-                // so resultRecord may be left unfilled without the caller being told.
+                // Any exception from the adapter, including a missing adapter, is passed on to the
+                // caller, so an unfilled resultRecord is never taken for a result.
                 _adapter.CalculateCurve(id, baseRecord, requiredParameters, resultRecord);
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
