@@ -36,13 +36,13 @@ namespace SydeTor.BO.Persistence.Handlers.Packaging
                 return filePaths;
             }
 
-            // This passes if at least one path has an allowed extension; other paths are not
-            // rejected here.
+            // This passes only if every path has an allowed extension or is the signature file
+            // of another path in the set.
             ValidateAllowedExtensions(filePaths);
 
             HashSet<string> validatedFilePaths = new HashSet<string>(filePaths);
 
-            HashSet<string> csFilePaths = GetItemsByExtension(validatedFilePaths, ".cs");
+            HashSet<string> csFilePaths = new HashSet<string>(validatedFilePaths.Where(path => !path.EndsWith(".sig", StringComparison.Ordinal)));
             
             foreach(var csFilePath in csFilePaths)
             {
@@ -75,8 +75,9 @@ namespace SydeTor.BO.Persistence.Handlers.Packaging
 
         private void ValidateAllowedExtensions(HashSet<string> items)
         {
-            // EndsWith uses culture-sensitive, case-sensitive comparison.
-            bool containsOneAllowedExtension = items.Any(item => _resources.AllowedExtensions.Any(extension => item.EndsWith(extension)));
+            // EndsWith uses ordinal, case-insensitive comparison.
+            bool containsOneAllowedExtension = items.All(item => _resources.AllowedExtensions.Any(extension => item.EndsWith(extension, StringComparison.OrdinalIgnoreCase))
+                || (item.EndsWith(".sig", StringComparison.Ordinal) && items.Contains(item.Substring(0, item.Length - 4))));
 
             if(!containsOneAllowedExtension)
             {
