@@ -396,9 +396,9 @@ namespace SydeTor.BO
             // writer.
             businessObject.CurveReader.AddClient(    _CurveReadingServer.ToString() );
             _CurveWritingServer.Initialize(businessObject.CurveReader);
-            // Registers the curve reader itself as a client by its own ToString() name, next to
+            // Registers the writing server as a client by its own ToString() name, next to
             // the reading server above.
-            businessObject.CurveReader.AddClient( businessObject.CurveReader.ToString() );
+            businessObject.CurveReader.AddClient( _CurveWritingServer.ToString() );
             _CurveLoadingServer.Initialize(businessObject.CurveLoader);
             _ExporterServer.Initialize(businessObject.PersistenceControl);
             _ExtractorServer.Initialize(businessObject.PersistenceControl);

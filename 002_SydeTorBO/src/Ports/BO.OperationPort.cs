@@ -416,8 +416,8 @@ namespace SydeTor.BO.Ports
             businessObject.CurveReader.AddClient((_CurveReadingServer).ToString());
             _CurveWritingServer.Initialize(businessObject.CurveReader); 
             // The writing server shares the curve reader with the reading server; this
-            // registration uses the reader's own ToString text as the key.
-            businessObject.CurveReader.AddClient(businessObject.CurveReader.ToString());
+            // registration uses the writing server's ToString text as the key.
+            businessObject.CurveReader.AddClient((_CurveWritingServer).ToString());
             _CurveLoadingServer.Initialize(businessObject.CurveLoader);
             _ExporterServer.Initialize(businessObject.PersistenceControl);
             _ExtractorServer.Initialize(businessObject.PersistenceControl);
