@@ -53,9 +53,9 @@ namespace SydeTor.BO.Ports
         /// <param name="disposing">If set to true, all managed resources are released. If set to false, only unmanaged resources are released.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
+            if (disposing && _DescriptionDataAccessServer != null)
             {
-                // Throws if the port is disposed before the server was created by
+                // The server exists only once it has been created by
                 // InitializeServicesRequest or GetService.
                 _DescriptionDataAccessServer.Dispose();
             }
