@@ -142,9 +142,12 @@ namespace SydeTor.BO.Ports
             {
                 this.Terminate();
 
-                // No null check: disposing before either InitializeServicesRequest or
-                // GetService(IDataAccessClient) has created the proxy throws here.
-                _DataAccessServer.Dispose();
+                // The proxy exists only after InitializeServicesRequest or
+                // GetService(IDataAccessClient) has created it, hence the null check.
+                if (_DataAccessServer != null)
+                {
+                    _DataAccessServer.Dispose();
+                }
 
                 _parentAccessServer = null;
                 _parentSubscriptionServer = null;
