@@ -34,9 +34,12 @@ namespace SydeTor.BO.Ports
         {
             if (disposing)
             {
-                // Throws a null reference if neither InitializeServicesRequest nor GetService ever
+                // Skipped if neither InitializeServicesRequest nor GetService ever
                 // created the server.
-                this._SettingsDataAccessServer.Dispose();
+                if (this._SettingsDataAccessServer != null)
+                {
+                    this._SettingsDataAccessServer.Dispose();
+                }
             }
 
             base.Dispose(disposing);
