@@ -199,7 +199,7 @@ namespace SydeTor.BO.Printing
             }
 
             // A curve is shown only if its unique id appears among the wrapper's listed curves.
-            string value = boWrapper.Curves.FirstOrDefault(x => x.Equals(curveDesc.UniqueId));
+            string value = boWrapper.Curves == null ? null : boWrapper.Curves.FirstOrDefault(x => x.Equals(curveDesc.UniqueId));
             if (value != null)
             {
                 return curveDesc;

@@ -1836,7 +1836,7 @@ namespace SydeTor.BO.Printing
                 bool filtered = boDisplayConfig == null;
                 if (!filtered)
                 {
-                    foreach (String c in boDisplayConfig.Curves)
+                    foreach (String c in boDisplayConfig.Curves ?? new String[0])
                     {
                         filtered = c.Equals(curve.UniqueId);
                         if (filtered)

@@ -121,7 +121,7 @@ namespace SydeTor.BO.Printing
                 BoDisplayConfigWrapper displayConfigBO = config as BoDisplayConfigWrapper;
                 if (null != displayConfigBO)
                 {
-                    foreach (string id in displayConfigBO.Curves)
+                    foreach (string id in displayConfigBO.Curves ?? new string[0])
                     {
                         curves.Add(id);
                     }
