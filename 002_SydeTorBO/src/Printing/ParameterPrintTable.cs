@@ -199,9 +199,16 @@ namespace SydeTor.BO.Printing
                         {
                             // The local decimal separator is turned into '.' and the text is then
                             // parsed invariantly. For example "1,5" on a German system becomes
-                            // 1.5. Text that is not numeric throws here.
-                            double dbValue = Convert.ToDouble(stringValue.Value.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, "."), NumberFormatInfo.InvariantInfo);
-                            returnText = CPlusPlus.Sprintf("%" + displayFormat, dbValue);
+                            // 1.5. Text that is not numeric is printed as it is.
+                            double dbValue;
+                            if (double.TryParse(stringValue.Value.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, "."), NumberStyles.Float | NumberStyles.AllowThousands, NumberFormatInfo.InvariantInfo, out dbValue))
+                            {
+                                returnText = CPlusPlus.Sprintf("%" + displayFormat, dbValue);
+                            }
+                            else
+                            {
+                                returnText = stringValue.Value;
+                            }
                         }
                         // Other data types that have a display format are left with empty text.
                         break;
