@@ -94,6 +94,12 @@ namespace SydeTor.BO.Printing
         {
             if(disposing)
             {
+                if(this.curveReaderClientManager != null)
+                {
+                    this.StopWaitForReadingAvailable();
+                    this.StopReadRecord();
+                }
+
                 this.businessLogic = null;
                 this.descriptionModel = null;
                 this.persistenceControl = null;
@@ -225,6 +231,7 @@ namespace SydeTor.BO.Printing
 			this.specialCount = 0;
 
 			this.overlappedCount = 0;
+			this.overlappedRecords.Clear();
 
 			this.singleSeqNumber = 1;
             this.currentRecord = null;
@@ -1733,6 +1740,7 @@ namespace SydeTor.BO.Printing
                     this._RenderState = RenderState.BeforeCommentTable;
                 }
             }
+            // The remarks and parameters start on a new page once the legends are complete.
             else
             {
                 if (this._RenderState == RenderState.BeforeCommentTable)
