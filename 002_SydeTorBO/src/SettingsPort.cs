@@ -112,9 +112,9 @@ namespace SydeTor.BO
         /// <param name="disposing">if we can dispose our references</param>
         protected override void Dispose(bool disposing)
         {
-            // Only on explicit dispose; the server is assumed to exist, so disposing before it was
-            // created throws here.
-            if (disposing) _SettingsDataAccessServer.Dispose();
+            // Only on explicit dispose; the server is disposed only if it was
+            // created.
+            if (disposing && _SettingsDataAccessServer != null) _SettingsDataAccessServer.Dispose();
 
             base.Dispose(disposing);
         }
