@@ -98,21 +98,23 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions
         }
 
         /// <summary>
-        /// Walks the new keys in dictionary order and stops at the first mismatch; later
-        /// differences are not reported. Every new key must also exist in oldParameters or the
-        /// indexer throws KeyNotFoundException.
+        /// Walks the new keys, then the old-only keys, in dictionary order and stops at the first
+        /// mismatch; later differences are not reported. A key present on only one side counts as
+        /// a mismatch.
         /// </summary>
         private void SetNewOldParameter(Dictionary<int, string> oldParameters, Dictionary<int, string> newParameters)
         {
             Order = -1;
             NewParameter = "";
             OldParameter = "";
-            foreach (var order in newParameters.Keys)
+            foreach (var order in newParameters.Keys.Union(oldParameters.Keys))
             {
-                if (!newParameters[order].Equals(oldParameters[order]))
+                bool hasNew = newParameters.TryGetValue(order, out string newParameter);
+                bool hasOld = oldParameters.TryGetValue(order, out string oldParameter);
+                if (hasNew != hasOld || !string.Equals(newParameter, oldParameter))
                 {
-                    NewParameter = newParameters[order];
-                    OldParameter = oldParameters[order];
+                    NewParameter = newParameter;
+                    OldParameter = oldParameter;
                     Order = order;
                     break;
                 }
