@@ -56,8 +56,8 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
         /// </returns>
         public override string ToString()
         {
-            // The closing parenthesis is missing from the output text.
-            return string.Format("EchoCurve.ViewModel.FunctionHandle(id={0}, name={1}", this.id, this.name);
+            // Formats the handle as its type name followed by id and name in parentheses.
+            return string.Format("EchoCurve.ViewModel.FunctionHandle(id={0}, name={1})", this.id, this.name);
         }
 
         /// <summary>

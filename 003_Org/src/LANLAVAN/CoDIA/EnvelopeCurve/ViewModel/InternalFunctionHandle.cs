@@ -25,7 +25,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel
         {
             // String.Format writes a null name or handle as empty text, and the handle appears
             // through its own ToString.
-            return String.Format("EchoCurve.ViewModel.InternalFunctionHandle(functionName={0}, handle={1}", FunctionName, Handle);
+            return String.Format("EchoCurve.ViewModel.InternalFunctionHandle(functionName={0}, handle={1})", FunctionName, Handle);
         }
     }
 }
