@@ -1,4 +1,6 @@
 using System.Linq;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
+using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using Host;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -40,6 +42,12 @@ public class ViewModelTests
         Assert.Equal("1", (string)record["ReadSettings"]["CyclicReadSettings"]["CycleTime"]["value"]);
         Assert.Equal("120", (string)record["GridSettings"]["YMax"]["value"]);
         Assert.StartsWith("close: ok, function finished", host.Execute("vm close"));
+        // invoked again on the same port, the view opens a new HMI port in place of the closed one
+        var closed = host.ViewModel.Ui;
+        host.BusinessObject.FunctionManager.Invoke(host.BusinessObject.NextRequestId(),
+            new FunctionIdentifier("EchoCurveHMIOnline", 0, "t_EnvelopeCurveVM;EchoCurve1:DEVDTM", null), null, new FunctionExecutionClient());
+        Assert.NotSame(closed, host.ViewModel.Ui);
+        Assert.Equal("EchoCurve1", (string)Last(host, "EchoCurveShowMessage")["InstanceId"]);
     }
 
     [Fact]

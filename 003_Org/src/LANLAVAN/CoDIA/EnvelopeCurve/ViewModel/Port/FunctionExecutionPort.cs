@@ -363,6 +363,12 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Port
                             hmiController.Sequence_EchoCurveShowMessageHandle(context.NewChild());
                             suspended = YieldAndWait(context, 3);
                         }
+                        else
+                        {
+                            message = "Dynamic HMI services of port " + this.PortInstanceName + " could not be loaded";
+                            Log.Error(this, message);
+                            functionExecutionProvidedService.Client.InvokeFunctionResponse(requestId, new CannotExecuteFunctionException(message), null);
+                        }
                     }
                     #endregion
 
@@ -1140,6 +1146,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Port
                 // Cleared only after the port has closed, so an interrupted release is not marked
                 // as finished.
                 this.areServicesInitialized = false;
+                this.areDynamicServicesLoaded = false;
             }
             #endregion
 
