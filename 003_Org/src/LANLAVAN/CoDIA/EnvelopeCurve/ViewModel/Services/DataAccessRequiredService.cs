@@ -200,12 +200,13 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Services
         }
 
         /// <summary>
-        /// Swaps in a cached client without disposing the DataAccessClient it replaces. It must
+        /// Swaps in a cached client and disposes the DataAccessClient it replaces. It must
         /// therefore be called before the old client is handed out or in use. Any server already
         /// linked to the old client is not moved over.
         /// </summary>
         public void UseDataAccessServerCached() 
         {
+            (hmiDataAccessClient as IDisposable)?.Dispose();
             hmiDataAccessClient = new DataAccessClientCached();
         }
 
