@@ -234,9 +234,9 @@ namespace Org.OpenAPITools.Models
                     // two flag values changes the result.
                     hashCode = (hashCode * 59) + HideInStandardView.GetHashCode();
                 if (Points1 != null)
-                    hashCode = (hashCode * 59) + Points1.GetHashCode();
+                    hashCode = (hashCode * 59) + Points1.Aggregate(17, (h, p) => (h * 31) + EqualityComparer<Point>.Default.GetHashCode(p));
                 if (Points2 != null)
-                    hashCode = (hashCode * 59) + Points2.GetHashCode();
+                    hashCode = (hashCode * 59) + Points2.Aggregate(17, (h, p) => (h * 31) + EqualityComparer<Point>.Default.GetHashCode(p));
                     hashCode = (hashCode * 59) + Overlapped.GetHashCode();
                     hashCode = (hashCode * 59) + ChartOrder.GetHashCode();
                     hashCode = (hashCode * 59) + LegendOrder.GetHashCode();
