@@ -104,10 +104,12 @@ namespace Org.OpenAPITools.Models
             return 
                 (
                     CycleTime == other.CycleTime ||
+                    CycleTime != null &&
                     CycleTime.Equals(other.CycleTime)
                 ) && 
                 (
                     ConditionalCycleTime == other.ConditionalCycleTime ||
+                    ConditionalCycleTime != null &&
                     ConditionalCycleTime.Equals(other.ConditionalCycleTime)
                 ) && 
                 (
@@ -134,11 +136,12 @@ namespace Org.OpenAPITools.Models
                 // The two cycle-time items are always folded in first, then the flag.
                 // ExpressionsList is added only when it is non-null.
                 int hashCode = 41;
-                    hashCode = (hashCode * 59) + CycleTime.GetHashCode();
-                    hashCode = (hashCode * 59) + ConditionalCycleTime.GetHashCode();
+                    hashCode = (hashCode * 59) + (CycleTime == null ? 0 : CycleTime.GetHashCode());
+                    hashCode = (hashCode * 59) + (ConditionalCycleTime == null ? 0 : ConditionalCycleTime.GetHashCode());
                     hashCode = (hashCode * 59) + ConditionalEnabled.GetHashCode();
                 if (ExpressionsList != null)
-                    hashCode = (hashCode * 59) + ExpressionsList.GetHashCode();
+                    foreach (var expression in ExpressionsList)
+                        hashCode = (hashCode * 59) + (expression == null ? 0 : expression.GetHashCode());
                 return hashCode;
             }
         }
