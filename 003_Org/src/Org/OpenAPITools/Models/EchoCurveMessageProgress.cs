@@ -64,7 +64,7 @@ namespace Org.OpenAPITools.Models
         /// <summary>
         /// Gets or Sets FinalProgress
         /// </summary>
-        [DataMember(Name="FinalProgress", EmitDefaultValue=false)]
+        [DataMember(Name="FinalProgress", EmitDefaultValue=true)]
         [Required]
         public int FinalProgress { get; set; }
 
@@ -101,8 +101,8 @@ namespace Org.OpenAPITools.Models
         public string ToJson()
         {
             // CurrentProgress and SequentialRecordTotal are written even when they are 0.
-            // FinalProgress has EmitDefaultValue=false, so a FinalProgress of 0 may be omitted
-            // from the JSON.
+            // FinalProgress has EmitDefaultValue=true, so a FinalProgress of 0 is also written
+            // to the JSON.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
