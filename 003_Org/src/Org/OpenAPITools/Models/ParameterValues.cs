@@ -258,10 +258,10 @@ namespace Org.OpenAPITools.Models {
           hash = hash * 59 + ErrorDescriptionId.GetHashCode();
         if (DefaultValue != null)
           hash = hash * 59 + DefaultValue.GetHashCode();
-        // Uses the list's reference hash, while Equals compares list contents. Two equal records
-        // with separate but equal lists can therefore hash differently.
+        // Mixes in each item's hash in order, matching the item-by-item comparison in Equals.
         if (Values != null)
-          hash = hash * 59 + Values.GetHashCode();
+          foreach (var item in Values)
+            hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
         return hash;
       }
     }
