@@ -108,7 +108,7 @@ namespace Org.OpenAPITools.Models
                     if (DefaultValue != null)
                     hashCode = hashCode * 59 + DefaultValue.GetHashCode();
                     if (Values != null)
-                    hashCode = hashCode * 59 + Values.GetHashCode();
+                    hashCode = hashCode * 59 + Values.Aggregate(41, (h, v) => h * 59 + (v == null ? 0 : v.GetHashCode()));
                 return hashCode;
             }
         }
