@@ -91,10 +91,11 @@ namespace Org.OpenAPITools.Models
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash is taken from the list reference, not its contents, so two lists with
-                // equal contents can give different hash codes.
+                // The hash is taken from the list contents in order, so two lists with equal
+                // contents give the same hash code.
                 if (Ranges != null)
-                    hashCode = hashCode * 59 + Ranges.GetHashCode();
+                    foreach (var range in Ranges)
+                        hashCode = hashCode * 59 + (range?.GetHashCode() ?? 0);
                 return hashCode;
             }
         }
