@@ -264,17 +264,17 @@ namespace Org.OpenAPITools.Models
                 if (Info != null)
                     hashCode = (hashCode * 59) + Info.GetHashCode();
                 if (HeaderMarkers != null)
-                    hashCode = (hashCode * 59) + HeaderMarkers.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(HeaderMarkers);
                 if (BandMarkers != null)
-                    hashCode = (hashCode * 59) + BandMarkers.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(BandMarkers);
                 if (LineMarkers != null)
-                    hashCode = (hashCode * 59) + LineMarkers.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(LineMarkers);
                 if (Curves != null)
-                    hashCode = (hashCode * 59) + Curves.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(Curves);
                 if (Markers != null)
-                    hashCode = (hashCode * 59) + Markers.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(Markers);
                 if (Parameters != null)
-                    hashCode = (hashCode * 59) + Parameters.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(Parameters);
                 if (ReadSettings != null)
                     hashCode = (hashCode * 59) + ReadSettings.GetHashCode();
                 if (Overlapping != null)
@@ -282,6 +282,17 @@ namespace Org.OpenAPITools.Models
                 if (GridSettings != null)
                     hashCode = (hashCode * 59) + GridSettings.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in list)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
