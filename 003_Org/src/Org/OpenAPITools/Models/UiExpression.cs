@@ -158,11 +158,11 @@ namespace Org.OpenAPITools.Models
                     hashCode = (hashCode * 59) + UniqueId.GetHashCode();
                     hashCode = (hashCode * 59) + Order.GetHashCode();
                 if (ExpressionsLogical != null)
-                    hashCode = (hashCode * 59) + ExpressionsLogical.GetHashCode();
+                    hashCode = (hashCode * 59) + ExpressionsLogical.Aggregate(17, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 if (ExpressionsRelation != null)
-                    hashCode = (hashCode * 59) + ExpressionsRelation.GetHashCode();
+                    hashCode = (hashCode * 59) + ExpressionsRelation.Aggregate(17, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 if (Parameters != null)
-                    hashCode = (hashCode * 59) + Parameters.GetHashCode();
+                    hashCode = (hashCode * 59) + Parameters.Aggregate(17, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
