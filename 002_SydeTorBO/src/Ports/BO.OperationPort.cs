@@ -1,5 +1,5 @@
 using System;
-using EHCodia.BaseLib.GBO.Interfaces;
+using EHCoDIA.BaseLib.GBO.Ports;
 using EHCoDIA.BaseLib.GBO;
 using EHCoDIA.BaseLib.GBO.Diagram;
 
