@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDMethodDataObject Local_LogoutMaintenance_1;
         public EDDMethodDataObject Local_DeletePassword_1;
         public EDDMethodDataObject Local_RecalculateEchoDistances_1;
-        // DatasetParameterContainerDescriptor.cs
+        // DatasetParameterContainer.SSMR.cs
         public EDDU16DataObject SMR_LineMappingCount_1;
         public EDDEnumerated16DataObject SMR_BuildUpThresholdLevel_1;
         public EDDFloatDataObject SMR_BuildUpMinDistanceDetection_1;
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SSMR_DynPosWindowDownView_1;
         public EDDFloatDataObject SSMR_NotFilteredDistance_1;
         public EDDFloatDataObject SSMR_DynPosWindowUpView_1;
-        // DatasetParameterContainer_DeviceModel_DeviceModel.cs
+        // DatasetParameterContainer.BDT.BI8PNI.BO8PNI.cs
         public EDDU8DataObject BI8PNI_SimulateStatus_2;
         public EDDU8DataObject BI8PNI_SimulateEnabled_2;
         public EDDU8DataObject BI8PNI_SimulateValue_2;
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public ByteArrayDataObject BDT_CfgReadWrite_1;
         public ByteArrayDataObject BDT_Data_1;
         public EDDEnumerated8DataObject CDIIP_WebserverOnOff_1;
-        // DatasetParameterContainer.2.cs
+        // DatasetParameterContainer.LocalMethodsAndUpDownload.cs
         public EDDMethodDataObject Local_CancelResetPassword_1;
         public EDDMethodDataObject Local_ResetBuildUpReferencePoint_1;
         public EDDMethodDataObject Local_SetSystemDateTimeUTC_1;
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SerienNrParameter;
         public EDDEnumerated16DataObject OfflineConfiguration_DeviceName_Local;
         public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
-        // DatasetParameterContainer.3.cs
+        // DatasetParameterContainer.AIPNI_1-2.cs
         public EDDEnumerated32DataObject AIPNI_InputSelector_1;
         public EDDFloatDataObject AIPNI_SimulateValue_1;
         public EDDFloatDataObject AIPNI_ProcessValueValue_1;
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject AIPNI_InputSelector_2;
         public EDDFloatDataObject AIPNI_SimulateValue_2;
         public EDDFloatDataObject AIPNI_ProcessValueValue_2;
-        // DatasetParameterContainer.4.cs
+        // DatasetParameterContainer.AIPNI_2-3.cs
         public EDDFloatDataObject AIPNI_Damping_2;
         public EDDU8DataObject AIPNI_BlkParentClass_2;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_2;
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AIPNI_BlkParentClass_3;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_3;
         public EDDU8DataObject AIPNI_SimulateStatus_3;
-        // DatasetParameterContainer.5.cs
+        // DatasetParameterContainer.AIPNI_3-5.cs
         public EDDU8DataObject AIPNI_SimulateEnabled_3;
         public EDDEnumerated32DataObject AIPNI_InputSelector_4;
         public EDDFloatDataObject AIPNI_SimulateValue_4;
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject AIPNI_InputSelector_5;
         public EDDFloatDataObject AIPNI_SimulateValue_5;
         public EDDFloatDataObject AIPNI_ProcessValueValue_5;
-        // DatasetParameterContainer.6.cs
+        // DatasetParameterContainer.AIPNI_5-6.cs
         public EDDFloatDataObject AIPNI_Damping_5;
         public EDDU8DataObject AIPNI_BlkParentClass_5;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_5;
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AIPNI_BlkParentClass_6;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_6;
         public EDDU8DataObject AIPNI_SimulateStatus_6;
-        // DatasetParameterContainer.7.cs
+        // DatasetParameterContainer.AIPNI_6-8.cs
         public EDDU8DataObject AIPNI_SimulateEnabled_6;
         public EDDFloatDataObject AIPNI_SimulateValue_7;
         public EDDFloatDataObject AIPNI_ProcessValueValue_7;
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AIPNI_SimulateStatus_7;
         public EDDU8DataObject AIPNI_SimulateEnabled_7;
         public EDDFloatDataObject AIPNI_SimulateValue_8;
-        // DatasetParameterContainer.8.cs
+        // DatasetParameterContainer.AIPNI_8-9.cs
         public EDDFloatDataObject AIPNI_ProcessValueValue_8;
         public EDDFloatDataObject AIPNI_Damping_8;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_8;
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject AIPNI_Damping_9;
         public EDDU8DataObject AIPNI_BlkParentClass_9;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_9;
-        // DatasetParameterContainer.9.cs
+        // DatasetParameterContainer.AIPNI_9-11.cs
         public EDDU8DataObject AIPNI_SimulateStatus_9;
         public EDDU8DataObject AIPNI_SimulateEnabled_9;
         public EDDEnumerated32DataObject AIPNI_InputSelector_10;
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AIPNI_SimulateStatus_10;
         public EDDU8DataObject AIPNI_SimulateEnabled_10;
         public EDDEnumerated32DataObject AIPNI_InputSelector_11;
-        // DatasetParameterContainer.10.cs
+        // DatasetParameterContainer.AIPNI_11.BI8PNI.cs
         public EDDFloatDataObject AIPNI_SimulateValue_11;
         public EDDFloatDataObject AIPNI_ProcessValueValue_11;
         public EDDFloatDataObject AIPNI_Damping_11;
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject BI8PNI_SimulateValue_1;
         public EDDU8DataObject BI8PNI_OutValue_1;
         public EDDStringASCIIDataObject BI8PNI_IMTagFunction_2;
-        // DatasetParameterContainer.11.cs
+        // DatasetParameterContainer.CDIIP.DeviceSubnetMask.cs
         public EDDStringASCIIDataObject CDIIP_DeviceSubnetMask_1;
         public EDDU32DataObject CDIIP_IFace1TCPConnectionClosures_1;
         public EDDEnumerated16DataObject CDIIP_IFace1ResetStatistics_1;
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject CDIIP_IFace1AutoNegotiationStatus_1;
         public EDDU32DataObject CDIIP_ScndNameServer_1;
         public EDDStringASCIIDataObject CDIIP_NTPLastSyncTime_1;
-        // DatasetParameterContainer.12.cs
+        // DatasetParameterContainer.CDIIP.IFace1RawTXPackets.cs
         public EDDU32DataObject CDIIP_IFace1RawTXPackets_1;
         public EDDU32DataObject CDIIP_IFace1TCPReceivedPacketsWithErr_1;
         public EDDU32DataObject CDIIP_IFace1RawTXPacketsError_1;
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject CDIIP_SignalToNoiseRatio_1;
         public EDDU32DataObject CDIIP_IFace1AvailableUDPPorts_1;
         public EDDU32DataObject CDIIP_FirstNameServer_1;
-        // DatasetParameterContainer.13.cs
+        // DatasetParameterContainer.CDIIP.DeviceSubnetMaskInput.cs
         public EDDEnumerated16DataObject CDIIP_WebserverLanguage_1;
         public EDDEnumerated16DataObject CDIIP_PhysicalTestMode_1;
         public EDDU32DataObject CDIIP_IFace1UDPTransmittedPackets_1;
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject CDIIP_WebserverLoginPage_1;
         public EDDStringASCIIDataObject CDIIP_DeviceStandardGateway_1;
         public EDDEnumerated16DataObject Dev_UTCTimeZone_1;
-        // DatasetParameterContainer.14.cs
+        // DatasetParameterContainer.Dev.cs
         public EDDStringASCIIDataObject Dev_LocationDescription_1;
         public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
         public EDDU8DataObject Dev_HasRealTimeClock_1;
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject Dev_LocalTimeString_1;
         public EDDU64DataObject Dev_UTCTime_1;
         public EDDFloatDataObject DISP_Contrast_1;
-        // DatasetParameterContainer.15.cs
+        // DatasetParameterContainer.DISP.cs
         public EDDEnumerated16DataObject DISP_BluetoothDisplayAvailable_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces01_1;
         public EDDFloatDataObject DISP_AlternatingTime_1;
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject DISP_DecimalPlaces02_1;
         public EDDEnumerated16DataObject DISP_MainMeasFormat_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces03_1;
-        // DatasetParameterContainer.16.cs
+        // DatasetParameterContainer.DISP.ECT.cs
         public EDDEnumerated16DataObject DISP_DecimalPlaces04_1;
         public EDDEnumerated16DataObject DISP_Language_1;
         public EDDU16DataObject DISP_PrivateCode_1;
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject ECT_PackageSize_1;
         public EDDEnumerated8DataObject ECT_DataId_1;
         public EDDFloatDataObject HBTR_LEPrimMaxDrainingSpeed_1;
-        // DatasetParameterContainer.17.cs
+        // DatasetParameterContainer.HBTR.SMRMaxValueIFAmpMax.cs
         public EDDU16DataObject HBTR_SMRMaxValueIFAmpMax_1;
         public EDDFloatDataObject HBTR_SensorTemperature_1;
         public EDDFloatDataObject HBTR_SMRMaxSensorTemperature_1;
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject HBTR_LEPrimMinLev_TSString_1;
         public EDDFloatDataObject HBTR_SMRFoamDetecThresholdValueMax_1;
         public EDDFloatDataObject HBTR_PhySNRActual_1;
-        // DatasetParameterContainer.18.cs
+        // DatasetParameterContainer.HBTR.LEPrimMinLevelLin.cs
         public EDDFloatDataObject HBTR_LEPrimMinLevelLin_1;
         public EDDEnumerated16DataObject HBTR_SMRMeasurementQuality_1;
         public EDDStringASCIIDataObject HBTR_LEPrimMaxLev_TSString_1;
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject HBTR_SMRRadarAccuracyIndexDevMax_1;
         public EDDFloatDataObject HBTR_SMRAnalogPathRefEchoAmplMax_1;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_1;
-        // DatasetParameterContainer.19.cs
+        // DatasetParameterContainer.HBTR.BoardVoltage1V35Actual.cs
         public EDDFloatDataObject HBTR_BoardVoltage1V35Actual_1;
         public EDDFloatDataObject HBTR_SMRBuildUpThresholdValueMax_1;
         public EDDU32DataObject HBTR_PowerOnCounter_1;
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU64DataObject HBTR_UTCTimeInt_1;
         public EDDEnumerated16DataObject HBTR_VerificationRAMPatternResult_1;
         public EDDEnumerated16DataObject HBTR_VerificationOverallResult_1;
-        // DatasetParameterContainer.20.cs
+        // DatasetParameterContainer.HBTR.SMRAnalogPathRefEchoAmp.cs
         public EDDFloatDataObject HBTR_SMRAnalogPathRefEchoAmp_1;
         public EDDFloatDataObject HBTR_LEPrimMaxLevelLin_1;
         public EDDFloatDataObject HBTR_SMRAnalogPathRefEchoPosMin_1;
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU16DataObject HBTR_SMRMinValueIFAmpMin_1;
         public EDDFloatDataObject HBTR_SMRSupplyVoltageDCS_1;
         public EDDFloatDataObject HBTR_SMREnergyStorageCapacityMin_1;
-        // DatasetParameterContainer.21.cs
+        // DatasetParameterContainer.HBTR.HBT.LE.cs
         public EDDFloatDataObject HBTR_SMRRadarAccuracyIndexDevMin_1;
         public EDDFloatDataObject HBTR_SMRAnalogPathRefEchoAmplMin_1;
         public EDDEnumerated16DataObject HBTR_VerificationBuildUpResult_1;
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject LE_CustomUnitText_1;
         public EDDFloatDataObject LE_UnitFactor_1;
         public EDDU16DataObject LE_OverFillCounter_1;
-        // DatasetParameterContainer.22.cs
+        // DatasetParameterContainer.LE.EchoLevel4.cs
         public EDDFloatDataObject LE_EchoLevel4_1;
         public EDDEnumerated16DataObject LE_CT_ActTable_1;
         public EDDFloatDataObject LE_CT_SelectedYpoint_1;
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject LE_CmdSetToDefault_1;
         public EDDEnumerated16DataObject LE_CustomUnit_1_Local;
         public EDDU8DataObject LE_CT_SelPoint_1;
-        // DatasetParameterContainer.23.cs
+        // DatasetParameterContainer.LE.CT_SelectedXpoint.cs
         public EDDFloatDataObject LE_CT_SelectedXpoint_1;
         public EDDFloatDataObject LE_LimitHi_1;
         public EDDEnumerated16DataObject LE_ResetDragInd_1;
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject LE_Diameter_1;
         public EDDFloatDataObject LE_Empty_1;
         public EDDStringASCIIDataObject LE_PrimMinLev_TSString_1;
-        // DatasetParameterContainer.24.cs
+        // DatasetParameterContainer.LE.EchoLevel1.cs
         public EDDFloatDataObject LE_EchoLevel1_1;
         public EDDFloatDataObject LE_CstFullValue_1;
         public EDDEnumerated16DataObject LE_CT_EditMode_1;
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject LE_LimitLo_1;
         public EDDFloatDataObject LE_SemiautomaticXValue_1;
         public EDDFloatDataObject LE_PrimCstOut_Val_1;
-        // DatasetParameterContainer.25.cs
+        // DatasetParameterContainer.LE.PrimMaxES_Val.cs
         public EDDFloatDataObject LE_PrimMaxES_Val_1;
         public EDDEnumerated16DataObject LE_LimiterMode_1;
         public EDDFloatDataObject LE_PrimMinLev_Val_1;
@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject LE_Full_1;
         public EDDFloatDataObject LE_EchoLevel5_1;
         public EDDFloatDataObject Local_BoardVoltage1V8ActualMaxRange_1;
-        // DatasetParameterContainer.26.cs
+        // DatasetParameterContainer.Local.MessageFlagHelper.cs
         public EDDEnumerated16DataObject Local_PrintProtocol_1;
         public EDDEnumerated16DataObject Local_CommissioningStepHelper_1;
         public EDDFloatDataObject Local_DummyExpression_1;
@@ -415,7 +415,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU16DataObject Local_DefaultValue0_1;
         public EDDStringASCIIDataObject Local_Location_1;
         public EDDFloatDataObject Local_TimeZoneDifferenceInSeconds_1;
-        // DatasetParameterContainer.27.cs
+        // DatasetParameterContainer.Local.VerificationRangesAndWizardHelpers.cs
         public EDDFloatDataObject Local_BoardVoltage1V35ActualMaxRange_1;
         public EDDEnumerated16DataObject Local_DoYouNeedALinearizedVariable_1;
         public EDDFloatDataObject Local_BoardVoltage3V3ActualMinRange_1;
@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject Local_BoardVoltage1V2ActualMinRange_1;
         public EDDEnumerated16DataObject Local_OfflineDeviceName_1;
         public EDDFloatDataObject Local_PhySNRMinRange_1;
-        // DatasetParameterContainer.28.cs
+        // DatasetParameterContainer.MDI_1-3.cs
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_1;
         public EDDU32DataObject MDI_ModuleFirmwareRevision_1;
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_1;
@@ -446,7 +446,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU32DataObject MDI_ChecksumPS_2;
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_2;
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_3;
-        // DatasetParameterContainer.29.cs
+        // DatasetParameterContainer.MDI_3-4.PHYPNI.cs
         public EDDU32DataObject MDI_ModuleFirmwareRevision_3;
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_3;
         public EDDU32DataObject MDI_ChecksumPS_3;
@@ -461,7 +461,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public ByteArrayDataObject PHYPNI_LinkNE107Common_1;
         public EDDU16DataObject PHYPNI_EndPointManagerDeviceID_1;
         public EDDU16DataObject PHYPNI_AlarmDelay_1;
-        // DatasetParameterContainer.30.cs
+        // DatasetParameterContainer.PHYPNI.PNIO.cs
         public EDDEnumerated8DataObject PHYPNI_UpdateEventAcknowledge_1;
         public EDDU16DataObject PHYPNI_IMRevisionCounter_1;
         public EDDEnumerated8DataObject PHYPNI_TargetMode_1;
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated8DataObject PNIO_SWWriteProtection_1;
         public EDDEnumerated16DataObject PNIO_MrpRole_1;
         public EDDU16DataObject PNIO_IdentNumber_1;
-        // DatasetParameterContainer.31.cs
+        // DatasetParameterContainer.PNIO.SMR.cs
         public EDDStringASCIIDataObject PNIO_IocMACAddressARPrimary_1;
         public EDDStringASCIIDataObject PNIO_DeviceType_1;
         public EDDStringASCIIDataObject PNIO_IocMACAddressSRBackupAR_1;
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SMR_MappingStartPointCtrl_1;
         public EDDEnumerated16DataObject SMR_FoamDetectedEventCategory_1;
         public EDDFloatDataObject SMR_EwcMaxValue_1;
-        // DatasetParameterContainer.32.cs
+        // DatasetParameterContainer.SMR.AdaptFiltKonstMax.cs
         public EDDFloatDataObject SMR_AdaptFiltKonstMax_1;
         public EDDEnumerated16DataObject SMR_IFAveragingActive_1;
         public EDDEnumerated16DataObject SMR_RefCurveSaveCtrl_1;
@@ -500,7 +500,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SMR_EchoDelayOffsetDown_1;
         public EDDEnumerated16DataObject SMR_PLLConfigurationSelector_1;
         public EDDEnumerated16DataObject SMR_DistanceCorrectionOn_1;
-        // DatasetParameterContainer.33.cs
+        // DatasetParameterContainer.SMR.DistanceConfirmedDrag.cs
         public EDDEnumerated16DataObject SMR_DistanceConfirmedDrag_1;
         public EDDU16DataObject SMR_CycleTimeMeasured_1;
         public EDDFloatDataObject SMR_PresentFirstEchoAnchor_1;
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SMR_AntennaProbeType_1_Local;
         public EDDU16DataObject SMR_BuildUpCycleTime_1;
         public EDDU16DataObject SMR_EcStatisticDown_1;
-        // DatasetParameterContainer.34.cs
+        // DatasetParameterContainer.SMR.SolidFillingSpeedRange.cs
         public EDDEnumerated16DataObject SMR_SolidFillingSpeedRange_1;
         public EDDFloatDataObject SMR_EchoAmplFor0dBDynFact_1;
         public EDDFloatDataObject SMR_MedianFilterDelayTime_1;
@@ -531,7 +531,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU16DataObject SMR_CurrSelectedEchoDistance_1;
         public EDDFloatDataObject SMR_BuildUpMinIncoupling_1;
         public EDDFloatDataObject SMR_IntegralForRingingDetection_1;
-        // DatasetParameterContainer.35.cs
+        // DatasetParameterContainer.SMR.AdjEventDiagEchoLost.cs
         public EDDEnumerated16DataObject SMR_AdjEventDiagEchoLost_1;
         public EDDU16DataObject SMR_DebugStatus_1;
         public EDDFloatDataObject SMR_MappingGapToLn_1;
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU16DataObject SMR_MaxCountUnknownTrack_1;
         public EDDFloatDataObject SMR_EchoDistance5_1;
         public EDDFloatDataObject SMR_MappingEndPointCtrl_1;
-        // DatasetParameterContainer.36.cs
+        // DatasetParameterContainer.SMR.MediumGroup.cs
         public EDDEnumerated16DataObject SMR_MediumGroup_1;
         public EDDEnumerated16DataObject SMR_FoamDetectedEventClass_1;
         public EDDEnumerated16DataObject SMR_LevelDistanceCorrect_1;
@@ -555,7 +555,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU32DataObject SMR_DebugValueUint32_1;
         public EDDFloatDataObject SMR_DynFactAt0dBEchoAmpl_1;
         public EDDStringASCIIDataObject SMR_ReferenceCurveTSString_1;
-        // DatasetParameterContainer.37.cs
+        // DatasetParameterContainer.SMR.MaxTemperatureOutOfLimit.cs
         public EDDFloatDataObject SMR_MaxTemperatureOutOfLimit_1;
         public EDDEnumerated16DataObject SMR_LiquidFillingSpeedRange_1;
         public EDDStringASCIIDataObject SMR_MinSensorModuleTempTSString_1;
@@ -567,7 +567,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SMR_TankType_1;
         public EDDU16DataObject SMR_ActGainZF_1;
         public EDDFloatDataObject SMR_MinTemperatureOutOfLimit_1;
-        // DatasetParameterContainer.38.cs
+        // DatasetParameterContainer.SMR.EcStatisticUp.cs
         public EDDU16DataObject SMR_EcStatisticUp_1;
         public EDDEnumerated16DataObject SMR_MappingRecordingCtrl_1;
         public EDDFloatDataObject SMR_BuildUpLimitAdder_1;
@@ -581,7 +581,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SMR_SupplyVoltage1V8Max_1;
         public EDDFloatDataObject SMR_FilteredDistance_1;
         public EDDFloatDataObject SMR_DigitsPerdB_1;
-        // DatasetParameterContainer.39.cs
+        // DatasetParameterContainer.SMR.MappingCurveLeftMargin.cs
         public EDDFloatDataObject SMR_MappingCurveLeftMargin_1;
         public EDDFloatDataObject SMR_FoamZeroDistance_1;
         public EDDFloatDataObject SMR_DynPosWindowUpView_1;
@@ -595,7 +595,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SMR_FirstLevelRecognitionArea_1;
         public EDDEnumerated16DataObject SMR_EndMappingSelector_1;
         public EDDEnumerated16DataObject SMR_AdjEventDiagInSafetyDistance_1;
-        // DatasetParameterContainer.40.cs
+        // DatasetParameterContainer.SMR.SafetyDistance.cs
         public EDDFloatDataObject SMR_SafetyDistance_1;
         public EDDEnumerated16DataObject SMR_LiquidDrainingSpeedRange_1;
         public EDDFloatDataObject SMR_FoamDetecURVLevel_1;
@@ -605,7 +605,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDBitEnumerated16DataObject SMR_RefCurveSaveStatus_1;
         public EDDFloatDataObject SMR_EchoDelayOffsetUp_1;
         public EDDFloatDataObject SMR_AdaptFiltKonstMin_1;
-        // DatasetParameterContainer.41.cs
+        // DatasetParameterContainer.SMR.DebugArrayIndex.cs
         public EDDU8DataObject SMR_DebugArrayIndex_1;
         public EDDFloatDataObject SMR_BuildUpMaxDistanceDetection_1;
         public EDDEnumerated16DataObject SMR_UpperMediumFixDCRange_1;
@@ -620,12 +620,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SMR_BuildUpEventDiagCategory_1;
         public EDDEnumerated16DataObject SMR_TargetingMode_1;
         public EDDFloatDataObject SMR_EchoDistance3_1;
-        // DatasetParameterContainer.42.cs
+        // DatasetParameterContainer.STD.PasswordEnterOld.cs
         public EDDStringASCIIDataObject STD_HardwareVersion_1;
         public EDDU16DataObject STD_UDLVerificationDelay_1;
-        // DatasetParameterContainer.43.cs
+        // DatasetParameterContainer.STD.ResetLevel.cs
         public EDDEnumerated16DataObject STD_ResetLevel_1;
-        // DatasetParameterContainer.44.cs
+        // DatasetParameterContainer.STD.MessageFlag.cs
         public EDDStringASCIIDataObject STD_ManufacturerName_1;
         public EDDEnumerated8DataObject STD_FieldbusType_1;
         public EDDEnumerated16DataObject STD_UserLevelDesired_1;
@@ -634,7 +634,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS2_1;
         public EDDStringASCIIDataObject STD_ENPDeviceName_1;
         public EDDEnumerated16DataObject STD_UDLOperationCode_1;
-        // DatasetParameterContainer.45.cs
+        // DatasetParameterContainer.STD.WSCUpdateFileValidationCheck.cs
         public EDDU16DataObject STD_ManufacturerID_1;
         public EDDU16DataObject STD_UDLRevision_1;
         public EDDEnumerated16DataObject STD_FlashControlState_1;
@@ -645,7 +645,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject STD_FactoryDataValid_1;
         public EDDStringASCIIDataObject STD_ENPDeviceFirmwareRevision_1;
         public EDDU8DataObject STD_CustomizedData_1;
-        // DatasetParameterContainer.46.cs
+        // DatasetParameterContainer.STD.SPV.cs
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS1_1;
         public EDDEnumerated16DataObject STD_WSCUpdateFileSelectionCheck_1;
         public EDDEnumerated16DataObject STD_LocalSupportedLanguages_1;
@@ -658,7 +658,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject SPV_EventListStatus_1;
         public EDDU8DataObject SPV_TransactionID_1;
         public EDDFloatDataObject SPV_TemperatureLowerRangeLimit_1;
-        // DatasetParameterContainer.47.cs
+        // DatasetParameterContainer.SPV.ClampingVoltagePointerMax.cs
         public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
         public EDDEnumerated8DataObject SPV_NewDateAndTimeConfigActive_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1;
@@ -669,7 +669,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SPV_TemperaturePointerMax_1;
         public EDDEnumerated8DataObject SPV_FilterOptions_1;
         public EDDFloatDataObject SPV_TemperaturePointerMin_1;
-        // DatasetParameterContainer.48.cs
+        // DatasetParameterContainer.SPV.SU.cs
         public EDDFloatDataObject SPV_Temperature_1;
         public EDDFloatDataObject SPV_AlarmDelay_1;
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
@@ -678,14 +678,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SU_Length_1_Local;
         public EDDStringASCIIDataObject SU_UserUnit_1;
         public EDDEnumerated16DataObject SU_Volume_1;
-        // DatasetParameterContainer.49.cs
+        // DatasetParameterContainer.SU.TRLRPNI.cs
         public EDDEnumerated16DataObject SU_LevelWithConversion_1_Local;
         public EDDEnumerated16DataObject SU_Temperature_1_Local;
         public EDDEnumerated16DataObject SU_Velocity_1;
         public EDDEnumerated16DataObject SU_Velocity_1_Local;
         public EDDEnumerated16DataObject SU_Level_1;
         public EDDEnumerated16DataObject TRLRPNI_LevelUnits_1;
-        // DatasetParameterContainer.50.cs
+        // DatasetParameterContainer.ConstructorAndEnumLists.cs
         public EDDU16DataObject MaxCountPrintableMenuParameter;
         public EDDEnumerated32DataObject ExtendedConfigChangedEnumListForHISTOROM;
         public EDDEnumerated16DataObject ExtendedLocalUnitEnumListForHISTOROM;
