@@ -232,19 +232,19 @@ namespace SydeTor.BO.CurveTransmitting
 				}
 				else if(caTankTraces is CaTankTraces)
 				{
-					CaTankTraces tmpcaTankTraces = caTankTraces as CaTankTraces; 
+					CaTankTraces tankTraces = caTankTraces as CaTankTraces; 
 					tankTraceSet.FillLevelsValid = true;
-					tankTraceSet.MaxLevelDistFromTtMm = tmpcaTankTraces.MaxLevelDistFromTtMm;
-					tankTraceSet.MultiEchoPosMmValue = tmpcaTankTraces.MultiEchoPosMmValue;
-					tankTraceSet.ReliableCount = tmpcaTankTraces.ReliableCount;
-					tankTraceSet.ParameterTTStatusEnumValueNotActive = ((CaTankTraces)caTankTraces).ParameterTTStatusNotActiveEnumValue;
+					tankTraceSet.MaxLevelDistFromTtMm = tankTraces.MaxLevelDistFromTtMm;
+					tankTraceSet.MultiEchoPosMmValue = tankTraces.MultiEchoPosMmValue;
+					tankTraceSet.ReliableCount = tankTraces.ReliableCount;
+					tankTraceSet.ParameterTTStatusEnumValueNotActive = tankTraces.ParameterTTStatusNotActiveEnumValue;
 
 					// Markers are decoded before the lines because the snapping start points below
 					// read ParameterLevelMrk and ParameterBottomMrk from the set.
-					TankTraceMarkerSetDecoder.Excute(tankTraceSet,tmpcaTankTraces,parameterSet);
+					TankTraceMarkerSetDecoder.Excute(tankTraceSet,tankTraces,parameterSet);
 
 					TankTraceLineDecoder codec = new TankTraceLineDecoder(_CodecArguments);
-					foreach(CaTankTrace caTankTrace in tmpcaTankTraces.TankTraces)
+					foreach(CaTankTrace caTankTrace in tankTraces.TankTraces)
 					{
 						try
 						{
