@@ -34,17 +34,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		        // Map the arguments
 
 		        EDDFloatDataObject Value = DataObject as EDDFloatDataObject;
-		        // Here index 0 is the linearization type and index 1 the display format, the
-		        // reverse of the X point dependency; arguments 6 and 7 are mapped but not read
-		        // below.
-		        EDDEnumerated16DataObject LinType = _arguments[0] as EDDEnumerated16DataObject;
+		        // Here index 0 is the custom unit and index 1 the display format, the reverse of
+		        // the X point dependency; arguments 6 and 7 (custom volume offset and scale) are
+		        // mapped but not read below.
+		        EDDEnumerated16DataObject CustomUnit = _arguments[0] as EDDEnumerated16DataObject;
                 EDDEnumerated16DataObject DisplayFormat = _arguments[1] as EDDEnumerated16DataObject;
-		        EDDEnumerated16DataObject SimulatMode = _arguments[2] as EDDEnumerated16DataObject;
-		        EDDEnumerated16DataObject LEWiring = _arguments[3] as EDDEnumerated16DataObject;
+		        EDDEnumerated16DataObject LevelUnit = _arguments[2] as EDDEnumerated16DataObject;
+		        EDDEnumerated16DataObject SimulationActivation = _arguments[3] as EDDEnumerated16DataObject;
 		        EDDEnumerated16DataObject CmdSimulatMode = _arguments[4] as EDDEnumerated16DataObject;
 		        EDDBitEnumerated16DataObject dataObjectWriteProt = _arguments[5] as EDDBitEnumerated16DataObject;
-		        EDDUInteger8DataObject ResetDragAlarm = _arguments[6] as EDDUInteger8DataObject;
-		        EDDDurationValueDataObject ResetDragDelayTime = _arguments[7] as EDDDurationValueDataObject;
+		        EDDUInteger8DataObject CustomVolumeOffset = _arguments[6] as EDDUInteger8DataObject;
+		        EDDDurationValueDataObject CustomVolumeScale = _arguments[7] as EDDDurationValueDataObject;
 		        
 		        // Calculation
 		
@@ -63,17 +63,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         Value.Max = 3e+38F;
 		                break;
 		            case (uint)QuabeNor.CstValueSimulationMode.LINEAR__HART___PV__27_:
-		                // CheckArgument is called only on this path, so the linearization type
+		                // CheckArgument is called only on this path, so the custom unit
 		                // becomes a tracked input only while this mode is selected.
-		                calcInfo.CheckArgument(LinType);
-                        EnumListItem linType = LinType.GetCurrentItem();
-		                if (linType != null)
+		                calcInfo.CheckArgument(CustomUnit);
+                        EnumListItem customUnit = CustomUnit.GetCurrentItem();
+		                if (customUnit != null)
 		                {
-		                    Value.Unit = linType.Description;
+		                    Value.Unit = customUnit.Description;
 		                }
 		                else
 		                {
-		                    Log.Error(this, "Current item is null! DataObject: " + LinType.Tag);
+		                    Log.Error(this, "Current item is null! DataObject: " + CustomUnit.Tag);
 		                }
                         Value.Min = -3e+38F;
                         Value.Max = 3e+38F;
@@ -98,17 +98,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		            case (uint)QuabeNor.CstValueSimulationMode.LOOP_CURR__HART___PV__28_:
 		                break;
 		            case (uint)QuabeNor.CstValueSimulationMode.SPARE_3:
-		                // The unit is taken from the current simulation mode item; a null item
+		                // The unit is taken from the current level unit item; a null item
 		                // keeps the old unit and only logs an error.
-		                calcInfo.CheckArgument(SimulatMode);
-		                EnumListItem simulatMode = SimulatMode.GetCurrentItem();
-		                if (simulatMode != null)
+		                calcInfo.CheckArgument(LevelUnit);
+		                EnumListItem levelUnit = LevelUnit.GetCurrentItem();
+		                if (levelUnit != null)
 		                {
-		                    Value.Unit = simulatMode.Description;
+		                    Value.Unit = levelUnit.Description;
 		                }
 		                else
 		                {
-		                    Log.Error(this, "Current item is null! DataObject: " + SimulatMode.Tag);
+		                    Log.Error(this, "Current item is null! DataObject: " + LevelUnit.Tag);
 		                }
 		                Value.Min = -3e+38F;
 		                Value.Max = 3e+38F;
@@ -130,13 +130,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		        // IsVisibleDep
 		        Log.Debug(this, "IsVisible Dependency: IsSimulationActivationLevelOrLevelLinearized");
 		
-		        calcInfo.CheckArgument(LEWiring);
+		        calcInfo.CheckArgument(SimulationActivation);
 		
-		        // LEWiring is compared against simulation mode constants, not wiring constants.
+		        // SimulationActivation is compared against simulation mode constants.
 		        // The value is visible and printable only when the numbers match SPARE_3 or
 		        // LINEAR__HART___PV__27_.
-		        if (LEWiring.Value == (uint)QuabeNor.CstValueSimulationMode.SPARE_3 
-		            || LEWiring.Value == (uint)QuabeNor.CstValueSimulationMode.LINEAR__HART___PV__27_)
+		        if (SimulationActivation.Value == (uint)QuabeNor.CstValueSimulationMode.SPARE_3 
+		            || SimulationActivation.Value == (uint)QuabeNor.CstValueSimulationMode.LINEAR__HART___PV__27_)
 		        {
 		            Value.IsVisible = true;
 		            Value.IsPrintable = true;
