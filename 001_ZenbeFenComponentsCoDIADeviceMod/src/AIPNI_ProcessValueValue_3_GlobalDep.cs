@@ -15,24 +15,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public class AIPNI_ProcessValueValue_3_GlobalDep : AttributeDependency {
     public override void DoCalculate(CalcInfo calcInfo) {
       EDDFloatDataObject processValueValue = DataObject as EDDFloatDataObject;
-      EDDEnumerated16DataObject expertAnalogLoopTestingUnit = _arguments[0] as EDDEnumerated16DataObject; // ExpertAnalogLoopTestingUnit
-      EDDEnumerated16DataObject expertAnalogLoopTestingFormat = _arguments[1] as EDDEnumerated16DataObject; // ExpertAnalogLoopTestingFormat
-      EDDEnumerated16DataObject loopTestUnitDefValues = _arguments[2] as EDDEnumerated16DataObject; // LoopTestUnits[.DefaultRangeValues]
-      EDDEnumerated16DataObject defaultPressureUnit = _arguments[3] as EDDEnumerated16DataObject; // AnalogSelectableUnits[.Float_Default]
-      EDDEnumerated16DataObject pressureUnit = _arguments[4] as EDDEnumerated16DataObject; // AnalogSelectableUnits[.Float_Select]
-      EDDEnumerated16DataObject defaultTemperature = _arguments[5] as EDDEnumerated16DataObject; // AnalogSelectableUnits[.Float_Default]
-      EDDEnumerated16DataObject temperatureUnit = _arguments[6] as EDDEnumerated16DataObject; // AnalogSelectableUnits[.Float_Select]
-      EDDEnumerated16DataObject T_Unit = _arguments[7] as EDDEnumerated16DataObject; // T_Unit
-      EDDEnumerated16DataObject CT_TemperatureUnit = _arguments[8] as EDDEnumerated16DataObject; // CT_TemperatureUnit
+      EDDEnumerated16DataObject customOutputUnit = _arguments[0] as EDDEnumerated16DataObject; // LE_CstOutputUnit_1
+      EDDEnumerated16DataObject levelDecimalPlaces = _arguments[1] as EDDEnumerated16DataObject; // SU_DecimalPlacesLevelWithConv_1
+      EDDEnumerated16DataObject internalChannel = _arguments[2] as EDDEnumerated16DataObject; // AIPNI_InternalChannel_3
+      EDDEnumerated16DataObject internalChannel1 = _arguments[3] as EDDEnumerated16DataObject; // AIPNI_InternalChannel_1
+      EDDEnumerated16DataObject lengthUnit = _arguments[4] as EDDEnumerated16DataObject; // SU_Length_1
+      EDDEnumerated16DataObject levelUnit = _arguments[5] as EDDEnumerated16DataObject; // SU_LevelWithConversion_1
+      EDDEnumerated16DataObject customVolumeOffset = _arguments[6] as EDDEnumerated16DataObject; // SU_CustomVolumeOffset_1
+      EDDEnumerated16DataObject customVolumeScale = _arguments[7] as EDDEnumerated16DataObject; // SU_CustomVolumeScale_1
+      EDDEnumerated16DataObject temperatureUnit = _arguments[8] as EDDEnumerated16DataObject; // SU_Temperature_1
 
       // Only the selector is checked up front; each unit argument is checked only in the case that
       // reads it.
-      calcInfo.CheckArgument(loopTestUnitDefValues);
+      calcInfo.CheckArgument(internalChannel);
 
-      // The keys match the simulation type switch in SimulateValue, but the unit source can
-      // differ. Case 32949 here reads the default temperature unit rather than the selected one,
-      // and case 11 gives no unit instead of percent.
-      switch (loopTestUnitDefValues.Value) {
+      // The keys match the simulation type switch in SimulateValue. Case 32949 here reads the
+      // level unit (SU_LevelWithConversion_1), as SimulateValue does, and case 11 gives no unit
+      // instead of percent.
+      switch (internalChannel.Value) {
         case 32786:
           processValueValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965a84", "dB", "UNIT");
           break;
@@ -40,26 +40,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           processValueValue.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "765f827d-a26d-752f-3950-47727a965a84", "%", "UNIT");
           break;
         case 32856:
-          calcInfo.CheckArgument(pressureUnit);
-          EnumListItem pressureCurrentItem = pressureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(lengthUnit);
+          EnumListItem lengthUnitCurrentItem = lengthUnit.GetCurrentItem();
 
           // When the current item is null, the unit keeps its previous value and only an error is
           // logged.
-          if (pressureCurrentItem != null) {
-            processValueValue.Unit = pressureCurrentItem.Description;
+          if (lengthUnitCurrentItem != null) {
+            processValueValue.Unit = lengthUnitCurrentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + pressureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + lengthUnit.Tag);
           }
 
           break;
         case 32885:
-          calcInfo.CheckArgument(CT_TemperatureUnit);
-          EnumListItem defaultTemperatureCurrentItem = CT_TemperatureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem electronicsTemperatureCurrentItem = temperatureUnit.GetCurrentItem();
 
-          if (defaultTemperatureCurrentItem != null) {
-            processValueValue.Unit = defaultTemperatureCurrentItem.Description;
+          if (electronicsTemperatureCurrentItem != null) {
+            processValueValue.Unit = electronicsTemperatureCurrentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + CT_TemperatureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
           }
 
           break;
@@ -70,13 +70,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           processValueValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_per_milliMeter_dB/mm", "b5a1b1ea-106d-752f-3950-47727a965a84", "dB/mm", "UNIT");
           break;
         case 32949:
-          calcInfo.CheckArgument(defaultTemperature);
-          EnumListItem ctCurrentItem = defaultTemperature.GetCurrentItem();
+          calcInfo.CheckArgument(levelUnit);
+          EnumListItem levelUnitCurrentItem = levelUnit.GetCurrentItem();
 
-          if (ctCurrentItem != null) {
-            processValueValue.Unit = ctCurrentItem.Description;
+          if (levelUnitCurrentItem != null) {
+            processValueValue.Unit = levelUnitCurrentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + defaultTemperature.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + levelUnit.Tag);
           }
 
           break;
@@ -88,24 +88,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           processValueValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965a84", "dB", "UNIT");
           break;
         case 33191:
-          calcInfo.CheckArgument(CT_TemperatureUnit);
-          EnumListItem temperatureCurrentItem = CT_TemperatureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem temperatureCurrentItem = temperatureUnit.GetCurrentItem();
 
           if (temperatureCurrentItem != null) {
             processValueValue.Unit = temperatureCurrentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + CT_TemperatureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
           }
 
           break;
         case 33121:
-          calcInfo.CheckArgument(expertAnalogLoopTestingUnit);
-          EnumListItem enumListItem1 = expertAnalogLoopTestingUnit.GetCurrentItem();
+          calcInfo.CheckArgument(customOutputUnit);
+          EnumListItem enumListItem1 = customOutputUnit.GetCurrentItem();
 
           if (enumListItem1 != null) {
             processValueValue.Unit = enumListItem1.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + expertAnalogLoopTestingUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + customOutputUnit.Tag);
           }
 
           break;
@@ -117,17 +117,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
       // The selector is the same one as above; the second switch chooses the formats independently
       // of the unit.
-      calcInfo.CheckArgument(loopTestUnitDefValues);
+      calcInfo.CheckArgument(internalChannel);
 
       // Every key of the unit switch also has a format here. An unlisted value leaves both formats
       // unchanged.
-      switch (loopTestUnitDefValues.Value) {
+      switch (internalChannel.Value) {
         case 32949:
-          calcInfo.CheckArgument(expertAnalogLoopTestingFormat);
+          calcInfo.CheckArgument(levelDecimalPlaces);
 
           // Only this case takes its precision from a separate format argument. Codes 33132 to
           // 33136 give 0 to 4 decimals in order, so 33134 gives "6.2f".
-          switch (expertAnalogLoopTestingFormat.Value) {
+          switch (levelDecimalPlaces.Value) {
             case 33132:
               // The display and edit formats are always set to the same string in every case.
               processValueValue.DisplayFormat = "6.0f";
