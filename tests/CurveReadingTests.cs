@@ -118,7 +118,7 @@ public class CurveReadingTests
     {
         var host = new HostSession();
         host.Execute("bo");
-        Assert.StartsWith("EC_ReadCurve not finished", host.Execute("read"));
+        Assert.StartsWith("EC_ReadCurve failed: Curve reading is currently not available", host.Execute("read"));
         Assert.Empty(host.Curves.Device.Requests);
         // the refused start gives the reader back: once connected, it reads
         Assert.StartsWith("connected", host.Execute("connect"));

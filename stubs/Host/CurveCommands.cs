@@ -84,7 +84,12 @@ namespace Host
             _bo.EnsureStarted();
             SydeTor.BO.OperationControl.CycleCompletedHandler completed = info => { if (info.Failed) cycle = info.Error; };
             _bo.BusinessObject.CurveReader.CycleCompleted += completed;
-            try { a = Invoke(function, param); }
+            try
+            {
+                a = Invoke(function, param);
+                // a sequence that throws has its function ended by the framework after the call running now: that end is waited for
+                if (!a.Finished) EHCoDIA.BaseLib.GBO.Ports.CodiaThread.Flush();
+            }
             finally { System.Diagnostics.Trace.Listeners.Remove(log); _bo.BusinessObject.CurveReader.CycleCompleted -= completed; }
             Log = log.Lines;
             if (a.Result != null && !a.Result.IsSuccess()) return function + " refused: " + a.Result.Message;

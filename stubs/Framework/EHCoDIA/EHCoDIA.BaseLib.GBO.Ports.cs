@@ -111,5 +111,11 @@ namespace EHCoDIA.BaseLib.GBO.Ports
         }
 
         public static void Post(Action call) { Calls.Add(call); }
+
+        /// <summary>Waits until the calls posted so far, and those they post, have run (the host does so before it shows what came back).</summary>
+        public static void Flush()
+        {
+            do { var done = new System.Threading.ManualResetEventSlim(); Post(done.Set); done.Wait(10000); } while (Calls.Count > 0);
+        }
     }
 }
