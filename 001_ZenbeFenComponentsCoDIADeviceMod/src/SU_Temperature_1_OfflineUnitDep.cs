@@ -22,101 +22,101 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo) {
 			EDDEnumerated16DataObject unit = DataObject as EDDEnumerated16DataObject;
 			// The argument order is fixed by how this dependency is registered. Index 0 must be
-			// the recorded unit, 1–39 the float settings and 40–50 the enumerated event settings.
+			// the recorded unit, 1–39 the float values and 40–50 the internal channels 1–11.
 			// Reordering the registration silently mixes up the conversions.
 			EDDEnumerated16DataObject ProcessVariableUnit = _arguments[0] as EDDEnumerated16DataObject;
-			EDDFloatDataObject AlarmsetSuspect = _arguments[1] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmHysteresisSuspect = _arguments[2] as EDDFloatDataObject;
-			EDDFloatDataObject WarningAlarmHysteresisSuspect = _arguments[3] as EDDFloatDataObject;
-			EDDFloatDataObject WarningAlarmHysteresisBad = _arguments[4] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmsetBad = _arguments[5] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmHysteresisBad = _arguments[6] as EDDFloatDataObject;
-			EDDFloatDataObject WarningAlarmHysteresisGood = _arguments[7] as EDDFloatDataObject;
-			EDDFloatDataObject WarningAlarmHysteresisUncertain = _arguments[8] as EDDFloatDataObject;
-			EDDFloatDataObject MaxSensorValue = _arguments[9] as EDDFloatDataObject;
-			EDDFloatDataObject SetpointHysteresisSuspect = _arguments[10] as EDDFloatDataObject;
-			EDDFloatDataObject SetpointHysteresisBad = _arguments[11] as EDDFloatDataObject;
-			EDDFloatDataObject CollapseratioSuspect = _arguments[12] as EDDFloatDataObject;
-			EDDFloatDataObject CollapseratioBad = _arguments[13] as EDDFloatDataObject;
-			EDDFloatDataObject SetpointHysteresisUncertain = _arguments[14] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmsetUncertain = _arguments[15] as EDDFloatDataObject;
-			EDDFloatDataObject DriftratioSuspect = _arguments[16] as EDDFloatDataObject;
-			EDDFloatDataObject DriftratioBad = _arguments[17] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmHysteresisUncertain = _arguments[18] as EDDFloatDataObject;
-			EDDFloatDataObject SetpointHysteresisGood = _arguments[19] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmsetGood = _arguments[20] as EDDFloatDataObject;
-			EDDFloatDataObject AlarmHysteresisGood = _arguments[21] as EDDFloatDataObject;
-			EDDFloatDataObject LowLowAlarmThresholdGood = _arguments[22] as EDDFloatDataObject;
-			EDDFloatDataObject LowLowAlarmThresholdBad = _arguments[23] as EDDFloatDataObject;
-			EDDFloatDataObject LowLowAlarmThresholdUncertain = _arguments[24] as EDDFloatDataObject;
-			EDDFloatDataObject LimitMin = _arguments[25] as EDDFloatDataObject;
-			EDDFloatDataObject HiHiAlarmThresholdUncertain = _arguments[26] as EDDFloatDataObject;
-			EDDFloatDataObject LimitMax = _arguments[27] as EDDFloatDataObject;
-			EDDFloatDataObject LowLowAlarmThresholdSuspect = _arguments[28] as EDDFloatDataObject;
-			EDDFloatDataObject HiHiAlarmThresholdSuspect = _arguments[29] as EDDFloatDataObject;
-			EDDFloatDataObject HiHiAlarmThresholdBad = _arguments[30] as EDDFloatDataObject;
-			EDDFloatDataObject MinSensorValue = _arguments[31] as EDDFloatDataObject;
-			EDDFloatDataObject HiHiAlarmThresholdGood = _arguments[32] as EDDFloatDataObject;
-			EDDFloatDataObject HighHighAlarmEnableLimit = _arguments[33] as EDDFloatDataObject;
-			EDDFloatDataObject HighHighAlarmDisableLimit = _arguments[34] as EDDFloatDataObject;
-			EDDFloatDataObject HighAlarmEnableLimit = _arguments[35] as EDDFloatDataObject;
-			EDDFloatDataObject HighAlarmDisableLimit = _arguments[36] as EDDFloatDataObject;
-			EDDFloatDataObject LowAlarmEnableLimit = _arguments[37] as EDDFloatDataObject;
-			EDDFloatDataObject LowAlarmDisableLimit = _arguments[38] as EDDFloatDataObject;
-			EDDFloatDataObject LowLowAlarmEnableLimit = _arguments[39] as EDDFloatDataObject;
-			EDDEnumerated16DataObject TempMonitoring3 = _arguments[40] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempOperationalLimitHiHiEvent = _arguments[41] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempOperationallimitHiEvent = _arguments[42] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempOperationalLimitLoLoEvent = _arguments[43] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempOperationalAlarmLoEvent = _arguments[44] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempMonitoring2 = _arguments[45] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempMonitoring1 = _arguments[46] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempTechnologicalAlarmHiHiEvent = _arguments[47] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempTechnologicallimitHiEvent = _arguments[48] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempTechnologicallimitLoLoEvent = _arguments[49] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TempTechnologicalAlarmLoEvent = _arguments[50] as EDDEnumerated16DataObject;
+			EDDFloatDataObject HBTR_SensorTemperature = _arguments[1] as EDDFloatDataObject;
+			EDDFloatDataObject HBTR_SMRMaxSensorTemperature = _arguments[2] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_1 = _arguments[3] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_2 = _arguments[4] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_3 = _arguments[5] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_4 = _arguments[6] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_5 = _arguments[7] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_6 = _arguments[8] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_7 = _arguments[9] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_8 = _arguments[10] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_9 = _arguments[11] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_10 = _arguments[12] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_SimulateValue_11 = _arguments[13] as EDDFloatDataObject;
+			EDDFloatDataObject HBTR_ElectronicTemperatureMin = _arguments[14] as EDDFloatDataObject;
+			EDDFloatDataObject SMR_ElectronicTemperature = _arguments[15] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_1 = _arguments[16] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_2 = _arguments[17] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_3 = _arguments[18] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_4 = _arguments[19] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_5 = _arguments[20] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_6 = _arguments[21] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_7 = _arguments[22] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_8 = _arguments[23] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_9 = _arguments[24] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_10 = _arguments[25] as EDDFloatDataObject;
+			EDDFloatDataObject AIPNI_ProcessValueValue_11 = _arguments[26] as EDDFloatDataObject;
+			EDDFloatDataObject HBTR_ElectronicTemperatureActual = _arguments[27] as EDDFloatDataObject;
+			EDDFloatDataObject SPV_TemperatureLowerRangeLimit = _arguments[28] as EDDFloatDataObject;
+			EDDFloatDataObject SMR_MaxSensorModuleTemperature = _arguments[29] as EDDFloatDataObject;
+			EDDFloatDataObject SMR_MaxTemperatureOutOfLimit = _arguments[30] as EDDFloatDataObject;
+			EDDFloatDataObject HBTR_SMRMinSensorTemperature = _arguments[31] as EDDFloatDataObject;
+			EDDFloatDataObject HBTR_ElectronicTemperatureMax = _arguments[32] as EDDFloatDataObject;
+			EDDFloatDataObject SSMR_ElectronicTemperature = _arguments[33] as EDDFloatDataObject;
+			EDDFloatDataObject SMR_MinTemperatureOutOfLimit = _arguments[34] as EDDFloatDataObject;
+			EDDFloatDataObject SPV_TemperatureUpperRangeLimit = _arguments[35] as EDDFloatDataObject;
+			EDDFloatDataObject SPV_TemperaturePointerMax = _arguments[36] as EDDFloatDataObject;
+			EDDFloatDataObject SPV_TemperaturePointerMin = _arguments[37] as EDDFloatDataObject;
+			EDDFloatDataObject SPV_Temperature = _arguments[38] as EDDFloatDataObject;
+			EDDFloatDataObject SMR_MinSensorModuleTemperature = _arguments[39] as EDDFloatDataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_1 = _arguments[40] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_2 = _arguments[41] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_3 = _arguments[42] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_4 = _arguments[43] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_5 = _arguments[44] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_6 = _arguments[45] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_7 = _arguments[46] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_8 = _arguments[47] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_9 = _arguments[48] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_10 = _arguments[49] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject AIPNI_InternalChannel_11 = _arguments[50] as EDDEnumerated16DataObject;
 			// Each local starts at its object's Default. If the recorded unit matches none of the
 			// cases, no source branch assigns the local. The target branch then writes a value
 			// derived from the Default instead of from the old stored value.
-			float floatDataObjectDefault = ((FloatDataObject)AlarmsetSuspect).Default;
-			float floatDataObjectDefault1 = ((FloatDataObject)AlarmHysteresisSuspect).Default;
-			float floatDataObjectDefault2 = ((FloatDataObject)WarningAlarmHysteresisSuspect).Default;
-			float floatDataObjectDefault3 = ((FloatDataObject)WarningAlarmHysteresisBad).Default;
-			float floatDataObjectDefault4 = ((FloatDataObject)AlarmsetBad).Default;
-			float floatDataObjectDefault5 = ((FloatDataObject)AlarmHysteresisBad).Default;
-			float floatDataObjectDefault6 = ((FloatDataObject)WarningAlarmHysteresisGood).Default;
-			float floatDataObjectDefault7 = ((FloatDataObject)WarningAlarmHysteresisUncertain).Default;
-			float floatDataObjectDefault8 = ((FloatDataObject)MaxSensorValue).Default;
-			float floatDataObjectDefault9 = ((FloatDataObject)SetpointHysteresisSuspect).Default;
-			float floatDataObjectDefault10 = ((FloatDataObject)SetpointHysteresisBad).Default;
-			float floatDataObjectDefault11 = ((FloatDataObject)CollapseratioSuspect).Default;
-			float floatDataObjectDefault12 = ((FloatDataObject)CollapseratioBad).Default;
-			float floatDataObjectDefault13 = ((FloatDataObject)SetpointHysteresisUncertain).Default;
-			float floatDataObjectDefault14 = ((FloatDataObject)AlarmsetUncertain).Default;
-			float floatDataObjectDefault15 = ((FloatDataObject)DriftratioSuspect).Default;
-			float floatDataObjectDefault16 = ((FloatDataObject)DriftratioBad).Default;
-			float floatDataObjectDefault17 = ((FloatDataObject)AlarmHysteresisUncertain).Default;
-			float floatDataObjectDefault18 = ((FloatDataObject)SetpointHysteresisGood).Default;
-			float floatDataObjectDefault19 = ((FloatDataObject)AlarmsetGood).Default;
-			float floatDataObjectDefault20 = ((FloatDataObject)AlarmHysteresisGood).Default;
-			float floatDataObjectDefault21 = ((FloatDataObject)LowLowAlarmThresholdGood).Default;
-			float floatDataObjectDefault22 = ((FloatDataObject)LowLowAlarmThresholdBad).Default;
-			float floatDataObjectDefault23 = ((FloatDataObject)LowLowAlarmThresholdUncertain).Default;
-			float floatDataObjectDefault24 = ((FloatDataObject)LimitMin).Default;
-			float floatDataObjectDefault25 = ((FloatDataObject)HiHiAlarmThresholdUncertain).Default;
-			float floatDataObjectDefault26 = ((FloatDataObject)LimitMax).Default;
-			float floatDataObjectDefault27 = ((FloatDataObject)LowLowAlarmThresholdSuspect).Default;
-			float floatDataObjectDefault28 = ((FloatDataObject)HiHiAlarmThresholdSuspect).Default;
-			float floatDataObjectDefault29 = ((FloatDataObject)HiHiAlarmThresholdBad).Default;
-			float floatDataObjectDefault30 = ((FloatDataObject)MinSensorValue).Default;
-			float floatDataObjectDefault31 = ((FloatDataObject)HiHiAlarmThresholdGood).Default;
-			float floatDataObjectDefault32 = ((FloatDataObject)HighHighAlarmEnableLimit).Default;
-			float floatDataObjectDefault33 = ((FloatDataObject)HighHighAlarmDisableLimit).Default;
-			float floatDataObjectDefault34 = ((FloatDataObject)HighAlarmEnableLimit).Default;
-			float floatDataObjectDefault35 = ((FloatDataObject)HighAlarmDisableLimit).Default;
-			float floatDataObjectDefault36 = ((FloatDataObject)LowAlarmEnableLimit).Default;
-			float floatDataObjectDefault37 = ((FloatDataObject)LowAlarmDisableLimit).Default;
-			float floatDataObjectDefault38 = ((FloatDataObject)LowLowAlarmEnableLimit).Default;
+			float floatDataObjectDefault = ((FloatDataObject)HBTR_SensorTemperature).Default;
+			float floatDataObjectDefault1 = ((FloatDataObject)HBTR_SMRMaxSensorTemperature).Default;
+			float floatDataObjectDefault2 = ((FloatDataObject)AIPNI_SimulateValue_1).Default;
+			float floatDataObjectDefault3 = ((FloatDataObject)AIPNI_SimulateValue_2).Default;
+			float floatDataObjectDefault4 = ((FloatDataObject)AIPNI_SimulateValue_3).Default;
+			float floatDataObjectDefault5 = ((FloatDataObject)AIPNI_SimulateValue_4).Default;
+			float floatDataObjectDefault6 = ((FloatDataObject)AIPNI_SimulateValue_5).Default;
+			float floatDataObjectDefault7 = ((FloatDataObject)AIPNI_SimulateValue_6).Default;
+			float floatDataObjectDefault8 = ((FloatDataObject)AIPNI_SimulateValue_7).Default;
+			float floatDataObjectDefault9 = ((FloatDataObject)AIPNI_SimulateValue_8).Default;
+			float floatDataObjectDefault10 = ((FloatDataObject)AIPNI_SimulateValue_9).Default;
+			float floatDataObjectDefault11 = ((FloatDataObject)AIPNI_SimulateValue_10).Default;
+			float floatDataObjectDefault12 = ((FloatDataObject)AIPNI_SimulateValue_11).Default;
+			float floatDataObjectDefault13 = ((FloatDataObject)HBTR_ElectronicTemperatureMin).Default;
+			float floatDataObjectDefault14 = ((FloatDataObject)SMR_ElectronicTemperature).Default;
+			float floatDataObjectDefault15 = ((FloatDataObject)AIPNI_ProcessValueValue_1).Default;
+			float floatDataObjectDefault16 = ((FloatDataObject)AIPNI_ProcessValueValue_2).Default;
+			float floatDataObjectDefault17 = ((FloatDataObject)AIPNI_ProcessValueValue_3).Default;
+			float floatDataObjectDefault18 = ((FloatDataObject)AIPNI_ProcessValueValue_4).Default;
+			float floatDataObjectDefault19 = ((FloatDataObject)AIPNI_ProcessValueValue_5).Default;
+			float floatDataObjectDefault20 = ((FloatDataObject)AIPNI_ProcessValueValue_6).Default;
+			float floatDataObjectDefault21 = ((FloatDataObject)AIPNI_ProcessValueValue_7).Default;
+			float floatDataObjectDefault22 = ((FloatDataObject)AIPNI_ProcessValueValue_8).Default;
+			float floatDataObjectDefault23 = ((FloatDataObject)AIPNI_ProcessValueValue_9).Default;
+			float floatDataObjectDefault24 = ((FloatDataObject)AIPNI_ProcessValueValue_10).Default;
+			float floatDataObjectDefault25 = ((FloatDataObject)AIPNI_ProcessValueValue_11).Default;
+			float floatDataObjectDefault26 = ((FloatDataObject)HBTR_ElectronicTemperatureActual).Default;
+			float floatDataObjectDefault27 = ((FloatDataObject)SPV_TemperatureLowerRangeLimit).Default;
+			float floatDataObjectDefault28 = ((FloatDataObject)SMR_MaxSensorModuleTemperature).Default;
+			float floatDataObjectDefault29 = ((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Default;
+			float floatDataObjectDefault30 = ((FloatDataObject)HBTR_SMRMinSensorTemperature).Default;
+			float floatDataObjectDefault31 = ((FloatDataObject)HBTR_ElectronicTemperatureMax).Default;
+			float floatDataObjectDefault32 = ((FloatDataObject)SSMR_ElectronicTemperature).Default;
+			float floatDataObjectDefault33 = ((FloatDataObject)SMR_MinTemperatureOutOfLimit).Default;
+			float floatDataObjectDefault34 = ((FloatDataObject)SPV_TemperatureUpperRangeLimit).Default;
+			float floatDataObjectDefault35 = ((FloatDataObject)SPV_TemperaturePointerMax).Default;
+			float floatDataObjectDefault36 = ((FloatDataObject)SPV_TemperaturePointerMin).Default;
+			float floatDataObjectDefault37 = ((FloatDataObject)SPV_Temperature).Default;
+			float floatDataObjectDefault38 = ((FloatDataObject)SMR_MinSensorModuleTemperature).Default;
 			// Equivalent to a negated OR: convert only when the unit is offline and the units
 			// differ. Upload, download and restore must not be running, and the call must come
 			// from a real value change. This keeps loaded or restored values from being converted
@@ -132,23 +132,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					// switches convert through.
 					case 1000:
 					{
-						floatDataObjectDefault29 = ((((FloatDataObject)HiHiAlarmThresholdBad).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault33 = ((((FloatDataObject)HighHighAlarmDisableLimit).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault29 = ((((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault33 = ((((FloatDataObject)SMR_MinTemperatureOutOfLimit).Value * (1f / 1f) + 0f));
 						break;
 					}
 					case 1001:
 					{
 						// Adds 273.15 to reach the base value. For example, 25 becomes 298.15.
-						floatDataObjectDefault29 = ((((FloatDataObject)HiHiAlarmThresholdBad).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault33 = ((((FloatDataObject)HighHighAlarmDisableLimit).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault29 = ((((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault33 = ((((FloatDataObject)SMR_MinTemperatureOutOfLimit).Value * (1f / 1f) + 273.15f));
 						break;
 					}
 					case 1002:
 					{
 						// Multiplies by the float nearest 5/9 and adds 255.372223. For example, 32
 						// gives 32 × 0.5555556 + 255.372223 = 273.15.
-						floatDataObjectDefault29 = ((((FloatDataObject)HiHiAlarmThresholdBad).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault33 = ((((FloatDataObject)HighHighAlarmDisableLimit).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault29 = ((((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault33 = ((((FloatDataObject)SMR_MinTemperatureOutOfLimit).Value * (0.555555582f / 1f) + 255.372223f));
 						break;
 					}
 				}
@@ -159,20 +159,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				{
 					case 1000:
 					{
-						((FloatDataObject)HiHiAlarmThresholdBad).Value = ((floatDataObjectDefault29 * (1f / 1f) - 0f));
-						((FloatDataObject)HighHighAlarmDisableLimit).Value = ((floatDataObjectDefault33 * (1f / 1f) - 0f));
+						((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Value = ((floatDataObjectDefault29 * (1f / 1f) - 0f));
+						((FloatDataObject)SMR_MinTemperatureOutOfLimit).Value = ((floatDataObjectDefault33 * (1f / 1f) - 0f));
 						break;
 					}
 					case 1001:
 					{
-						((FloatDataObject)HiHiAlarmThresholdBad).Value = ((floatDataObjectDefault29 * (1f / 1f) - 273.15f));
-						((FloatDataObject)HighHighAlarmDisableLimit).Value = ((floatDataObjectDefault33 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Value = ((floatDataObjectDefault29 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SMR_MinTemperatureOutOfLimit).Value = ((floatDataObjectDefault33 * (1f / 1f) - 273.15f));
 						break;
 					}
 					case 1002:
 					{
-						((FloatDataObject)HiHiAlarmThresholdBad).Value = ((floatDataObjectDefault29 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)HighHighAlarmDisableLimit).Value = ((floatDataObjectDefault33 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SMR_MaxTemperatureOutOfLimit).Value = ((floatDataObjectDefault29 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SMR_MinTemperatureOutOfLimit).Value = ((floatDataObjectDefault33 * 1f / 0.555555582f - 459.669983f));
 						break;
 					}
 				}
@@ -186,231 +186,231 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				{
 					case 1000:
 					{
-						// Values assigned without an event condition are always converted. The
-						// ones inside an if are converted only when their event setting holds one
-						// of the two listed codes.
-						floatDataObjectDefault = ((((FloatDataObject)AlarmsetSuspect).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault1 = ((((FloatDataObject)AlarmHysteresisSuspect).Value * (1f / 1f) + 0f));
-						// The same event setting gates several values. For instance,
-						// TempMonitoring3 gates both WarningAlarmHysteresisSuspect and
-						// DriftratioSuspect. The source and target switches must use identical
-						// conditions, or a local holding a Default would be written back.
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						// Values assigned without a channel condition are always converted. The
+						// ones inside an if are converted only when their internal channel holds one
+						// of the two listed codes (ElectronicTemperature, SensorTemperature).
+						floatDataObjectDefault = ((((FloatDataObject)HBTR_SensorTemperature).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault1 = ((((FloatDataObject)HBTR_SMRMaxSensorTemperature).Value * (1f / 1f) + 0f));
+						// The same internal channel gates several values. For instance,
+						// AIPNI_InternalChannel_1 gates both AIPNI_SimulateValue_1 and
+						// AIPNI_ProcessValueValue_1. The source and target switches must use
+						// identical conditions, or a local holding a Default would be written back.
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							floatDataObjectDefault2 = ((((FloatDataObject)WarningAlarmHysteresisSuspect).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault2 = ((((FloatDataObject)AIPNI_SimulateValue_1).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							floatDataObjectDefault3 = ((((FloatDataObject)WarningAlarmHysteresisBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault3 = ((((FloatDataObject)AIPNI_SimulateValue_2).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							floatDataObjectDefault4 = ((((FloatDataObject)AlarmsetBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault4 = ((((FloatDataObject)AIPNI_SimulateValue_3).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							floatDataObjectDefault5 = ((((FloatDataObject)AlarmHysteresisBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault5 = ((((FloatDataObject)AIPNI_SimulateValue_4).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							floatDataObjectDefault6 = ((((FloatDataObject)WarningAlarmHysteresisGood).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault6 = ((((FloatDataObject)AIPNI_SimulateValue_5).Value * (1f / 1f) + 0f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							floatDataObjectDefault7 = ((((FloatDataObject)WarningAlarmHysteresisUncertain).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault7 = ((((FloatDataObject)AIPNI_SimulateValue_6).Value * (1f / 1f) + 0f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							floatDataObjectDefault8 = ((((FloatDataObject)MaxSensorValue).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault8 = ((((FloatDataObject)AIPNI_SimulateValue_7).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							floatDataObjectDefault9 = ((((FloatDataObject)SetpointHysteresisSuspect).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault9 = ((((FloatDataObject)AIPNI_SimulateValue_8).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							floatDataObjectDefault10 = ((((FloatDataObject)SetpointHysteresisBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault10 = ((((FloatDataObject)AIPNI_SimulateValue_9).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							floatDataObjectDefault11 = ((((FloatDataObject)CollapseratioSuspect).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault11 = ((((FloatDataObject)AIPNI_SimulateValue_10).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							floatDataObjectDefault12 = ((((FloatDataObject)CollapseratioBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault12 = ((((FloatDataObject)AIPNI_SimulateValue_11).Value * (1f / 1f) + 0f));
 						}
 						// These two follow the unconditional values at the top of the case and
-						// have no event condition.
-						floatDataObjectDefault13 = ((((FloatDataObject)SetpointHysteresisUncertain).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault14 = ((((FloatDataObject)AlarmsetUncertain).Value * (1f / 1f) + 0f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						// have no channel condition.
+						floatDataObjectDefault13 = ((((FloatDataObject)HBTR_ElectronicTemperatureMin).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault14 = ((((FloatDataObject)SMR_ElectronicTemperature).Value * (1f / 1f) + 0f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							floatDataObjectDefault15 = ((((FloatDataObject)DriftratioSuspect).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault15 = ((((FloatDataObject)AIPNI_ProcessValueValue_1).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							floatDataObjectDefault16 = ((((FloatDataObject)DriftratioBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault16 = ((((FloatDataObject)AIPNI_ProcessValueValue_2).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							floatDataObjectDefault17 = ((((FloatDataObject)AlarmHysteresisUncertain).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault17 = ((((FloatDataObject)AIPNI_ProcessValueValue_3).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							floatDataObjectDefault18 = ((((FloatDataObject)SetpointHysteresisGood).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault18 = ((((FloatDataObject)AIPNI_ProcessValueValue_4).Value * (1f / 1f) + 0f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							floatDataObjectDefault19 = ((((FloatDataObject)AlarmsetGood).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault19 = ((((FloatDataObject)AIPNI_ProcessValueValue_5).Value * (1f / 1f) + 0f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							floatDataObjectDefault20 = ((((FloatDataObject)AlarmHysteresisGood).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault20 = ((((FloatDataObject)AIPNI_ProcessValueValue_6).Value * (1f / 1f) + 0f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							floatDataObjectDefault21 = ((((FloatDataObject)LowLowAlarmThresholdGood).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault21 = ((((FloatDataObject)AIPNI_ProcessValueValue_7).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							floatDataObjectDefault22 = ((((FloatDataObject)LowLowAlarmThresholdBad).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault22 = ((((FloatDataObject)AIPNI_ProcessValueValue_8).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							floatDataObjectDefault23 = ((((FloatDataObject)LowLowAlarmThresholdUncertain).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault23 = ((((FloatDataObject)AIPNI_ProcessValueValue_9).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							floatDataObjectDefault24 = ((((FloatDataObject)LimitMin).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault24 = ((((FloatDataObject)AIPNI_ProcessValueValue_10).Value * (1f / 1f) + 0f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							floatDataObjectDefault25 = ((((FloatDataObject)HiHiAlarmThresholdUncertain).Value * (1f / 1f) + 0f));
+							floatDataObjectDefault25 = ((((FloatDataObject)AIPNI_ProcessValueValue_11).Value * (1f / 1f) + 0f));
 						}
-						// Local 29 is skipped here because HiHiAlarmThresholdBad is handled in the
+						// Local 29 is skipped here because SMR_MaxTemperatureOutOfLimit is handled in the
 						// first block.
-						floatDataObjectDefault26 = ((((FloatDataObject)LimitMax).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault27 = ((((FloatDataObject)LowLowAlarmThresholdSuspect).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault28 = ((((FloatDataObject)HiHiAlarmThresholdSuspect).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault30 = ((((FloatDataObject)MinSensorValue).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault31 = ((((FloatDataObject)HiHiAlarmThresholdGood).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault32 = ((((FloatDataObject)HighHighAlarmEnableLimit).Value * (1f / 1f) + 0f));
-						// Local 33 is skipped here because HighHighAlarmDisableLimit is handled in
+						floatDataObjectDefault26 = ((((FloatDataObject)HBTR_ElectronicTemperatureActual).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault27 = ((((FloatDataObject)SPV_TemperatureLowerRangeLimit).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault28 = ((((FloatDataObject)SMR_MaxSensorModuleTemperature).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault30 = ((((FloatDataObject)HBTR_SMRMinSensorTemperature).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault31 = ((((FloatDataObject)HBTR_ElectronicTemperatureMax).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault32 = ((((FloatDataObject)SSMR_ElectronicTemperature).Value * (1f / 1f) + 0f));
+						// Local 33 is skipped here because SMR_MinTemperatureOutOfLimit is handled in
 						// the first block.
-						floatDataObjectDefault34 = ((((FloatDataObject)HighAlarmEnableLimit).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault35 = ((((FloatDataObject)HighAlarmDisableLimit).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault36 = ((((FloatDataObject)LowAlarmEnableLimit).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault37 = ((((FloatDataObject)LowAlarmDisableLimit).Value * (1f / 1f) + 0f));
-						floatDataObjectDefault38 = ((((FloatDataObject)LowLowAlarmEnableLimit).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault34 = ((((FloatDataObject)SPV_TemperatureUpperRangeLimit).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault35 = ((((FloatDataObject)SPV_TemperaturePointerMax).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault36 = ((((FloatDataObject)SPV_TemperaturePointerMin).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault37 = ((((FloatDataObject)SPV_Temperature).Value * (1f / 1f) + 0f));
+						floatDataObjectDefault38 = ((((FloatDataObject)SMR_MinSensorModuleTemperature).Value * (1f / 1f) + 0f));
 						break;
 					}
 					case 1001:
 					{
 						// Same 273.15 offset as in the first block. For example, a stored 100
 						// becomes 373.15 before the target conversion.
-						floatDataObjectDefault = ((((FloatDataObject)AlarmsetSuspect).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault1 = ((((FloatDataObject)AlarmHysteresisSuspect).Value * (1f / 1f) + 273.15f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						floatDataObjectDefault = ((((FloatDataObject)HBTR_SensorTemperature).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault1 = ((((FloatDataObject)HBTR_SMRMaxSensorTemperature).Value * (1f / 1f) + 273.15f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							floatDataObjectDefault2 = ((((FloatDataObject)WarningAlarmHysteresisSuspect).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault2 = ((((FloatDataObject)AIPNI_SimulateValue_1).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							floatDataObjectDefault3 = ((((FloatDataObject)WarningAlarmHysteresisBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault3 = ((((FloatDataObject)AIPNI_SimulateValue_2).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							floatDataObjectDefault4 = ((((FloatDataObject)AlarmsetBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault4 = ((((FloatDataObject)AIPNI_SimulateValue_3).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							floatDataObjectDefault5 = ((((FloatDataObject)AlarmHysteresisBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault5 = ((((FloatDataObject)AIPNI_SimulateValue_4).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							floatDataObjectDefault6 = ((((FloatDataObject)WarningAlarmHysteresisGood).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault6 = ((((FloatDataObject)AIPNI_SimulateValue_5).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							floatDataObjectDefault7 = ((((FloatDataObject)WarningAlarmHysteresisUncertain).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault7 = ((((FloatDataObject)AIPNI_SimulateValue_6).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							floatDataObjectDefault8 = ((((FloatDataObject)MaxSensorValue).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault8 = ((((FloatDataObject)AIPNI_SimulateValue_7).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							floatDataObjectDefault9 = ((((FloatDataObject)SetpointHysteresisSuspect).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault9 = ((((FloatDataObject)AIPNI_SimulateValue_8).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							floatDataObjectDefault10 = ((((FloatDataObject)SetpointHysteresisBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault10 = ((((FloatDataObject)AIPNI_SimulateValue_9).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							floatDataObjectDefault11 = ((((FloatDataObject)CollapseratioSuspect).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault11 = ((((FloatDataObject)AIPNI_SimulateValue_10).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							floatDataObjectDefault12 = ((((FloatDataObject)CollapseratioBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault12 = ((((FloatDataObject)AIPNI_SimulateValue_11).Value * (1f / 1f) + 273.15f));
 						}
-						floatDataObjectDefault13 = ((((FloatDataObject)SetpointHysteresisUncertain).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault14 = ((((FloatDataObject)AlarmsetUncertain).Value * (1f / 1f) + 273.15f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						floatDataObjectDefault13 = ((((FloatDataObject)HBTR_ElectronicTemperatureMin).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault14 = ((((FloatDataObject)SMR_ElectronicTemperature).Value * (1f / 1f) + 273.15f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							floatDataObjectDefault15 = ((((FloatDataObject)DriftratioSuspect).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault15 = ((((FloatDataObject)AIPNI_ProcessValueValue_1).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							floatDataObjectDefault16 = ((((FloatDataObject)DriftratioBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault16 = ((((FloatDataObject)AIPNI_ProcessValueValue_2).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							floatDataObjectDefault17 = ((((FloatDataObject)AlarmHysteresisUncertain).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault17 = ((((FloatDataObject)AIPNI_ProcessValueValue_3).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							floatDataObjectDefault18 = ((((FloatDataObject)SetpointHysteresisGood).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault18 = ((((FloatDataObject)AIPNI_ProcessValueValue_4).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							floatDataObjectDefault19 = ((((FloatDataObject)AlarmsetGood).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault19 = ((((FloatDataObject)AIPNI_ProcessValueValue_5).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							floatDataObjectDefault20 = ((((FloatDataObject)AlarmHysteresisGood).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault20 = ((((FloatDataObject)AIPNI_ProcessValueValue_6).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							floatDataObjectDefault21 = ((((FloatDataObject)LowLowAlarmThresholdGood).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault21 = ((((FloatDataObject)AIPNI_ProcessValueValue_7).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							floatDataObjectDefault22 = ((((FloatDataObject)LowLowAlarmThresholdBad).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault22 = ((((FloatDataObject)AIPNI_ProcessValueValue_8).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							floatDataObjectDefault23 = ((((FloatDataObject)LowLowAlarmThresholdUncertain).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault23 = ((((FloatDataObject)AIPNI_ProcessValueValue_9).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							floatDataObjectDefault24 = ((((FloatDataObject)LimitMin).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault24 = ((((FloatDataObject)AIPNI_ProcessValueValue_10).Value * (1f / 1f) + 273.15f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							floatDataObjectDefault25 = ((((FloatDataObject)HiHiAlarmThresholdUncertain).Value * (1f / 1f) + 273.15f));
+							floatDataObjectDefault25 = ((((FloatDataObject)AIPNI_ProcessValueValue_11).Value * (1f / 1f) + 273.15f));
 						}
-						floatDataObjectDefault26 = ((((FloatDataObject)LimitMax).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault27 = ((((FloatDataObject)LowLowAlarmThresholdSuspect).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault28 = ((((FloatDataObject)HiHiAlarmThresholdSuspect).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault30 = ((((FloatDataObject)MinSensorValue).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault31 = ((((FloatDataObject)HiHiAlarmThresholdGood).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault32 = ((((FloatDataObject)HighHighAlarmEnableLimit).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault34 = ((((FloatDataObject)HighAlarmEnableLimit).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault35 = ((((FloatDataObject)HighAlarmDisableLimit).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault36 = ((((FloatDataObject)LowAlarmEnableLimit).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault37 = ((((FloatDataObject)LowAlarmDisableLimit).Value * (1f / 1f) + 273.15f));
-						floatDataObjectDefault38 = ((((FloatDataObject)LowLowAlarmEnableLimit).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault26 = ((((FloatDataObject)HBTR_ElectronicTemperatureActual).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault27 = ((((FloatDataObject)SPV_TemperatureLowerRangeLimit).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault28 = ((((FloatDataObject)SMR_MaxSensorModuleTemperature).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault30 = ((((FloatDataObject)HBTR_SMRMinSensorTemperature).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault31 = ((((FloatDataObject)HBTR_ElectronicTemperatureMax).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault32 = ((((FloatDataObject)SSMR_ElectronicTemperature).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault34 = ((((FloatDataObject)SPV_TemperatureUpperRangeLimit).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault35 = ((((FloatDataObject)SPV_TemperaturePointerMax).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault36 = ((((FloatDataObject)SPV_TemperaturePointerMin).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault37 = ((((FloatDataObject)SPV_Temperature).Value * (1f / 1f) + 273.15f));
+						floatDataObjectDefault38 = ((((FloatDataObject)SMR_MinSensorModuleTemperature).Value * (1f / 1f) + 273.15f));
 						break;
 					}
 					case 1002:
@@ -418,443 +418,443 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						// Same 5/9 scale and 255.372223 offset as in the first block. For example,
 						// a stored 100 becomes about 310.928 here, and a target of 1001 then
 						// stores about 37.78.
-						floatDataObjectDefault = ((((FloatDataObject)AlarmsetSuspect).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault1 = ((((FloatDataObject)AlarmHysteresisSuspect).Value * (0.555555582f / 1f) + 255.372223f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						floatDataObjectDefault = ((((FloatDataObject)HBTR_SensorTemperature).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault1 = ((((FloatDataObject)HBTR_SMRMaxSensorTemperature).Value * (0.555555582f / 1f) + 255.372223f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							floatDataObjectDefault2 = ((((FloatDataObject)WarningAlarmHysteresisSuspect).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault2 = ((((FloatDataObject)AIPNI_SimulateValue_1).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							floatDataObjectDefault3 = ((((FloatDataObject)WarningAlarmHysteresisBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault3 = ((((FloatDataObject)AIPNI_SimulateValue_2).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							floatDataObjectDefault4 = ((((FloatDataObject)AlarmsetBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault4 = ((((FloatDataObject)AIPNI_SimulateValue_3).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							floatDataObjectDefault5 = ((((FloatDataObject)AlarmHysteresisBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault5 = ((((FloatDataObject)AIPNI_SimulateValue_4).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							floatDataObjectDefault6 = ((((FloatDataObject)WarningAlarmHysteresisGood).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault6 = ((((FloatDataObject)AIPNI_SimulateValue_5).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							floatDataObjectDefault7 = ((((FloatDataObject)WarningAlarmHysteresisUncertain).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault7 = ((((FloatDataObject)AIPNI_SimulateValue_6).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							floatDataObjectDefault8 = ((((FloatDataObject)MaxSensorValue).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault8 = ((((FloatDataObject)AIPNI_SimulateValue_7).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							floatDataObjectDefault9 = ((((FloatDataObject)SetpointHysteresisSuspect).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault9 = ((((FloatDataObject)AIPNI_SimulateValue_8).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							floatDataObjectDefault10 = ((((FloatDataObject)SetpointHysteresisBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault10 = ((((FloatDataObject)AIPNI_SimulateValue_9).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							floatDataObjectDefault11 = ((((FloatDataObject)CollapseratioSuspect).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault11 = ((((FloatDataObject)AIPNI_SimulateValue_10).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							floatDataObjectDefault12 = ((((FloatDataObject)CollapseratioBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault12 = ((((FloatDataObject)AIPNI_SimulateValue_11).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						floatDataObjectDefault13 = ((((FloatDataObject)SetpointHysteresisUncertain).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault14 = ((((FloatDataObject)AlarmsetUncertain).Value * (0.555555582f / 1f) + 255.372223f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						floatDataObjectDefault13 = ((((FloatDataObject)HBTR_ElectronicTemperatureMin).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault14 = ((((FloatDataObject)SMR_ElectronicTemperature).Value * (0.555555582f / 1f) + 255.372223f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							floatDataObjectDefault15 = ((((FloatDataObject)DriftratioSuspect).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault15 = ((((FloatDataObject)AIPNI_ProcessValueValue_1).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							floatDataObjectDefault16 = ((((FloatDataObject)DriftratioBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault16 = ((((FloatDataObject)AIPNI_ProcessValueValue_2).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							floatDataObjectDefault17 = ((((FloatDataObject)AlarmHysteresisUncertain).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault17 = ((((FloatDataObject)AIPNI_ProcessValueValue_3).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							floatDataObjectDefault18 = ((((FloatDataObject)SetpointHysteresisGood).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault18 = ((((FloatDataObject)AIPNI_ProcessValueValue_4).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							floatDataObjectDefault19 = ((((FloatDataObject)AlarmsetGood).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault19 = ((((FloatDataObject)AIPNI_ProcessValueValue_5).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							floatDataObjectDefault20 = ((((FloatDataObject)AlarmHysteresisGood).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault20 = ((((FloatDataObject)AIPNI_ProcessValueValue_6).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							floatDataObjectDefault21 = ((((FloatDataObject)LowLowAlarmThresholdGood).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault21 = ((((FloatDataObject)AIPNI_ProcessValueValue_7).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							floatDataObjectDefault22 = ((((FloatDataObject)LowLowAlarmThresholdBad).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault22 = ((((FloatDataObject)AIPNI_ProcessValueValue_8).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							floatDataObjectDefault23 = ((((FloatDataObject)LowLowAlarmThresholdUncertain).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault23 = ((((FloatDataObject)AIPNI_ProcessValueValue_9).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							floatDataObjectDefault24 = ((((FloatDataObject)LimitMin).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault24 = ((((FloatDataObject)AIPNI_ProcessValueValue_10).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							floatDataObjectDefault25 = ((((FloatDataObject)HiHiAlarmThresholdUncertain).Value * (0.555555582f / 1f) + 255.372223f));
+							floatDataObjectDefault25 = ((((FloatDataObject)AIPNI_ProcessValueValue_11).Value * (0.555555582f / 1f) + 255.372223f));
 						}
-						floatDataObjectDefault26 = ((((FloatDataObject)LimitMax).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault27 = ((((FloatDataObject)LowLowAlarmThresholdSuspect).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault28 = ((((FloatDataObject)HiHiAlarmThresholdSuspect).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault30 = ((((FloatDataObject)MinSensorValue).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault31 = ((((FloatDataObject)HiHiAlarmThresholdGood).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault32 = ((((FloatDataObject)HighHighAlarmEnableLimit).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault34 = ((((FloatDataObject)HighAlarmEnableLimit).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault35 = ((((FloatDataObject)HighAlarmDisableLimit).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault36 = ((((FloatDataObject)LowAlarmEnableLimit).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault37 = ((((FloatDataObject)LowAlarmDisableLimit).Value * (0.555555582f / 1f) + 255.372223f));
-						floatDataObjectDefault38 = ((((FloatDataObject)LowLowAlarmEnableLimit).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault26 = ((((FloatDataObject)HBTR_ElectronicTemperatureActual).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault27 = ((((FloatDataObject)SPV_TemperatureLowerRangeLimit).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault28 = ((((FloatDataObject)SMR_MaxSensorModuleTemperature).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault30 = ((((FloatDataObject)HBTR_SMRMinSensorTemperature).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault31 = ((((FloatDataObject)HBTR_ElectronicTemperatureMax).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault32 = ((((FloatDataObject)SSMR_ElectronicTemperature).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault34 = ((((FloatDataObject)SPV_TemperatureUpperRangeLimit).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault35 = ((((FloatDataObject)SPV_TemperaturePointerMax).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault36 = ((((FloatDataObject)SPV_TemperaturePointerMin).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault37 = ((((FloatDataObject)SPV_Temperature).Value * (0.555555582f / 1f) + 255.372223f));
+						floatDataObjectDefault38 = ((((FloatDataObject)SMR_MinSensorModuleTemperature).Value * (0.555555582f / 1f) + 255.372223f));
 						break;
 					}
 				}
-				// Writes back only into the new unit. When the event condition is false, the
+				// Writes back only into the new unit. When the channel condition is false, the
 				// stored value is left in the old unit's numbers while the unit is still recorded
 				// as changed.
 				switch (unit.Value)
 				{
 					case 1000:
 					{
-						((FloatDataObject)AlarmsetSuspect).Value = ((floatDataObjectDefault * (1f / 1f) - 0f));
-						((FloatDataObject)AlarmHysteresisSuspect).Value = ((floatDataObjectDefault1 * (1f / 1f) - 0f));
-						// Must test the same event setting as the matching read in the source
+						((FloatDataObject)HBTR_SensorTemperature).Value = ((floatDataObjectDefault * (1f / 1f) - 0f));
+						((FloatDataObject)HBTR_SMRMaxSensorTemperature).Value = ((floatDataObjectDefault1 * (1f / 1f) - 0f));
+						// Must test the same internal channel as the matching read in the source
 						// switch. Otherwise the Default, treated as a base value, would overwrite
-						// the setting.
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						// the value.
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisSuspect).Value = ((floatDataObjectDefault2 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_1).Value = ((floatDataObjectDefault2 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisBad).Value = ((floatDataObjectDefault3 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_2).Value = ((floatDataObjectDefault3 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							((FloatDataObject)AlarmsetBad).Value = ((floatDataObjectDefault4 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_3).Value = ((floatDataObjectDefault4 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisBad).Value = ((floatDataObjectDefault5 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_4).Value = ((floatDataObjectDefault5 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisGood).Value = ((floatDataObjectDefault6 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_5).Value = ((floatDataObjectDefault6 * (1f / 1f) - 0f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisUncertain).Value = ((floatDataObjectDefault7 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_6).Value = ((floatDataObjectDefault7 * (1f / 1f) - 0f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							((FloatDataObject)MaxSensorValue).Value = ((floatDataObjectDefault8 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_7).Value = ((floatDataObjectDefault8 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisSuspect).Value = ((floatDataObjectDefault9 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_8).Value = ((floatDataObjectDefault9 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisBad).Value = ((floatDataObjectDefault10 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_9).Value = ((floatDataObjectDefault10 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							((FloatDataObject)CollapseratioSuspect).Value = ((floatDataObjectDefault11 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_10).Value = ((floatDataObjectDefault11 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							((FloatDataObject)CollapseratioBad).Value = ((floatDataObjectDefault12 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_SimulateValue_11).Value = ((floatDataObjectDefault12 * (1f / 1f) - 0f));
 						}
-						((FloatDataObject)SetpointHysteresisUncertain).Value = ((floatDataObjectDefault13 * (1f / 1f) - 0f));
-						((FloatDataObject)AlarmsetUncertain).Value = ((floatDataObjectDefault14 * (1f / 1f) - 0f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						((FloatDataObject)HBTR_ElectronicTemperatureMin).Value = ((floatDataObjectDefault13 * (1f / 1f) - 0f));
+						((FloatDataObject)SMR_ElectronicTemperature).Value = ((floatDataObjectDefault14 * (1f / 1f) - 0f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							((FloatDataObject)DriftratioSuspect).Value = ((floatDataObjectDefault15 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_1).Value = ((floatDataObjectDefault15 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							((FloatDataObject)DriftratioBad).Value = ((floatDataObjectDefault16 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_2).Value = ((floatDataObjectDefault16 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisUncertain).Value = ((floatDataObjectDefault17 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_3).Value = ((floatDataObjectDefault17 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisGood).Value = ((floatDataObjectDefault18 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_4).Value = ((floatDataObjectDefault18 * (1f / 1f) - 0f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							((FloatDataObject)AlarmsetGood).Value = ((floatDataObjectDefault19 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_5).Value = ((floatDataObjectDefault19 * (1f / 1f) - 0f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisGood).Value = ((floatDataObjectDefault20 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_6).Value = ((floatDataObjectDefault20 * (1f / 1f) - 0f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdGood).Value = ((floatDataObjectDefault21 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_7).Value = ((floatDataObjectDefault21 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdBad).Value = ((floatDataObjectDefault22 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_8).Value = ((floatDataObjectDefault22 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdUncertain).Value = ((floatDataObjectDefault23 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_9).Value = ((floatDataObjectDefault23 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							((FloatDataObject)LimitMin).Value = ((floatDataObjectDefault24 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_10).Value = ((floatDataObjectDefault24 * (1f / 1f) - 0f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							((FloatDataObject)HiHiAlarmThresholdUncertain).Value = ((floatDataObjectDefault25 * (1f / 1f) - 0f));
+							((FloatDataObject)AIPNI_ProcessValueValue_11).Value = ((floatDataObjectDefault25 * (1f / 1f) - 0f));
 						}
-						((FloatDataObject)LimitMax).Value = ((floatDataObjectDefault26 * (1f / 1f) - 0f));
-						((FloatDataObject)LowLowAlarmThresholdSuspect).Value = ((floatDataObjectDefault27 * (1f / 1f) - 0f));
-						((FloatDataObject)HiHiAlarmThresholdSuspect).Value = ((floatDataObjectDefault28 * (1f / 1f) - 0f));
-						((FloatDataObject)MinSensorValue).Value = ((floatDataObjectDefault30 * (1f / 1f) - 0f));
-						((FloatDataObject)HiHiAlarmThresholdGood).Value = ((floatDataObjectDefault31 * (1f / 1f) - 0f));
-						((FloatDataObject)HighHighAlarmEnableLimit).Value = ((floatDataObjectDefault32 * (1f / 1f) - 0f));
-						((FloatDataObject)HighAlarmEnableLimit).Value = ((floatDataObjectDefault34 * (1f / 1f) - 0f));
-						((FloatDataObject)HighAlarmDisableLimit).Value = ((floatDataObjectDefault35 * (1f / 1f) - 0f));
-						((FloatDataObject)LowAlarmEnableLimit).Value = ((floatDataObjectDefault36 * (1f / 1f) - 0f));
-						((FloatDataObject)LowAlarmDisableLimit).Value = ((floatDataObjectDefault37 * (1f / 1f) - 0f));
-						((FloatDataObject)LowLowAlarmEnableLimit).Value = ((floatDataObjectDefault38 * (1f / 1f) - 0f));
+						((FloatDataObject)HBTR_ElectronicTemperatureActual).Value = ((floatDataObjectDefault26 * (1f / 1f) - 0f));
+						((FloatDataObject)SPV_TemperatureLowerRangeLimit).Value = ((floatDataObjectDefault27 * (1f / 1f) - 0f));
+						((FloatDataObject)SMR_MaxSensorModuleTemperature).Value = ((floatDataObjectDefault28 * (1f / 1f) - 0f));
+						((FloatDataObject)HBTR_SMRMinSensorTemperature).Value = ((floatDataObjectDefault30 * (1f / 1f) - 0f));
+						((FloatDataObject)HBTR_ElectronicTemperatureMax).Value = ((floatDataObjectDefault31 * (1f / 1f) - 0f));
+						((FloatDataObject)SSMR_ElectronicTemperature).Value = ((floatDataObjectDefault32 * (1f / 1f) - 0f));
+						((FloatDataObject)SPV_TemperatureUpperRangeLimit).Value = ((floatDataObjectDefault34 * (1f / 1f) - 0f));
+						((FloatDataObject)SPV_TemperaturePointerMax).Value = ((floatDataObjectDefault35 * (1f / 1f) - 0f));
+						((FloatDataObject)SPV_TemperaturePointerMin).Value = ((floatDataObjectDefault36 * (1f / 1f) - 0f));
+						((FloatDataObject)SPV_Temperature).Value = ((floatDataObjectDefault37 * (1f / 1f) - 0f));
+						((FloatDataObject)SMR_MinSensorModuleTemperature).Value = ((floatDataObjectDefault38 * (1f / 1f) - 0f));
 						break;
 					}
 					// Subtracts 273.15 from the base value. For example, 310.928 becomes about
 					// 37.78.
 					case 1001:
 					{
-						((FloatDataObject)AlarmsetSuspect).Value = ((floatDataObjectDefault * (1f / 1f) - 273.15f));
-						((FloatDataObject)AlarmHysteresisSuspect).Value = ((floatDataObjectDefault1 * (1f / 1f) - 273.15f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						((FloatDataObject)HBTR_SensorTemperature).Value = ((floatDataObjectDefault * (1f / 1f) - 273.15f));
+						((FloatDataObject)HBTR_SMRMaxSensorTemperature).Value = ((floatDataObjectDefault1 * (1f / 1f) - 273.15f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisSuspect).Value = ((floatDataObjectDefault2 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_1).Value = ((floatDataObjectDefault2 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisBad).Value = ((floatDataObjectDefault3 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_2).Value = ((floatDataObjectDefault3 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							((FloatDataObject)AlarmsetBad).Value = ((floatDataObjectDefault4 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_3).Value = ((floatDataObjectDefault4 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisBad).Value = ((floatDataObjectDefault5 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_4).Value = ((floatDataObjectDefault5 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisGood).Value = ((floatDataObjectDefault6 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_5).Value = ((floatDataObjectDefault6 * (1f / 1f) - 273.15f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisUncertain).Value = ((floatDataObjectDefault7 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_6).Value = ((floatDataObjectDefault7 * (1f / 1f) - 273.15f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							((FloatDataObject)MaxSensorValue).Value = ((floatDataObjectDefault8 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_7).Value = ((floatDataObjectDefault8 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisSuspect).Value = ((floatDataObjectDefault9 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_8).Value = ((floatDataObjectDefault9 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisBad).Value = ((floatDataObjectDefault10 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_9).Value = ((floatDataObjectDefault10 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							((FloatDataObject)CollapseratioSuspect).Value = ((floatDataObjectDefault11 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_10).Value = ((floatDataObjectDefault11 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							((FloatDataObject)CollapseratioBad).Value = ((floatDataObjectDefault12 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_SimulateValue_11).Value = ((floatDataObjectDefault12 * (1f / 1f) - 273.15f));
 						}
-						((FloatDataObject)SetpointHysteresisUncertain).Value = ((floatDataObjectDefault13 * (1f / 1f) - 273.15f));
-						((FloatDataObject)AlarmsetUncertain).Value = ((floatDataObjectDefault14 * (1f / 1f) - 273.15f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						((FloatDataObject)HBTR_ElectronicTemperatureMin).Value = ((floatDataObjectDefault13 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SMR_ElectronicTemperature).Value = ((floatDataObjectDefault14 * (1f / 1f) - 273.15f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							((FloatDataObject)DriftratioSuspect).Value = ((floatDataObjectDefault15 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_1).Value = ((floatDataObjectDefault15 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							((FloatDataObject)DriftratioBad).Value = ((floatDataObjectDefault16 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_2).Value = ((floatDataObjectDefault16 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisUncertain).Value = ((floatDataObjectDefault17 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_3).Value = ((floatDataObjectDefault17 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisGood).Value = ((floatDataObjectDefault18 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_4).Value = ((floatDataObjectDefault18 * (1f / 1f) - 273.15f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							((FloatDataObject)AlarmsetGood).Value = ((floatDataObjectDefault19 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_5).Value = ((floatDataObjectDefault19 * (1f / 1f) - 273.15f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisGood).Value = ((floatDataObjectDefault20 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_6).Value = ((floatDataObjectDefault20 * (1f / 1f) - 273.15f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdGood).Value = ((floatDataObjectDefault21 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_7).Value = ((floatDataObjectDefault21 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdBad).Value = ((floatDataObjectDefault22 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_8).Value = ((floatDataObjectDefault22 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdUncertain).Value = ((floatDataObjectDefault23 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_9).Value = ((floatDataObjectDefault23 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							((FloatDataObject)LimitMin).Value = ((floatDataObjectDefault24 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_10).Value = ((floatDataObjectDefault24 * (1f / 1f) - 273.15f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							((FloatDataObject)HiHiAlarmThresholdUncertain).Value = ((floatDataObjectDefault25 * (1f / 1f) - 273.15f));
+							((FloatDataObject)AIPNI_ProcessValueValue_11).Value = ((floatDataObjectDefault25 * (1f / 1f) - 273.15f));
 						}
-						((FloatDataObject)LimitMax).Value = ((floatDataObjectDefault26 * (1f / 1f) - 273.15f));
-						((FloatDataObject)LowLowAlarmThresholdSuspect).Value = ((floatDataObjectDefault27 * (1f / 1f) - 273.15f));
-						((FloatDataObject)HiHiAlarmThresholdSuspect).Value = ((floatDataObjectDefault28 * (1f / 1f) - 273.15f));
-						((FloatDataObject)MinSensorValue).Value = ((floatDataObjectDefault30 * (1f / 1f) - 273.15f));
-						((FloatDataObject)HiHiAlarmThresholdGood).Value = ((floatDataObjectDefault31 * (1f / 1f) - 273.15f));
-						((FloatDataObject)HighHighAlarmEnableLimit).Value = ((floatDataObjectDefault32 * (1f / 1f) - 273.15f));
-						((FloatDataObject)HighAlarmEnableLimit).Value = ((floatDataObjectDefault34 * (1f / 1f) - 273.15f));
-						((FloatDataObject)HighAlarmDisableLimit).Value = ((floatDataObjectDefault35 * (1f / 1f) - 273.15f));
-						((FloatDataObject)LowAlarmEnableLimit).Value = ((floatDataObjectDefault36 * (1f / 1f) - 273.15f));
-						((FloatDataObject)LowAlarmDisableLimit).Value = ((floatDataObjectDefault37 * (1f / 1f) - 273.15f));
-						((FloatDataObject)LowLowAlarmEnableLimit).Value = ((floatDataObjectDefault38 * (1f / 1f) - 273.15f));
+						((FloatDataObject)HBTR_ElectronicTemperatureActual).Value = ((floatDataObjectDefault26 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SPV_TemperatureLowerRangeLimit).Value = ((floatDataObjectDefault27 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SMR_MaxSensorModuleTemperature).Value = ((floatDataObjectDefault28 * (1f / 1f) - 273.15f));
+						((FloatDataObject)HBTR_SMRMinSensorTemperature).Value = ((floatDataObjectDefault30 * (1f / 1f) - 273.15f));
+						((FloatDataObject)HBTR_ElectronicTemperatureMax).Value = ((floatDataObjectDefault31 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SSMR_ElectronicTemperature).Value = ((floatDataObjectDefault32 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SPV_TemperatureUpperRangeLimit).Value = ((floatDataObjectDefault34 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SPV_TemperaturePointerMax).Value = ((floatDataObjectDefault35 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SPV_TemperaturePointerMin).Value = ((floatDataObjectDefault36 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SPV_Temperature).Value = ((floatDataObjectDefault37 * (1f / 1f) - 273.15f));
+						((FloatDataObject)SMR_MinSensorModuleTemperature).Value = ((floatDataObjectDefault38 * (1f / 1f) - 273.15f));
 						break;
 					}
 					// Divides by the float nearest 5/9, then subtracts 459.669983. For example,
 					// 373.15 becomes about 212.
 					case 1002:
 					{
-						((FloatDataObject)AlarmsetSuspect).Value = ((floatDataObjectDefault * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)AlarmHysteresisSuspect).Value = ((floatDataObjectDefault1 * 1f / 0.555555582f - 459.669983f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						((FloatDataObject)HBTR_SensorTemperature).Value = ((floatDataObjectDefault * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)HBTR_SMRMaxSensorTemperature).Value = ((floatDataObjectDefault1 * 1f / 0.555555582f - 459.669983f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisSuspect).Value = ((floatDataObjectDefault2 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_1).Value = ((floatDataObjectDefault2 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisBad).Value = ((floatDataObjectDefault3 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_2).Value = ((floatDataObjectDefault3 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							((FloatDataObject)AlarmsetBad).Value = ((floatDataObjectDefault4 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_3).Value = ((floatDataObjectDefault4 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisBad).Value = ((floatDataObjectDefault5 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_4).Value = ((floatDataObjectDefault5 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisGood).Value = ((floatDataObjectDefault6 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_5).Value = ((floatDataObjectDefault6 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							((FloatDataObject)WarningAlarmHysteresisUncertain).Value = ((floatDataObjectDefault7 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_6).Value = ((floatDataObjectDefault7 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							((FloatDataObject)MaxSensorValue).Value = ((floatDataObjectDefault8 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_7).Value = ((floatDataObjectDefault8 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisSuspect).Value = ((floatDataObjectDefault9 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_8).Value = ((floatDataObjectDefault9 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisBad).Value = ((floatDataObjectDefault10 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_9).Value = ((floatDataObjectDefault10 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							((FloatDataObject)CollapseratioSuspect).Value = ((floatDataObjectDefault11 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_10).Value = ((floatDataObjectDefault11 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							((FloatDataObject)CollapseratioBad).Value = ((floatDataObjectDefault12 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_SimulateValue_11).Value = ((floatDataObjectDefault12 * 1f / 0.555555582f - 459.669983f));
 						}
-						((FloatDataObject)SetpointHysteresisUncertain).Value = ((floatDataObjectDefault13 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)AlarmsetUncertain).Value = ((floatDataObjectDefault14 * 1f / 0.555555582f - 459.669983f));
-						if ((TempMonitoring3.Value == 32885 || TempMonitoring3.Value == 33191))
+						((FloatDataObject)HBTR_ElectronicTemperatureMin).Value = ((floatDataObjectDefault13 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SMR_ElectronicTemperature).Value = ((floatDataObjectDefault14 * 1f / 0.555555582f - 459.669983f));
+						if ((AIPNI_InternalChannel_1.Value == 32885 || AIPNI_InternalChannel_1.Value == 33191))
 						{
-							((FloatDataObject)DriftratioSuspect).Value = ((floatDataObjectDefault15 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_1).Value = ((floatDataObjectDefault15 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationalLimitHiHiEvent.Value == 32885 || TempOperationalLimitHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_2.Value == 32885 || AIPNI_InternalChannel_2.Value == 33191))
 						{
-							((FloatDataObject)DriftratioBad).Value = ((floatDataObjectDefault16 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_2).Value = ((floatDataObjectDefault16 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationallimitHiEvent.Value == 32885 || TempOperationallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_3.Value == 32885 || AIPNI_InternalChannel_3.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisUncertain).Value = ((floatDataObjectDefault17 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_3).Value = ((floatDataObjectDefault17 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationalLimitLoLoEvent.Value == 32885 || TempOperationalLimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_4.Value == 32885 || AIPNI_InternalChannel_4.Value == 33191))
 						{
-							((FloatDataObject)SetpointHysteresisGood).Value = ((floatDataObjectDefault18 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_4).Value = ((floatDataObjectDefault18 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempOperationalAlarmLoEvent.Value == 32885 || TempOperationalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_5.Value == 32885 || AIPNI_InternalChannel_5.Value == 33191))
 						{
-							((FloatDataObject)AlarmsetGood).Value = ((floatDataObjectDefault19 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_5).Value = ((floatDataObjectDefault19 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempMonitoring2.Value == 32885 || TempMonitoring2.Value == 33191))
+						if ((AIPNI_InternalChannel_6.Value == 32885 || AIPNI_InternalChannel_6.Value == 33191))
 						{
-							((FloatDataObject)AlarmHysteresisGood).Value = ((floatDataObjectDefault20 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_6).Value = ((floatDataObjectDefault20 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempMonitoring1.Value == 32885 || TempMonitoring1.Value == 33191))
+						if ((AIPNI_InternalChannel_7.Value == 32885 || AIPNI_InternalChannel_7.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdGood).Value = ((floatDataObjectDefault21 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_7).Value = ((floatDataObjectDefault21 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicalAlarmHiHiEvent.Value == 32885 || TempTechnologicalAlarmHiHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_8.Value == 32885 || AIPNI_InternalChannel_8.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdBad).Value = ((floatDataObjectDefault22 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_8).Value = ((floatDataObjectDefault22 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicallimitHiEvent.Value == 32885 || TempTechnologicallimitHiEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_9.Value == 32885 || AIPNI_InternalChannel_9.Value == 33191))
 						{
-							((FloatDataObject)LowLowAlarmThresholdUncertain).Value = ((floatDataObjectDefault23 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_9).Value = ((floatDataObjectDefault23 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicallimitLoLoEvent.Value == 32885 || TempTechnologicallimitLoLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_10.Value == 32885 || AIPNI_InternalChannel_10.Value == 33191))
 						{
-							((FloatDataObject)LimitMin).Value = ((floatDataObjectDefault24 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_10).Value = ((floatDataObjectDefault24 * 1f / 0.555555582f - 459.669983f));
 						}
-						if ((TempTechnologicalAlarmLoEvent.Value == 32885 || TempTechnologicalAlarmLoEvent.Value == 33191))
+						if ((AIPNI_InternalChannel_11.Value == 32885 || AIPNI_InternalChannel_11.Value == 33191))
 						{
-							((FloatDataObject)HiHiAlarmThresholdUncertain).Value = ((floatDataObjectDefault25 * 1f / 0.555555582f - 459.669983f));
+							((FloatDataObject)AIPNI_ProcessValueValue_11).Value = ((floatDataObjectDefault25 * 1f / 0.555555582f - 459.669983f));
 						}
-						((FloatDataObject)LimitMax).Value = ((floatDataObjectDefault26 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)LowLowAlarmThresholdSuspect).Value = ((floatDataObjectDefault27 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)HiHiAlarmThresholdSuspect).Value = ((floatDataObjectDefault28 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)MinSensorValue).Value = ((floatDataObjectDefault30 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)HiHiAlarmThresholdGood).Value = ((floatDataObjectDefault31 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)HighHighAlarmEnableLimit).Value = ((floatDataObjectDefault32 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)HighAlarmEnableLimit).Value = ((floatDataObjectDefault34 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)HighAlarmDisableLimit).Value = ((floatDataObjectDefault35 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)LowAlarmEnableLimit).Value = ((floatDataObjectDefault36 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)LowAlarmDisableLimit).Value = ((floatDataObjectDefault37 * 1f / 0.555555582f - 459.669983f));
-						((FloatDataObject)LowLowAlarmEnableLimit).Value = ((floatDataObjectDefault38 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)HBTR_ElectronicTemperatureActual).Value = ((floatDataObjectDefault26 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SPV_TemperatureLowerRangeLimit).Value = ((floatDataObjectDefault27 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SMR_MaxSensorModuleTemperature).Value = ((floatDataObjectDefault28 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)HBTR_SMRMinSensorTemperature).Value = ((floatDataObjectDefault30 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)HBTR_ElectronicTemperatureMax).Value = ((floatDataObjectDefault31 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SSMR_ElectronicTemperature).Value = ((floatDataObjectDefault32 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SPV_TemperatureUpperRangeLimit).Value = ((floatDataObjectDefault34 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SPV_TemperaturePointerMax).Value = ((floatDataObjectDefault35 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SPV_TemperaturePointerMin).Value = ((floatDataObjectDefault36 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SPV_Temperature).Value = ((floatDataObjectDefault37 * 1f / 0.555555582f - 459.669983f));
+						((FloatDataObject)SMR_MinSensorModuleTemperature).Value = ((floatDataObjectDefault38 * 1f / 0.555555582f - 459.669983f));
 						break;
 					}
 				}
