@@ -34,10 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		        // Map the arguments
 		
 		        EDDFloatDataObject Value = DataObject as EDDFloatDataObject;
-		        // Argument order here is not the declaration order: index 1 is the linearization
-		        // type and index 0 the display format, so swapping the mapping would read the unit
-		        // from the wrong enumeration.
-		        EDDEnumerated16DataObject LinType = _arguments[1] as EDDEnumerated16DataObject;
+		        // Argument order here is not the declaration order: index 1 is the level unit and
+		        // index 0 the display format (decimal places), so swapping the mapping would read
+		        // the unit from the wrong enumeration.
+		        EDDEnumerated16DataObject LevelUnit = _arguments[1] as EDDEnumerated16DataObject;
 		        EDDEnumerated16DataObject DisplayFormat = _arguments[0] as EDDEnumerated16DataObject;
 		        EDDBitEnumerated16DataObject dataObjectWriteProt = _arguments[2] as EDDBitEnumerated16DataObject;
 
@@ -52,18 +52,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		        // Calculation
 		        Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 		
-		        calcInfo.CheckArgument(LinType);
+		        calcInfo.CheckArgument(LevelUnit);
 		
 		        // A null current item leaves the previous unit in place and only logs an error, so
 		        // the unit can go stale rather than fail.
-		        EnumListItem item = LinType.GetCurrentItem();
+		        EnumListItem item = LevelUnit.GetCurrentItem();
 		        if (item != null)
 		        {
 		            Value.Unit = item.Description;
 		        }
 		        else
                 {
-		            Log.Error(this, "Current item is null! DataObject: " + LinType.Tag);
+		            Log.Error(this, "Current item is null! DataObject: " + LevelUnit.Tag);
 		        }
 
 		        // this dependency was calculated as DD-ONLINE (all server-limitations on range were moved into dependency)
