@@ -16,21 +16,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
   public class AIPNI_SimulateValue_3_GlobalDep : AttributeDependency {
     public override void DoCalculate(CalcInfo calcInfo) {
       EDDFloatDataObject SimulateValue = DataObject as EDDFloatDataObject;
-      EDDEnumerated16DataObject SimulateUnit = _arguments[0] as EDDEnumerated16DataObject; // SimulateUnit
-      EDDEnumerated16DataObject SimulateType = _arguments[1] as EDDEnumerated16DataObject; // SimulateType
-      EDDEnumerated16DataObject PressureUnit = _arguments[2] as EDDEnumerated16DataObject; // AnalogSelectableUnits[.Float_Select]
-      EDDEnumerated16DataObject SimulateTemperatureUnit = _arguments[3] as EDDEnumerated16DataObject; // AnalogSelectableUnits[.Float_Select]
-      EDDBitEnumerated16DataObject SimulateLoopTestStatus = _arguments[4] as EDDBitEnumerated16DataObject; // SimulateLoopTestStatus
-      EDDEnumerated16DataObject CurrentPressureUnit = _arguments[5] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject CurrentTemperatureUnit = _arguments[6] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject CT_TemperatureUnit = _arguments[7] as EDDEnumerated16DataObject; // CT_TemperatureUnit
+      EDDEnumerated16DataObject CustomOutputUnit = _arguments[0] as EDDEnumerated16DataObject; // LE_CstOutputUnit_1
+      EDDEnumerated16DataObject InternalChannel = _arguments[1] as EDDEnumerated16DataObject; // AIPNI_InternalChannel_3
+      EDDEnumerated16DataObject LengthUnit = _arguments[2] as EDDEnumerated16DataObject; // SU_Length_1
+      EDDEnumerated16DataObject LevelUnit = _arguments[3] as EDDEnumerated16DataObject; // SU_LevelWithConversion_1
+      EDDBitEnumerated16DataObject LockingState = _arguments[4] as EDDBitEnumerated16DataObject; // STD_LockingState_1
+      EDDEnumerated16DataObject CustomVolumeOffset = _arguments[5] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject CustomVolumeScale = _arguments[6] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject TemperatureUnit = _arguments[7] as EDDEnumerated16DataObject; // SU_Temperature_1
 
-      // SimulateType is the only argument every path reads; the others are checked only in the
+      // InternalChannel is the only argument every path reads; the others are checked only in the
       // cases that use them.
-      calcInfo.CheckArgument(SimulateType);
-      // An unlisted type sets nothing, so the previous unit and range stay, but the attributes
+      calcInfo.CheckArgument(InternalChannel);
+      // An unlisted channel sets nothing, so the previous unit and range stay, but the attributes
       // below are still checked.
-      switch (SimulateType.Value) {
+      switch (InternalChannel.Value) {
         case 32786:
           SimulateValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-0e5c7c702537", "dB", "UNIT");
           SimulateValue.Min  = -150f;
@@ -42,15 +42,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           SimulateValue.Max  = 100f;
           break;
         case 32856:
-          calcInfo.CheckArgument(PressureUnit);
-          EnumListItem pressureCurrentItem = PressureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(LengthUnit);
+          EnumListItem lengthUnitCurrentItem = LengthUnit.GetCurrentItem();
 
           // With no current item the old unit stays and only an error is logged; the range below
           // is still set.
-          if (pressureCurrentItem != null) {
-            SimulateValue.Unit = pressureCurrentItem.Description;
+          if (lengthUnitCurrentItem != null) {
+            SimulateValue.Unit = lengthUnitCurrentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + PressureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + LengthUnit.Tag);
           }
 
           // This is an open range: 3e38 is just under float's maximum of about 3.4028e38.
@@ -58,18 +58,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           SimulateValue.Max = 3e38F;
           break;
         case 32885:
-          calcInfo.CheckArgument(CT_TemperatureUnit);
-          EnumListItem temperatureCurrentItem = CT_TemperatureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(TemperatureUnit);
+          EnumListItem temperatureCurrentItem = TemperatureUnit.GetCurrentItem();
 
           if (temperatureCurrentItem != null) {
             SimulateValue.Unit = temperatureCurrentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + CT_TemperatureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + TemperatureUnit.Tag);
           }
 
           // An unlisted unit value leaves the previous Min and Max unchanged, even though the unit
           // text has already been replaced.
-          switch (CT_TemperatureUnit.Value) {
+          switch (TemperatureUnit.Value) {
             case 1001:
               // Min and Max here span exactly 100000, the same span as case 1000 (0 to 100000).
               SimulateValue.Min = -273.15f;
@@ -98,13 +98,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           SimulateValue.Max  = 3.4E+38F;
           break;
         case 32949:
-          calcInfo.CheckArgument(SimulateTemperatureUnit);
-          EnumListItem current_Item = SimulateTemperatureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(LevelUnit);
+          EnumListItem current_Item = LevelUnit.GetCurrentItem();
 
           if (current_Item != null) {
             SimulateValue.Unit = current_Item.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + SimulateTemperatureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + LevelUnit.Tag);
           }
 
           SimulateValue.Min = -3e38F;
@@ -121,26 +121,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
           SimulateValue.Max  = 150f;
           break;
         case 33191:
-          calcInfo.CheckArgument(CT_TemperatureUnit);
-          EnumListItem currentItem = CT_TemperatureUnit.GetCurrentItem();
+          calcInfo.CheckArgument(TemperatureUnit);
+          EnumListItem currentItem = TemperatureUnit.GetCurrentItem();
 
           if (currentItem != null) {
             SimulateValue.Unit = currentItem.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + CT_TemperatureUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + TemperatureUnit.Tag);
           }
 
           SimulateValue.Min = -3e38F;
           SimulateValue.Max = 3e38F;
           break;
         case 33121:
-          calcInfo.CheckArgument(SimulateUnit);
-          EnumListItem enumListItem1 = SimulateUnit.GetCurrentItem();
+          calcInfo.CheckArgument(CustomOutputUnit);
+          EnumListItem enumListItem1 = CustomOutputUnit.GetCurrentItem();
 
           if (enumListItem1 != null) {
             SimulateValue.Unit = enumListItem1.Description;
           } else {
-            Log.Error(this, "Current item is null! DataObject: " + SimulateUnit.Tag);
+            Log.Error(this, "Current item is null! DataObject: " + CustomOutputUnit.Tag);
           }
 
           SimulateValue.Min = -3.4E+38F;
@@ -154,18 +154,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       calcInfo.CheckAttribute(SimulateValue, "Default");
       
       Log.Debug(this, "Parameter: AIPNI_SimulateValue_3 start WriteProtection Dependency");
-      calcInfo.CheckArgument(SimulateLoopTestStatus);
+      calcInfo.CheckArgument(LockingState);
 
       // Writable only when none of the bits 256, 512, 1024, 2048, 4096 and 8192 is set. For
       // example, 768 (256 + 512) makes the value read-only, while 16 keeps it writable. The same
       // mask is used in SimulateStatus and IMTagFunction.
-      if ((SimulateLoopTestStatus.Value
+      if ((LockingState.Value
          & 2048) != 2048 && (
-               SimulateLoopTestStatus.Value & 8192) != 8192 && (
-               SimulateLoopTestStatus.Value & 256) != 256 && (
-               SimulateLoopTestStatus.Value & 1024) != 1024 && (
-               SimulateLoopTestStatus.Value & 512) != 512
-            && (SimulateLoopTestStatus.Value & 4096) != 4096) {
+               LockingState.Value & 8192) != 8192 && (
+               LockingState.Value & 256) != 256 && (
+               LockingState.Value & 1024) != 1024 && (
+               LockingState.Value & 512) != 512
+            && (LockingState.Value & 4096) != 4096) {
         SimulateValue.IsDeviceWritable = true;
       } else {
         SimulateValue.IsDeviceWritable = false;
