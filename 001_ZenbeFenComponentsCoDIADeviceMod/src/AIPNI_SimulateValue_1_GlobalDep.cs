@@ -20,19 +20,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDFloatDataObject parentDO = DataObject as EDDFloatDataObject;
-      EDDEnumerated16DataObject batch2 = _arguments[0] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject engUnit = _arguments[1] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject batch1 = _arguments[2] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject batch = _arguments[3] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject customOutputUnit = _arguments[0] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject internalChannel = _arguments[1] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject lengthUnit = _arguments[2] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject levelUnit = _arguments[3] as EDDEnumerated16DataObject;
       EDDBitEnumerated16DataObject handling = _arguments[4] as EDDBitEnumerated16DataObject;
-      EDDU32DataObject pvFtValue = _arguments[5] as EDDU32DataObject;
-      EDDU32DataObject svFtValue = _arguments[6] as EDDU32DataObject;
-      EDDEnumerated16DataObject unitCode = _arguments[7] as EDDEnumerated16DataObject;
+      EDDU32DataObject customVolumeOffset = _arguments[5] as EDDU32DataObject;
+      EDDU32DataObject customVolumeScale = _arguments[6] as EDDU32DataObject;
+      EDDEnumerated16DataObject temperatureUnit = _arguments[7] as EDDEnumerated16DataObject;
 
-      // Registers the engineering unit as an input, so this rule reruns when it changes.
-      calcInfo.CheckArgument(engUnit);
+      // Registers the internal channel as an input, so this rule reruns when it changes.
+      calcInfo.CheckArgument(internalChannel);
       // Codes not listed below leave the unit and range as they were before this run.
-      switch (engUnit.Value)
+      switch (internalChannel.Value)
       {
         case 32786:
           parentDO.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-0c5c7c702537", "dB", "UNIT");
@@ -47,36 +47,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         case 32856:
           // The unit text comes from whatever entry is currently selected in this list, so the
           // unit changes with it.
-          calcInfo.CheckArgument(batch1);
-          EnumListItem batch1Item = batch1.GetCurrentItem();
-          if( batch1Item != null )
+          calcInfo.CheckArgument(lengthUnit);
+          EnumListItem lengthUnitItem = lengthUnit.GetCurrentItem();
+          if( lengthUnitItem != null )
           {
-                parentDO.Unit = batch1Item.Description;
+                parentDO.Unit = lengthUnitItem.Description;
           }
           else
           {
                 // If no entry is current, only the unit keeps its old value; the range below is
                 // still set.
-                Log.Error(this, "Current item is null! DataObject: " + batch1.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + lengthUnit.Tag);
           }
           // Wide limits just inside the float range, about plus or minus 3.4e38.
           parentDO.Min = -3e+38f;
           parentDO.Max = 3e+38f;
           break;
         case 32885:
-          calcInfo.CheckArgument(unitCode);
-          EnumListItem unitCodeItem1 = unitCode.GetCurrentItem();
-          if( unitCodeItem1 != null )
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem temperatureUnitItem1 = temperatureUnit.GetCurrentItem();
+          if( temperatureUnitItem1 != null )
           {
-                parentDO.Unit = unitCodeItem1.Description;
+                parentDO.Unit = temperatureUnitItem1.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + unitCode.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
           }
           // The range depends on the unit code; codes other than 1001, 1002 and 1000 keep the
           // previous range.
-          switch (unitCode.Value)
+          switch (temperatureUnit.Value)
           {
             case 1001:
                   // Each lower limit is the same absolute zero expressed in that unit, for example
@@ -105,15 +105,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           parentDO.Max = 3.4e+38f;
           break;
         case 32949:
-          calcInfo.CheckArgument(batch);
-          EnumListItem batchItem = batch.GetCurrentItem();
-          if( batchItem != null )
+          calcInfo.CheckArgument(levelUnit);
+          EnumListItem levelUnitItem = levelUnit.GetCurrentItem();
+          if( levelUnitItem != null )
           {
-                parentDO.Unit = batchItem.Description;
+                parentDO.Unit = levelUnitItem.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + batch.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + levelUnit.Tag);
           }
           parentDO.Min = -3e+38f;
           parentDO.Max = 3e+38f;
@@ -131,29 +131,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           parentDO.Max = 150;
           break;
         case 33191:
-          calcInfo.CheckArgument(unitCode);
-          EnumListItem unitCodeItem = unitCode.GetCurrentItem();
-          if( unitCodeItem != null )
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem temperatureUnitItem = temperatureUnit.GetCurrentItem();
+          if( temperatureUnitItem != null )
           {
-                parentDO.Unit = unitCodeItem.Description;
+                parentDO.Unit = temperatureUnitItem.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + unitCode.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
           }
           parentDO.Min = -3e+38f;
           parentDO.Max = 3e+38f;
           break;
         case 33121:
-          calcInfo.CheckArgument(batch2);
-          EnumListItem batch2Item1 = batch2.GetCurrentItem();
-          if( batch2Item1 != null )
+          calcInfo.CheckArgument(customOutputUnit);
+          EnumListItem customOutputUnitItem1 = customOutputUnit.GetCurrentItem();
+          if( customOutputUnitItem1 != null )
           {
-                parentDO.Unit = batch2Item1.Description;
+                parentDO.Unit = customOutputUnitItem1.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + batch2.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + customOutputUnit.Tag);
           }
           parentDO.Min          = -3.4e+38f;
           parentDO.Max          = 3.4e+38f;
