@@ -18,22 +18,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public class AIPNI_SimulateValue_2_GlobalDep : AttributeDependency
 	{
 		/// <summary>
-		/// Sets the unit and value range of the simulation value from the temperature-unit
+		/// Sets the unit and value range of the simulation value from the internal channel
 		/// selection, then recomputes writability. Arguments 5 and 6 are not read here.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			EDDFloatDataObject attributeResultDataObject = this.DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject SimulateUnit = _arguments[0] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject SimulateTempUnit = _arguments[1] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject SimulateWindDirUnit = _arguments[2] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject SimulateCapacityUnit = _arguments[3] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject CustomOutputUnit = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject InternalChannel = _arguments[1] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject LengthUnit = _arguments[2] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject LevelUnit = _arguments[3] as EDDEnumerated16DataObject;
 			EDDBitEnumerated16DataObject writeProtection = _arguments[4] as EDDBitEnumerated16DataObject;
-			EDDEnumerated16DataObject SimulateWindSpeedUnit = _arguments[7] as EDDEnumerated16DataObject;
-			calcInfo.CheckArgument(SimulateTempUnit);
+			EDDEnumerated16DataObject TemperatureUnit = _arguments[7] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(InternalChannel);
 			// If the code is not matched by any case, the unit, Min and Max keep their previous
 			// values, and the attribute checks below still run.
-			switch (SimulateTempUnit.Value)
+			switch (InternalChannel.Value)
 			{
 			case 32786:
 				attributeResultDataObject.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-0d5c7c702537", "dB", "UNIT");
@@ -46,17 +46,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				attributeResultDataObject.Max = 100.0F;
 				break;
 			case 32856:
-				calcInfo.CheckArgument(SimulateWindDirUnit);
-				EnumListItem currentItemSimulateWindDirUnit = SimulateWindDirUnit.GetCurrentItem();
+				calcInfo.CheckArgument(LengthUnit);
+				EnumListItem currentItemLengthUnit = LengthUnit.GetCurrentItem();
 				// A missing current item only logs an error. The unit keeps its old text, but the
 				// range is still replaced.
-				if(currentItemSimulateWindDirUnit != null)
+				if(currentItemLengthUnit != null)
 				{
-					attributeResultDataObject.Unit = currentItemSimulateWindDirUnit.Description;
+					attributeResultDataObject.Unit = currentItemLengthUnit.Description;
 				}
 				else
 				{
-					Log.Error(this, "Current item is null! DataObject: " + SimulateWindDirUnit.Tag);
+					Log.Error(this, "Current item is null! DataObject: " + LengthUnit.Tag);
 				}
 
 				// Used here as an effectively unbounded range. Other cases use ±3.4e38, which is
@@ -65,22 +65,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				attributeResultDataObject.Max = 3e+038f;
 				break;
 			case 32885:
-				calcInfo.CheckArgument(SimulateWindSpeedUnit);
-				EnumListItem currentItemSimulateWindSpeedUnit = SimulateWindSpeedUnit.GetCurrentItem();
-				if(currentItemSimulateWindSpeedUnit != null)
+				calcInfo.CheckArgument(TemperatureUnit);
+				EnumListItem currentItemElectronicTemperatureUnit = TemperatureUnit.GetCurrentItem();
+				if(currentItemElectronicTemperatureUnit != null)
 				{
-					attributeResultDataObject.Unit = currentItemSimulateWindSpeedUnit.Description;
+					attributeResultDataObject.Unit = currentItemElectronicTemperatureUnit.Description;
 				}
 				else
 				{
-					Log.Error(this, "Current item is null! DataObject: " + SimulateWindSpeedUnit.Tag);
+					Log.Error(this, "Current item is null! DataObject: " + TemperatureUnit.Tag);
 				}
 
-				// Within this case the range depends on the wind-speed unit code. For an unknown
+				// Within this case the range depends on the temperature unit code. For an unknown
 				// code the unit is updated but Min and Max stay unchanged. The limits of 1001 and
 				// 1002 express one span in two scales: -273.15 to 99726.85 is 100000 wide, and
 				// -459.67 to 179540.31 is 180000 wide, which is that span times 1.8.
-				switch(SimulateWindSpeedUnit.Value)
+				switch(TemperatureUnit.Value)
 				{
 				case 1001:
 					attributeResultDataObject.Min = -273.15F;
@@ -108,15 +108,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				attributeResultDataObject.Max = 3.4e+038f;
 				break;
 			case 32949:
-				calcInfo.CheckArgument(SimulateCapacityUnit);
-				EnumListItem currentItemSimulateCapacityUnit = SimulateCapacityUnit.GetCurrentItem();
-				if(currentItemSimulateCapacityUnit != null)
+				calcInfo.CheckArgument(LevelUnit);
+				EnumListItem currentItemLevelUnit = LevelUnit.GetCurrentItem();
+				if(currentItemLevelUnit != null)
 				{
-					attributeResultDataObject.Unit = currentItemSimulateCapacityUnit.Description;
+					attributeResultDataObject.Unit = currentItemLevelUnit.Description;
 				}
 				else
 				{
-					Log.Error(this, "Current item is null! DataObject: " + SimulateCapacityUnit.Tag);
+					Log.Error(this, "Current item is null! DataObject: " + LevelUnit.Tag);
 				}
 
 				attributeResultDataObject.Min = -3e+038f;
@@ -133,32 +133,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				attributeResultDataObject.Max = 150.0F;
 				break;
 			case 33191:
-				// This case takes its unit from the same wind-speed argument as case 32885 but
+				// This case takes its unit from the same temperature unit argument as case 32885 but
 				// applies an unbounded range instead.
-				calcInfo.CheckArgument(SimulateWindSpeedUnit);
-				EnumListItem currentItemWindSpeedUnit = SimulateWindSpeedUnit.GetCurrentItem();
-				if(currentItemWindSpeedUnit != null)
+				calcInfo.CheckArgument(TemperatureUnit);
+				EnumListItem currentItemTemperatureUnit = TemperatureUnit.GetCurrentItem();
+				if(currentItemTemperatureUnit != null)
 				{
-					attributeResultDataObject.Unit = currentItemWindSpeedUnit.Description;
+					attributeResultDataObject.Unit = currentItemTemperatureUnit.Description;
 				}
 				else
 				{
-					Log.Error(this, "Current item is null! DataObject: " + SimulateWindSpeedUnit.Tag);
+					Log.Error(this, "Current item is null! DataObject: " + TemperatureUnit.Tag);
 				}
 
 				attributeResultDataObject.Min = -3e+038f;
 				attributeResultDataObject.Max = 3e+038f;
 				break;
 			case 33121:
-				calcInfo.CheckArgument(SimulateUnit);
-				EnumListItem currentItemUnit = SimulateUnit.GetCurrentItem();
+				calcInfo.CheckArgument(CustomOutputUnit);
+				EnumListItem currentItemUnit = CustomOutputUnit.GetCurrentItem();
 				if(currentItemUnit != null)
 				{
 					attributeResultDataObject.Unit = currentItemUnit.Description;
 				}
 				else
 				{
-					Log.Error(this, "Current item is null! DataObject: " + SimulateUnit.Tag);
+					Log.Error(this, "Current item is null! DataObject: " + CustomOutputUnit.Tag);
 				}
 
 				attributeResultDataObject.Min = -3.4e+038f;
