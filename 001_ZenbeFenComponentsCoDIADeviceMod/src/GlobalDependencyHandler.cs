@@ -251,18 +251,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = (DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_simulateCategory = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_simulateStatus = (_arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_simulateUnit = (_arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_simulateValueRange = (_arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_customOutputUnit = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_internalChannel = (_arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_lengthUnit = (_arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_levelUnit = (_arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject EDD_SimulateValueRangeMAX = (_arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject EDD_SimulateValueRangeMIN = (_arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject EDD_customVolumeOffset = (_arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject EDD_customVolumeScale = (_arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_simulateTemperature_Kelvin_Celsius_Fahrenheit_Unit_Index = (_arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            calcInfo.CheckArgument(EDD_simulateStatus);
-            // Only the status argument selects the branch. The category, unit, value-range and
-            // temperature-index arguments are read only in the branches that need them.
-            ushort enu178 = EDD_simulateStatus.Value;
+            calcInfo.CheckArgument(EDD_internalChannel);
+            // Only the internal channel argument selects the branch. The custom output unit, length
+            // unit, level unit and temperature-index arguments are read only in the branches that
+            // need them.
+            ushort enu178 = EDD_internalChannel.Value;
             switch (enu178)
             {
                 case ((ushort)0x8012):
@@ -271,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     dataObject.Max = 32F;
                     break;
 
-                // This case and status 0x1070 give the same percent unit and 0 to 100 range.
+                // This case and channel 0x1070 give the same percent unit and 0 to 100 range.
                 case ((ushort)0x106F):
                     dataObject.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "584d838c-9762-6c3f-484e-0f5c3d2e2537", "%", "UNIT", new object[0]);
                     dataObject.Min = 0F;
@@ -279,8 +280,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;
 
                 case ((ushort)0x8058):
-                    calcInfo.CheckArgument(EDD_simulateUnit);
-                    EnumListItem enumListItemUnit = EDD_simulateUnit.GetCurrentItem();
+                    calcInfo.CheckArgument(EDD_lengthUnit);
+                    EnumListItem enumListItemUnit = EDD_lengthUnit.GetCurrentItem();
                     // When no current item exists, only an error is logged and the old unit stays.
                     // The range below is still set, so unit and range can disagree for that
                     // calculation.
@@ -290,9 +291,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, ("Current item is null! DataObject: " + EDD_simulateUnit.Tag));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, ("Current item is null! DataObject: " + EDD_lengthUnit.Tag));
                     }
-                    // This limit of ±3e+38 is narrower than the ±3.4e+38 used for other statuses.
+                    // This limit of ±3e+38 is narrower than the ±3.4e+38 used for other channels.
                     // Both stay inside the float range of about ±3.40282e+38.
                     dataObject.Min = -3e+38F;
                     dataObject.Max = 3e+38F;
@@ -351,15 +352,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;
 
                 case ((ushort)0x80B5):
-                    calcInfo.CheckArgument(EDD_simulateValueRange);
-                    EnumListItem enumListItemVR = EDD_simulateValueRange.GetCurrentItem();
-                    if (enumListItemVR != null)
+                    calcInfo.CheckArgument(EDD_levelUnit);
+                    EnumListItem enumListItemLevelUnit = EDD_levelUnit.GetCurrentItem();
+                    if (enumListItemLevelUnit != null)
                     {
-                        dataObject.Unit = enumListItemVR.Description;
+                        dataObject.Unit = enumListItemLevelUnit.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, ("Current item is null! DataObject: " + EDD_simulateValueRange.Tag));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, ("Current item is null! DataObject: " + EDD_levelUnit.Tag));
                     }
                     dataObject.Min = -3e+38F;
                     dataObject.Max = 3e+38F;
@@ -380,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;
 
                 case ((ushort)0x81A7):
-                    // Takes the unit from the temperature-index list, like status 0x8075, but does
+                    // Takes the unit from the temperature-index list, like channel 0x8075, but does
                     // not narrow the range by temperature unit.
                     calcInfo.CheckArgument(EDD_simulateTemperature_Kelvin_Celsius_Fahrenheit_Unit_Index);
                     EnumListItem enumListItemD = EDD_simulateTemperature_Kelvin_Celsius_Fahrenheit_Unit_Index.GetCurrentItem();
@@ -397,17 +398,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;
 
                 case ((ushort)0x8161):
-                    // Here the unit text comes from the category argument's current item, not from
-                    // a unit list.
-                    calcInfo.CheckArgument(EDD_simulateCategory);
-                    EnumListItem enumListItemCAT = EDD_simulateCategory.GetCurrentItem();
-                    if (enumListItemCAT != null)
+                    // Here the unit text comes from the current item of the custom output unit
+                    // argument.
+                    calcInfo.CheckArgument(EDD_customOutputUnit);
+                    EnumListItem enumListItemCustomOutputUnit = EDD_customOutputUnit.GetCurrentItem();
+                    if (enumListItemCustomOutputUnit != null)
                     {
-                        dataObject.Unit = enumListItemCAT.Description;
+                        dataObject.Unit = enumListItemCustomOutputUnit.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, ("Current item is null! DataObject: " + EDD_simulateCategory.Tag));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, ("Current item is null! DataObject: " + EDD_customOutputUnit.Tag));
                     }
                     dataObject.Min = -3.4e+38F;
                     dataObject.Max = 3.4e+38F;
