@@ -23,38 +23,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Every argument is cast with "as", so a wrong type in the argument list gives null
 			// here and fails only when the case that uses it runs.
 			EDDFloatDataObject SimulateValue = DataObject as EDDFloatDataObject;
-			EDDEnumerated16DataObject AIPNI_SimulateSelectSensor_7 = _arguments[0] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject RangeUnit_7 = _arguments[1] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject PressureUnit_7 = _arguments[2] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject TemperatureUnit_7 = _arguments[3] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject CustomOutputUnit_7 = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject InternalChannel_7 = _arguments[1] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject LengthUnit_7 = _arguments[2] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject LevelUnit_7 = _arguments[3] as EDDEnumerated16DataObject;
 			EDDBitEnumerated16DataObject WriteProtection = _arguments[4] as EDDBitEnumerated16DataObject;
-			EDDU8DataObject InputValueError_7 = _arguments[5] as EDDU8DataObject;
-			EDDU8DataObject SimulateModeActive_7 = _arguments[6] as EDDU8DataObject;
-			EDDEnumerated16DataObject MeasurementUnitOfConductivity_7 = _arguments[7] as EDDEnumerated16DataObject;
+			EDDU8DataObject CustomVolumeOffset_7 = _arguments[5] as EDDU8DataObject;
+			EDDU8DataObject CustomVolumeScale_7 = _arguments[6] as EDDU8DataObject;
+			EDDEnumerated16DataObject TemperatureUnit_7 = _arguments[7] as EDDEnumerated16DataObject;
 			#endregion
 			//## Algorithm Description
-			//Check Argument RangeUnit_7;
-			calcInfo.CheckArgument(RangeUnit_7);
-			// Only the listed range units set Unit, Min and Max; any other value leaves the
+			//Check Argument InternalChannel_7;
+			calcInfo.CheckArgument(InternalChannel_7);
+			// Only the listed channels set Unit, Min and Max; any other value leaves the
 			// previous unit and range on SimulateValue.
-			switch (RangeUnit_7.Value)
+			switch (InternalChannel_7.Value)
 			{
-				case 32786://Level
+				case 32786://AbsoluteEchoAmplitude
                            //## Set unit for SimulateValue
                     SimulateValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-125c7c702537", "dB", "UNIT");
                     SimulateValue.Min = -150;
                     SimulateValue.Max = 32;
                     break;
-				case 4207://Percent
+				case 4207://BuildUpIndex
                           //## Set unit for Unit
                     SimulateValue.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "584d838c-9762-6c3f-484e-125c3d2e2537", "%", "UNIT");
                     SimulateValue.Min = 0;
                     SimulateValue.Max = 100;
                     break;
-				case 32856://CustomUnit
-                    //## Check Argument PressureUnit_7;
-                    calcInfo.CheckArgument(PressureUnit_7);
-					EnumListItem item1160 = PressureUnit_7.GetCurrentItem();
+				case 32856://Distance
+                    //## Check Argument LengthUnit_7;
+                    calcInfo.CheckArgument(LengthUnit_7);
+					EnumListItem item1160 = LengthUnit_7.GetCurrentItem();
 					if (item1160 != null)
 					{
 						// When the unit list has no current item, only an error is logged and the
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + PressureUnit_7.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + LengthUnit_7.Tag);
 					}
 					// This case and several others use an open range of about plus or minus 3e+38,
 					// close to the largest float value, so the range puts no real limit on the
@@ -71,21 +71,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					SimulateValue.Min = -3e+38f;
 					SimulateValue.Max = 3e+38f;
 					break;
-				case 32885://Temperature
-                    //## Check Argument MeasurementUnitOfConductivity_7;
-                    calcInfo.CheckArgument(MeasurementUnitOfConductivity_7);
-					EnumListItem item = MeasurementUnitOfConductivity_7.GetCurrentItem();
+				case 32885://ElectronicTemperature
+                    //## Check Argument TemperatureUnit_7;
+                    calcInfo.CheckArgument(TemperatureUnit_7);
+					EnumListItem item = TemperatureUnit_7.GetCurrentItem();
 					if (item != null)
 					{
 						SimulateValue.Unit = item.Description;
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + MeasurementUnitOfConductivity_7.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + TemperatureUnit_7.Tag);
 					}
 					// The temperature range follows the chosen temperature unit; a unit not listed
 					// here keeps the previous Min and Max.
-					switch (MeasurementUnitOfConductivity_7.Value)
+					switch (TemperatureUnit_7.Value)
 					{
 						case 1001: //degC
 							SimulateValue.Min = -273.15f;
@@ -106,13 +106,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						default: break;
 					}
 					break;
-				case 4208://PercentWith1DecimalPlace
+				case 4208://FoamDetectionIndex
                           //## Set unit for Unit
                     SimulateValue.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "584d838c-9762-6c3f-484e-125c3d2e2537", "%", "UNIT");
                     SimulateValue.Min = 0;
                     SimulateValue.Max = 100;
                     break;
-				case 32937://AbsorptionLevel
+				case 32937://RingingDetectionArea
                            //## Set unit for SimulateValue
                     SimulateValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_per_milliMeter_dB/mm", "c54d838c-9762-6c3f-484e-125c7c7054a4", "dB/mm", "UNIT");
                     // This range uses 3.4e+38 instead of 3e+38; both stay below the float maximum
@@ -120,13 +120,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     SimulateValue.Min = -3.4e+38f;
                     SimulateValue.Max = 3.4e+38f;
                     break;
-				case 32949://Pressure
-                    //## Check Argument TemperatureUnit_7;
-                    calcInfo.CheckArgument(TemperatureUnit_7);
-					EnumListItem item730 = TemperatureUnit_7.GetCurrentItem();
+				case 32949://LevelLinearized
+                    //## Check Argument LevelUnit_7;
+                    calcInfo.CheckArgument(LevelUnit_7);
+					EnumListItem item730 = LevelUnit_7.GetCurrentItem();
 					if (item730 != null)
 					{
 						SimulateValue.Unit = item730.Description;
+					}
+					else
+					{
+						Log.Error(this, "Current item is null! DataObject: " + LevelUnit_7.Tag);
+					}
+					SimulateValue.Min = -3e+38f;
+					SimulateValue.Max = 3e+38f;
+					break;
+				case 11://PercentRange
+						//## Set unit for Unit
+                    SimulateValue.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "584d838c-9762-6c3f-484e-125c3d2e2537", "%", "UNIT");
+					SimulateValue.Min = -3e+38f;
+					SimulateValue.Max = 3e+38f;
+					break;
+				case 33044://RelativeEchoAmplitude
+                           //## Set unit for SimulateValue
+                    SimulateValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-125c7c702537", "dB", "UNIT");
+                    SimulateValue.Min = 0;
+                    SimulateValue.Max = 150;
+                    break;
+				case 33191://SensorTemperature
+                    //## Check Argument TemperatureUnit_7;
+                    calcInfo.CheckArgument(TemperatureUnit_7);
+					EnumListItem item1163 = TemperatureUnit_7.GetCurrentItem();
+					if (item1163 != null)
+					{
+						SimulateValue.Unit = item1163.Description;
 					}
 					else
 					{
@@ -135,44 +162,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					SimulateValue.Min = -3e+38f;
 					SimulateValue.Max = 3e+38f;
 					break;
-				case 11://ConductivityIndicationWithExponent
-						//## Set unit for Unit
-                    SimulateValue.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "584d838c-9762-6c3f-484e-125c3d2e2537", "%", "UNIT");
-					SimulateValue.Min = -3e+38f;
-					SimulateValue.Max = 3e+38f;
-					break;
-				case 33044://Attenuation
-                           //## Set unit for SimulateValue
-                    SimulateValue.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-125c7c702537", "dB", "UNIT");
-                    SimulateValue.Min = 0;
-                    SimulateValue.Max = 150;
-                    break;
-				case 33191://Conductivity
-                    //## Check Argument MeasurementUnitOfConductivity_7;
-                    calcInfo.CheckArgument(MeasurementUnitOfConductivity_7);
-					EnumListItem item1163 = MeasurementUnitOfConductivity_7.GetCurrentItem();
-					if (item1163 != null)
-					{
-						SimulateValue.Unit = item1163.Description;
-					}
-					else
-					{
-						Log.Error(this, "Current item is null! DataObject: " + MeasurementUnitOfConductivity_7.Tag);
-					}
-					SimulateValue.Min = -3e+38f;
-					SimulateValue.Max = 3e+38f;
-					break;
-				case 33121://Capacity
-                    //## Check Argument AIPNI_SimulateSelectSensor_7;
-                    calcInfo.CheckArgument(AIPNI_SimulateSelectSensor_7);
-					EnumListItem item726 = AIPNI_SimulateSelectSensor_7.GetCurrentItem();
+				case 33121://Volume
+                    //## Check Argument CustomOutputUnit_7;
+                    calcInfo.CheckArgument(CustomOutputUnit_7);
+					EnumListItem item726 = CustomOutputUnit_7.GetCurrentItem();
 					if (item726 != null)
 					{
 						SimulateValue.Unit = item726.Description;
 					}
 					else
 					{
-						Log.Error(this, "Current item is null! DataObject: " + AIPNI_SimulateSelectSensor_7.Tag);
+						Log.Error(this, "Current item is null! DataObject: " + CustomOutputUnit_7.Tag);
 					}
 					SimulateValue.Min = -3.4e+38f;
 					SimulateValue.Max = 3.4e+38f;
