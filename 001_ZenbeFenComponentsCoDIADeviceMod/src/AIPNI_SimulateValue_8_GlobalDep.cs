@@ -21,13 +21,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //-- Calculate Unit --------- 
 
 //argument 1
-EDDEnumerated16DataObject argUnitV_HiRes = _arguments[0] as EDDEnumerated16DataObject;
+EDDEnumerated16DataObject argCustomOutputUnit = _arguments[0] as EDDEnumerated16DataObject;
 //argument 2
-EDDEnumerated16DataObject argMeasuredQuantity = _arguments[1] as EDDEnumerated16DataObject;
+EDDEnumerated16DataObject argInternalChannel = _arguments[1] as EDDEnumerated16DataObject;
 //argument 3
-EDDEnumerated16DataObject argUnitTemp = _arguments[2] as EDDEnumerated16DataObject;
+EDDEnumerated16DataObject argLengthUnit = _arguments[2] as EDDEnumerated16DataObject;
 //argument 4
-EDDEnumerated16DataObject argUnitPMDWert = _arguments[3] as EDDEnumerated16DataObject;
+EDDEnumerated16DataObject argLevelUnit = _arguments[3] as EDDEnumerated16DataObject;
 //argument 5
 EDDBitEnumerated16DataObject argHandling = _arguments[4] as EDDBitEnumerated16DataObject;
 //argument 6
@@ -35,16 +35,16 @@ object argUnused5 = _arguments[5];
 //argument 7
 object argUnused6 = _arguments[6];
 //argument 8
-EDDEnumerated16DataObject argUnitSignal = _arguments[7] as EDDEnumerated16DataObject;
+EDDEnumerated16DataObject argTemperatureUnit = _arguments[7] as EDDEnumerated16DataObject;
 
 
 
-calcInfo.CheckArgument(argMeasuredQuantity);
+calcInfo.CheckArgument(argInternalChannel);
 
 
-// If the measured quantity matches none of the cases, the unit and range are left as they were,
+// If the internal channel matches none of the cases, the unit and range are left as they were,
 // yet Unit, Range and Default are still reported below.
-switch (((U16DataObject)argMeasuredQuantity).Value)
+switch (((U16DataObject)argInternalChannel).Value)
             {
 
                 case 32786:
@@ -75,12 +75,12 @@ self.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("Devic
 
                 
 
-// For this quantity the unit follows the current temperature-unit item. If that item is null, an
+// For this channel the unit follows the current length-unit item. If that item is null, an
 // error is logged and the previous unit is kept, while the range is still opened wide.
-calcInfo.CheckArgument(argUnitTemp);
-                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_0_1_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argUnitTemp.GetCurrentItem();
+calcInfo.CheckArgument(argLengthUnit);
+                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_0_1_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argLengthUnit.GetCurrentItem();
                 if (ServiceParameter_0_1_ != null) self.Unit = ServiceParameter_0_1_.Description;
-                else Log.Error(this, "Current item is null! DataObject: " + argUnitTemp.Tag);
+                else Log.Error(this, "Current item is null! DataObject: " + argLengthUnit.Tag);
     ((FloatDataObject)self).Min = -3E+38f;
     ((FloatDataObject)self).Max =  3E+38f;
  
@@ -90,16 +90,16 @@ calcInfo.CheckArgument(argUnitTemp);
 
                 
 
-calcInfo.CheckArgument(argUnitSignal);
-                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_1_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argUnitSignal.GetCurrentItem();
+calcInfo.CheckArgument(argTemperatureUnit);
+                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_1_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argTemperatureUnit.GetCurrentItem();
                 if (ServiceParameter_1_2_ != null) self.Unit = ServiceParameter_1_2_.Description;
-                else Log.Error(this, "Current item is null! DataObject: " + argUnitSignal.Tag);
+                else Log.Error(this, "Current item is null! DataObject: " + argTemperatureUnit.Tag);
     
 
-// For this quantity the range depends on the selected signal unit. The 1001 and 1002 bounds appear
+// For this channel the range depends on the selected temperature unit. The 1001 and 1002 bounds appear
 // to be the same span shifted by absolute zero in two scales: -273.15 + 100000 = 99726.85. Any
 // other unit keeps the previous range.
-switch (((U16DataObject)argUnitSignal).Value)
+switch (((U16DataObject)argTemperatureUnit).Value)
             {
                 case 1001:
 
@@ -162,10 +162,10 @@ self.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("Devic
 
                 
 
-calcInfo.CheckArgument(argUnitPMDWert);
-                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_2_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argUnitPMDWert.GetCurrentItem();
+calcInfo.CheckArgument(argLevelUnit);
+                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_2_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argLevelUnit.GetCurrentItem();
                 if (ServiceParameter_2_2_ != null) self.Unit = ServiceParameter_2_2_.Description;
-                else Log.Error(this, "Current item is null! DataObject: " + argUnitPMDWert.Tag);
+                else Log.Error(this, "Current item is null! DataObject: " + argLevelUnit.Tag);
     ((FloatDataObject)self).Min = -3E+38f;
     ((FloatDataObject)self).Max =  3E+38f;
  
@@ -201,10 +201,10 @@ self.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("Devic
 
                 
 
-calcInfo.CheckArgument(argUnitSignal);
-                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_3_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argUnitSignal.GetCurrentItem();
+calcInfo.CheckArgument(argTemperatureUnit);
+                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_3_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argTemperatureUnit.GetCurrentItem();
                 if (ServiceParameter_3_2_ != null) self.Unit = ServiceParameter_3_2_.Description;
-                else Log.Error(this, "Current item is null! DataObject: " + argUnitSignal.Tag);
+                else Log.Error(this, "Current item is null! DataObject: " + argTemperatureUnit.Tag);
     ((FloatDataObject)self).Min = -3E+38f;
     ((FloatDataObject)self).Max =  3E+38f;
  
@@ -215,10 +215,10 @@ calcInfo.CheckArgument(argUnitSignal);
 
                 
 
-calcInfo.CheckArgument(argUnitV_HiRes);
-                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_4_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argUnitV_HiRes.GetCurrentItem();
+calcInfo.CheckArgument(argCustomOutputUnit);
+                global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem ServiceParameter_4_2_ = (global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem)argCustomOutputUnit.GetCurrentItem();
                 if (ServiceParameter_4_2_ != null) self.Unit = ServiceParameter_4_2_.Description;
-                else Log.Error(this, "Current item is null! DataObject: " + argUnitV_HiRes.Tag);
+                else Log.Error(this, "Current item is null! DataObject: " + argCustomOutputUnit.Tag);
     ((FloatDataObject)self).Min = -3.4E+38f;
     ((FloatDataObject)self).Max =  3.4E+38f;
  
