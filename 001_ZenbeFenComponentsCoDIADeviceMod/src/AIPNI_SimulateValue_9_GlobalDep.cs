@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		{
 			/// <summary>
 			/// Execution of the AIPNI_SimulateValue_9 Dependency. This Dependency was created from: Attribute/Attribute/Calculation
-			/// Parameters: PressureUnit, SimulationValueFormat, MeasureUnitType, GasConcentrationUnit, TransducerProcessValueUnit, TransducerProcessValueMin, TransducerProcessValueMax, TemperatureUnit;
+			/// Parameters: LE_CstOutputUnit_1, AIPNI_InternalChannel_9, SU_Length_1, SU_LevelWithConversion_1, STD_LockingState_1, SU_CustomVolumeOffset_1, SU_CustomVolumeScale_1, SU_Temperature_1;
 			/// and modifies the following: Unit, Min, Max, IsDeviceWritable;
 			/// </summary>
 			public override void DoCalculate(CalcInfo calcInfo)
@@ -40,19 +40,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				// CheckArgument before its first use, so only the arguments that the taken branch
 				// reads are checked.
 				var localThis = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				var localPressureUnit = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localSimulationValueFormat = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localMeasureUnitType = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localGasConcentrationUnit = this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localTransducerProcessValueUnit = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-				var localTransducerProcessValueMin = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
-				var localTransducerProcessValueMax = this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+				var localCustomOutputUnit = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localInternalChannel = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localLengthUnit = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localLevelUnit = this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localLockingState = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+				var localCustomVolumeOffset = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+				var localCustomVolumeScale = this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
 				var localTemperatureUnit = this._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 				
 				 // The selector is checked before it is read. It is the only argument that every
 				 // path needs, apart from the writability flags.
-				 calcInfo.CheckArgument(localSimulationValueFormat);
-				System.UInt16 switchValue0 = localSimulationValueFormat.Value;
+				 calcInfo.CheckArgument(localInternalChannel);
+				System.UInt16 switchValue0 = localInternalChannel.Value;
 				// Any selector value not listed falls to default. Then Unit, Min and Max keep
 				// whatever they held before this run, and the range checks below still run against
 				// those old values.
@@ -72,11 +72,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					break;
 					// caseValue = 32856
 					case 32856:
-						calcInfo.CheckArgument(localMeasureUnitType);
+						calcInfo.CheckArgument(localLengthUnit);
 						// The unit text is copied from the selected item of the referenced
 						// enumeration. The cast assumes every EDDEnumerated16DataObject is an
 						// EnumDataObject.
-						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localMeasureUnitType).GetCurrentItem();
+						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localLengthUnit).GetCurrentItem();
 						// If the enumeration has no current item, only an error is logged and Unit
 						// keeps its previous value. Min and Max below are still set.
 						if (choosedElement != null)
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 						}
 						else
 						{
-							Log.Error(this, "Current item is null! DataObject: " + localMeasureUnitType.Tag);
+							Log.Error(this, "Current item is null! DataObject: " + localLengthUnit.Tag);
 						}
 						// The range is ±3E+38, which stays just inside the single-precision limit
 						// of about 3.4E+38.
@@ -150,15 +150,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					break;
 					// caseValue = 32949
 					case 32949:
-						calcInfo.CheckArgument(localGasConcentrationUnit);
-						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement3 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localGasConcentrationUnit).GetCurrentItem();
+						calcInfo.CheckArgument(localLevelUnit);
+						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement3 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localLevelUnit).GetCurrentItem();
 						if (choosedElement3 != null)
 						{
 							localThis.Unit = choosedElement3.Description;
 						}
 						else
 						{
-							Log.Error(this, "Current item is null! DataObject: " + localGasConcentrationUnit.Tag);
+							Log.Error(this, "Current item is null! DataObject: " + localLevelUnit.Tag);
 						}
 						localThis.Min = (System.Single)(-3E+38);
 						localThis.Max = (System.Single)3E+38;
@@ -194,15 +194,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					break;
 					// caseValue = 33121
 					case 33121:
-						calcInfo.CheckArgument(localPressureUnit);
-						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement5 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localPressureUnit).GetCurrentItem();
+						calcInfo.CheckArgument(localCustomOutputUnit);
+						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement5 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localCustomOutputUnit).GetCurrentItem();
 						if (choosedElement5 != null)
 						{
 							localThis.Unit = choosedElement5.Description;
 						}
 						else
 						{
-							Log.Error(this, "Current item is null! DataObject: " + localPressureUnit.Tag);
+							Log.Error(this, "Current item is null! DataObject: " + localCustomOutputUnit.Tag);
 						}
 						localThis.Min = (System.Single)(-3.4E+38);
 						localThis.Max = (System.Single)3.4E+38;
@@ -216,11 +216,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				calcInfo.CheckAttribute((global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)localThis, "Range");
 				calcInfo.CheckAttribute((global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)localThis, "Default");
 				Log.Debug(this, "Parameter: AIPNI_SimulateValue_9 start WriteProtection Dependency");
-				calcInfo.CheckArgument(localTransducerProcessValueUnit);
+				calcInfo.CheckArgument(localLockingState);
 				// The parameter is writable only when none of bits 256, 512, 1024, 2048, 4096 or
 				// 8192 is set, a combined mask of 16128 (0x3F00). For example, a value of 0x00FF
 				// is writable, while 0x0100 or 0x2000 is not.
-				if(((UInt16)(localTransducerProcessValueUnit).Value & 2048)!= 2048 && ((UInt16)(localTransducerProcessValueUnit).Value & 8192)!= 8192 && ((UInt16)(localTransducerProcessValueUnit).Value & 256)!= 256 && ((UInt16)(localTransducerProcessValueUnit).Value & 1024)!= 1024 && ((UInt16)(localTransducerProcessValueUnit).Value & 512)!= 512 && ((UInt16)(localTransducerProcessValueUnit).Value & 4096)!= 4096)
+				if(((UInt16)(localLockingState).Value & 2048)!= 2048 && ((UInt16)(localLockingState).Value & 8192)!= 8192 && ((UInt16)(localLockingState).Value & 256)!= 256 && ((UInt16)(localLockingState).Value & 1024)!= 1024 && ((UInt16)(localLockingState).Value & 512)!= 512 && ((UInt16)(localLockingState).Value & 4096)!= 4096)
 				{
 					localThis.IsDeviceWritable = true;
 				}
