@@ -19,19 +19,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDFloatDataObject parentDO = DataObject as EDDFloatDataObject;
-      EDDEnumerated16DataObject batch2 = _arguments[0] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject batch1 = _arguments[1] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject engUnit = _arguments[2] as EDDEnumerated16DataObject;
-      EDDEnumerated16DataObject batch = _arguments[3] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject customOutputUnit = _arguments[0] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject levelDecimalPlaces = _arguments[1] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject internalChannel = _arguments[2] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject lengthUnit = _arguments[3] as EDDEnumerated16DataObject;
       // Argument order differs from the simulate value rule, so the indexes here must match this
       // rule's own registration.
-      EDDEnumerated16DataObject LinRangUnit = _arguments[4] as EDDEnumerated16DataObject;
-      EDDU32DataObject pvFtValue = _arguments[5] as EDDU32DataObject;
-      EDDU32DataObject pvFtTime = _arguments[6] as EDDU32DataObject;
-      EDDEnumerated16DataObject unitCode = _arguments[7] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject levelUnit = _arguments[4] as EDDEnumerated16DataObject;
+      EDDU32DataObject customVolumeOffset = _arguments[5] as EDDU32DataObject;
+      EDDU32DataObject customVolumeScale = _arguments[6] as EDDU32DataObject;
+      EDDEnumerated16DataObject temperatureUnit = _arguments[7] as EDDEnumerated16DataObject;
 
-      calcInfo.CheckArgument(engUnit);
-      switch (engUnit.Value)
+      calcInfo.CheckArgument(internalChannel);
+      switch (internalChannel.Value)
       {
         case 32786:
           parentDO.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965884", "dB", "UNIT");
@@ -40,30 +40,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           parentDO.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "765f827d-a26d-752f-3950-47727a965884", "%", "UNIT");
           break;
         case 32856:
-          // For code 32856 this rule takes the unit from the argument at index 3, while the
-          // simulate value rule uses a different list for the same code.
-          calcInfo.CheckArgument(batch);
-          EnumListItem batchItem = batch.GetCurrentItem();
-          if( batchItem != null )
+          // For code 32856 this rule takes the unit from the length unit at index 3, while the
+          // simulate value rule reads the same list at index 2.
+          calcInfo.CheckArgument(lengthUnit);
+          EnumListItem lengthUnitItem = lengthUnit.GetCurrentItem();
+          if( lengthUnitItem != null )
           {
-                parentDO.Unit = batchItem.Description;
+                parentDO.Unit = lengthUnitItem.Description;
           }
           else
           {
                 // Logs the missing selection and keeps the previous unit.
-                Log.Error(this, "Current item is null! DataObject: " + batch.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + lengthUnit.Tag);
           }
           break;
         case 32885:
-          calcInfo.CheckArgument(unitCode);
-          EnumListItem unitCodeItem = unitCode.GetCurrentItem();
-          if( unitCodeItem != null )
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem temperatureUnitItem = temperatureUnit.GetCurrentItem();
+          if( temperatureUnitItem != null )
           {
-                parentDO.Unit = unitCodeItem.Description;
+                parentDO.Unit = temperatureUnitItem.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + unitCode.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
           }
           break;
         case 4208:
@@ -75,15 +75,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         case 32949:
           // For code 32949 the unit comes from the argument at index 4; the argument at index 1 is
           // used only for the format below.
-          calcInfo.CheckArgument(LinRangUnit);
-          EnumListItem linRangUnitItem = LinRangUnit.GetCurrentItem();
-          if( linRangUnitItem != null )
+          calcInfo.CheckArgument(levelUnit);
+          EnumListItem levelUnitItem = levelUnit.GetCurrentItem();
+          if( levelUnitItem != null )
           {
-                parentDO.Unit = linRangUnitItem.Description;
+                parentDO.Unit = levelUnitItem.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + LinRangUnit.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + levelUnit.Tag);
           }
           break;
         case 11:
@@ -94,27 +94,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           parentDO.Unit = new LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965884", "dB", "UNIT");
           break;
         case 33191:
-          calcInfo.CheckArgument(unitCode);
-          EnumListItem unitCodeItem1 = unitCode.GetCurrentItem();
-          if( unitCodeItem1 != null )
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem temperatureUnitItem1 = temperatureUnit.GetCurrentItem();
+          if( temperatureUnitItem1 != null )
           {
-                parentDO.Unit = unitCodeItem1.Description;
+                parentDO.Unit = temperatureUnitItem1.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + unitCode.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
           }
           break;
         case 33121:
-          calcInfo.CheckArgument(batch2);
-          EnumListItem batch2Item = batch2.GetCurrentItem();
-          if( batch2Item != null )
+          calcInfo.CheckArgument(customOutputUnit);
+          EnumListItem customOutputUnitItem = customOutputUnit.GetCurrentItem();
+          if( customOutputUnitItem != null )
           {
-                parentDO.Unit = batch2Item.Description;
+                parentDO.Unit = customOutputUnitItem.Description;
           }
           else
           {
-                Log.Error(this, "Current item is null! DataObject: " + batch2.Tag);
+                Log.Error(this, "Current item is null! DataObject: " + customOutputUnit.Tag);
           }
           break;
       };
@@ -126,14 +126,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
       // A second pass over the same code; registering it again is repeated and has no extra effect
       // on inputs.
-      calcInfo.CheckArgument(engUnit);
-      switch (engUnit.Value)
+      calcInfo.CheckArgument(internalChannel);
+      switch (internalChannel.Value)
       {
         case 32949:
-          calcInfo.CheckArgument(batch1);
+          calcInfo.CheckArgument(levelDecimalPlaces);
           // Decimal places follow the selected list entry: 33132 to 33136 give 0 to 4 decimals,
           // for example "6.2f" is width 6 with 2 decimals. Other entries keep the previous format.
-          switch (batch1.Value)
+          switch (levelDecimalPlaces.Value)
           {
             case 33132:
                   // Display and edit formats are always set together so edited values keep the
