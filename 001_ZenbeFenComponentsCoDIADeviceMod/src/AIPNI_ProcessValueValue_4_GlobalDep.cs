@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         /// <summary>
         /// Derives the unit text and the display and edit formats of this float parameter from the
-        /// unit code in argument 2. Arguments 0, 1, 4, 5 and 8 are read only for the unit codes
+        /// internal channel in argument 2. Arguments 0, 1, 4, 5 and 8 are read only for the channels
         /// that take their text or format from them; arguments 3, 6 and 7 are cast but never read.
         /// </summary>
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
@@ -26,21 +26,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // The argument order in _arguments is fixed by the dependency definition: each index
             // is cast to one type, and a different type at that index makes the cast yield null.
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject DependentEDDFloatDataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_ScaledDataItem = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_WriteScaledApprovedValueDataItem = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_UnitCodeDataItem = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Argument_DisplayDataItem = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_WriteScaledNotApprovedValueDataItem = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_WriteUnitApprovedDataItem = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_ParentClassDataItem = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Argument_MeasurementModeDataItem = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject; 
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_WriteUnitNotApprovedDataItem = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_CustomOutputUnitDataItem = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_LevelDecimalPlacesDataItem = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_InternalChannelDataItem = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Argument_InternalChannel1DataItem = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_LengthUnitDataItem = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_LevelUnitDataItem = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_CustomVolumeOffsetDataItem = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Argument_CustomVolumeScaleDataItem = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject; 
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Argument_TemperatureUnitDataItem = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             // CheckArgument is called before each Value read, both here and again before the
             // second switch, so each read registers that argument with calcInfo.
-            calcInfo.CheckArgument(Argument_UnitCodeDataItem);
-            ushort UnitCode = Argument_UnitCodeDataItem.Value;
-            // A unit code with no case leaves Unit as it was; no default case resets it.
-            switch (UnitCode) {
+            calcInfo.CheckArgument(Argument_InternalChannelDataItem);
+            ushort InternalChannel = Argument_InternalChannelDataItem.Value;
+            // A channel with no case leaves Unit as it was; no default case resets it.
+            switch (InternalChannel) {
                 case 32786:
                     DependentEDDFloatDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965b84", "dB", "UNIT");
                     break;
@@ -51,25 +51,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     // For this code the unit text is the description of the current choice in
                     // argument 4, so it follows the entry chosen there, not a fixed resource
                     // string.
-                    calcInfo.CheckArgument(Argument_WriteScaledNotApprovedValueDataItem);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_WriteScaledNotApprovedValueDataItem_Item = Argument_WriteScaledNotApprovedValueDataItem.GetCurrentItem();
+                    calcInfo.CheckArgument(Argument_LengthUnitDataItem);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_LengthUnitDataItem_Item = Argument_LengthUnitDataItem.GetCurrentItem();
                     // When argument 4 has no current item, only an error is logged and Unit keeps
                     // its previous value.
-                    if(Argument_WriteScaledNotApprovedValueDataItem_Item != null){
-                        DependentEDDFloatDataObject.Unit = Argument_WriteScaledNotApprovedValueDataItem_Item.Description;
+                    if(Argument_LengthUnitDataItem_Item != null){
+                        DependentEDDFloatDataObject.Unit = Argument_LengthUnitDataItem_Item.Description;
                     } else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_WriteScaledNotApprovedValueDataItem.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_LengthUnitDataItem.Tag);
                     }
                     break;
                 case 32885:
                     // Codes 32885 and 33191 both take the unit text from argument 8 in the same
                     // way, though each gets its own display format below.
-                    calcInfo.CheckArgument(Argument_WriteUnitNotApprovedDataItem);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_WriteUnitNotApprovedDataItem_Item = Argument_WriteUnitNotApprovedDataItem.GetCurrentItem();
-                    if(Argument_WriteUnitNotApprovedDataItem_Item != null){
-                        DependentEDDFloatDataObject.Unit = Argument_WriteUnitNotApprovedDataItem_Item.Description;
+                    calcInfo.CheckArgument(Argument_TemperatureUnitDataItem);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_TemperatureUnitDataItem_Item = Argument_TemperatureUnitDataItem.GetCurrentItem();
+                    if(Argument_TemperatureUnitDataItem_Item != null){
+                        DependentEDDFloatDataObject.Unit = Argument_TemperatureUnitDataItem_Item.Description;
                     } else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_WriteUnitNotApprovedDataItem.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_TemperatureUnitDataItem.Tag);
                     }
                     break;
                 case 4208:
@@ -81,12 +81,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 case 32949:
                     // Code 32949 takes its unit text from argument 5, and its number format from
                     // argument 1 in the second switch.
-                    calcInfo.CheckArgument(Argument_WriteUnitApprovedDataItem);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_WriteUnitApprovedDataItem_Item = Argument_WriteUnitApprovedDataItem.GetCurrentItem();
-                    if(Argument_WriteUnitApprovedDataItem_Item != null){
-                        DependentEDDFloatDataObject.Unit = Argument_WriteUnitApprovedDataItem_Item.Description;
+                    calcInfo.CheckArgument(Argument_LevelUnitDataItem);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_LevelUnitDataItem_Item = Argument_LevelUnitDataItem.GetCurrentItem();
+                    if(Argument_LevelUnitDataItem_Item != null){
+                        DependentEDDFloatDataObject.Unit = Argument_LevelUnitDataItem_Item.Description;
                     } else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_WriteUnitApprovedDataItem.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_LevelUnitDataItem.Tag);
                     }
                     break;
                 case 11:
@@ -97,21 +97,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     DependentEDDFloatDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965b84", "dB", "UNIT");
                     break;
                 case 33191:
-                    calcInfo.CheckArgument(Argument_WriteUnitNotApprovedDataItem);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_WriteUnitNotApprovedDataItem_Item2 = Argument_WriteUnitNotApprovedDataItem.GetCurrentItem();
-                    if(Argument_WriteUnitNotApprovedDataItem_Item2 != null){
-                        DependentEDDFloatDataObject.Unit = Argument_WriteUnitNotApprovedDataItem_Item2.Description;
+                    calcInfo.CheckArgument(Argument_TemperatureUnitDataItem);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_TemperatureUnitDataItem_Item2 = Argument_TemperatureUnitDataItem.GetCurrentItem();
+                    if(Argument_TemperatureUnitDataItem_Item2 != null){
+                        DependentEDDFloatDataObject.Unit = Argument_TemperatureUnitDataItem_Item2.Description;
                     } else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_WriteUnitNotApprovedDataItem.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_TemperatureUnitDataItem.Tag);
                     }
                     break;
                 case 33121:
-                    calcInfo.CheckArgument(Argument_ScaledDataItem);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_ScaledDataItem_Item = Argument_ScaledDataItem.GetCurrentItem();
-                    if(Argument_ScaledDataItem_Item != null){
-                        DependentEDDFloatDataObject.Unit = Argument_ScaledDataItem_Item.Description;
+                    calcInfo.CheckArgument(Argument_CustomOutputUnitDataItem);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem Argument_CustomOutputUnitDataItem_Item = Argument_CustomOutputUnitDataItem.GetCurrentItem();
+                    if(Argument_CustomOutputUnitDataItem_Item != null){
+                        DependentEDDFloatDataObject.Unit = Argument_CustomOutputUnitDataItem_Item.Description;
                     } else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_ScaledDataItem.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + Argument_CustomOutputUnitDataItem.Tag);
                     }
                     break;
             }
@@ -119,17 +119,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // case set Unit.
             calcInfo.CheckAttribute(DependentEDDFloatDataObject, "Unit");
             calcInfo.CheckAttribute(DependentEDDFloatDataObject, "Default");
-            calcInfo.CheckArgument(Argument_UnitCodeDataItem);
-            UnitCode = Argument_UnitCodeDataItem.Value;
+            calcInfo.CheckArgument(Argument_InternalChannelDataItem);
+            InternalChannel = Argument_InternalChannelDataItem.Value;
             // Every code in the first switch has a case here too; a code with neither case keeps
             // its previous formats.
-            switch (UnitCode) {
+            switch (InternalChannel) {
                 case 32949:
-                    calcInfo.CheckArgument(Argument_WriteScaledApprovedValueDataItem);
+                    calcInfo.CheckArgument(Argument_LevelDecimalPlacesDataItem);
                     // The number of decimals follows the choice in argument 1: 33132 through 33136
                     // give 0 to 4 decimals, so 33134 yields "6.2f". Any other value leaves both
                     // formats unchanged.
-                    switch (Argument_WriteScaledApprovedValueDataItem.Value) {
+                    switch (Argument_LevelDecimalPlacesDataItem.Value) {
                         case 33132:
                             // DisplayFormat and EditFormat are always set to the same value, so a
                             // value shows with the same precision as it is typed.
