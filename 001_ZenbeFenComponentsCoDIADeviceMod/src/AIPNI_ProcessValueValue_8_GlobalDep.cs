@@ -25,22 +25,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject attribute_DataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject arg_eddChannelClassification = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject arg_eddInternalChannel = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject arg_eddChannelSoftwareStatus = _arguments[2] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject arg_eddChannelCADHardwareStatus = _arguments[3] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject arg_eddConfiguredChannelTag = _arguments[4] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject arg_eddChannelStatus = _arguments[5] as EDDEnumerated16DataObject;
-            EDDU16DataObject arg_eddChannelCADStatus = _arguments[6] as EDDU16DataObject;
-            EDDEnumerated16DataObject arg_eddChannelSettnsLowValue = _arguments[7] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject arg_eddChannelSettnsCICU = _arguments[8] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject arg_eddCustomOutputUnit = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject arg_eddLevelDecimalPlaces = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject arg_eddInternalChannel = _arguments[2] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject arg_eddInternalChannel1 = _arguments[3] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject arg_eddLengthUnit = _arguments[4] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject arg_eddLevelUnit = _arguments[5] as EDDEnumerated16DataObject;
+            EDDU16DataObject arg_eddCustomVolumeOffset = _arguments[6] as EDDU16DataObject;
+            EDDEnumerated16DataObject arg_eddCustomVolumeScale = _arguments[7] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject arg_eddTemperatureUnit = _arguments[8] as EDDEnumerated16DataObject;
 
 
-                // Both switches key on the same argument. A status that matches no case leaves
+                // Both switches key on the same argument. A channel that matches no case leaves
                 // Unit, DisplayFormat and EditFormat at whatever they held before, because there
                 // is no default branch.
-                calcInfo.CheckArgument(arg_eddChannelSoftwareStatus);
-            switch (((U16DataObject)(arg_eddChannelSoftwareStatus)).Value)
+                calcInfo.CheckArgument(arg_eddInternalChannel);
+            switch (((U16DataObject)(arg_eddInternalChannel)).Value)
             {
                 case 32786:
                     {
@@ -57,12 +57,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         attribute_DataObject.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "765f827d-a26d-752f-3950-47727a965f84", "%", "UNIT");
             break;
                     }
-                // Here the unit is copied from the configured channel tag's current item, so it
+                // Here the unit is copied from the length unit's current item, so it
                 // follows that selection instead of a fixed resource string.
                 case 32856:
                     {
-                calcInfo.CheckArgument(arg_eddConfiguredChannelTag);
-                EnumListItem currentItem = arg_eddConfiguredChannelTag.GetCurrentItem();
+                calcInfo.CheckArgument(arg_eddLengthUnit);
+                EnumListItem currentItem = arg_eddLengthUnit.GetCurrentItem();
                 // If there is no current item, Unit keeps its previous value and only an error is
                 // logged, so the calculation still finishes.
                 if (currentItem != null)
@@ -71,23 +71,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 }
                                 else
                                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg_eddConfiguredChannelTag.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + arg_eddLengthUnit.Tag);
                                 }
                                 break;
                     }
-                // This status and 33191 both take the unit from the same settings argument, but
+                // This channel and 33191 both take the unit from the same temperature unit argument, but
                 // they differ in format: both use one decimal place.
                 case 32885:
                     {
-                calcInfo.CheckArgument(arg_eddChannelSettnsCICU);
-                EnumListItem currentItem = arg_eddChannelSettnsCICU.GetCurrentItem();
+                calcInfo.CheckArgument(arg_eddTemperatureUnit);
+                EnumListItem currentItem = arg_eddTemperatureUnit.GetCurrentItem();
                 if (currentItem != null)
                 {
                     attribute_DataObject.Unit = currentItem.Description;
                                 }
                                 else
                                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg_eddChannelSettnsCICU.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + arg_eddTemperatureUnit.Tag);
                                 }
                         break;
                     }
@@ -103,15 +103,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                 case 32949:
                     {
-                calcInfo.CheckArgument(arg_eddChannelStatus);
-                EnumListItem currentItem = arg_eddChannelStatus.GetCurrentItem();
+                calcInfo.CheckArgument(arg_eddLevelUnit);
+                EnumListItem currentItem = arg_eddLevelUnit.GetCurrentItem();
                 if (currentItem != null)
                 {
                     attribute_DataObject.Unit = currentItem.Description;
                                 }
                                 else
                                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg_eddChannelStatus.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + arg_eddLevelUnit.Tag);
                                 }
                                 break;
                     }
@@ -123,29 +123,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                 case 33191:
                     {
-                calcInfo.CheckArgument(arg_eddChannelSettnsCICU);
-                EnumListItem currentItem = arg_eddChannelSettnsCICU.GetCurrentItem();
+                calcInfo.CheckArgument(arg_eddTemperatureUnit);
+                EnumListItem currentItem = arg_eddTemperatureUnit.GetCurrentItem();
                 if (currentItem != null)
                 {
                     attribute_DataObject.Unit = currentItem.Description;
                                 }
                                 else
                                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg_eddChannelSettnsCICU.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + arg_eddTemperatureUnit.Tag);
                                 }
                         break;
                     }
                 case 33121:
                     {
-                calcInfo.CheckArgument(arg_eddChannelClassification);
-                EnumListItem currentItem = arg_eddChannelClassification.GetCurrentItem();
+                calcInfo.CheckArgument(arg_eddCustomOutputUnit);
+                EnumListItem currentItem = arg_eddCustomOutputUnit.GetCurrentItem();
                 if (currentItem != null)
                 {
                     attribute_DataObject.Unit = currentItem.Description;
                                 }
                                 else
                                 {
-                    Log.Error(this, "Current item is null! DataObject: " + arg_eddChannelClassification.Tag);
+                    Log.Error(this, "Current item is null! DataObject: " + arg_eddCustomOutputUnit.Tag);
                                 }
                         break;
                     }
@@ -159,19 +159,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(attribute_DataObject, "Default");
 
 
-                // Each status here gets a matching pair of display and edit formats, so the value
+                // Each channel here gets a matching pair of display and edit formats, so the value
                 // is edited with the same precision it is shown with. For example, "6.2f" renders
                 // 3.14159 as "  3.14".
-                calcInfo.CheckArgument(arg_eddChannelSoftwareStatus);
-            switch (((U16DataObject)(arg_eddChannelSoftwareStatus)).Value)
+                calcInfo.CheckArgument(arg_eddInternalChannel);
+            switch (((U16DataObject)(arg_eddInternalChannel)).Value)
             {
-                // For this status the precision comes from the internal channel. The five values
+                // For this channel the precision comes from the level decimal places. The five values
                 // 33132 to 33136 select 0 to 4 decimal places in order. Any other value leaves
                 // both formats unchanged.
                 case 32949:
                     {
-                calcInfo.CheckArgument(arg_eddInternalChannel);
-                switch (((U16DataObject)(arg_eddInternalChannel)).Value)
+                calcInfo.CheckArgument(arg_eddLevelDecimalPlaces);
+                switch (((U16DataObject)(arg_eddLevelDecimalPlaces)).Value)
                 {
                             case 33132:
                                 {
