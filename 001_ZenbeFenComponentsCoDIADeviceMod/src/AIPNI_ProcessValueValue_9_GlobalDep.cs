@@ -30,26 +30,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		{
 			/// <summary>
 			/// Execution of the AIPNI_ProcessValueValue_9 Dependency. This Dependency was created from: Attribute/Attribute/Calculation
-			/// Parameters: PressureUnit, TransducerProcessValueUnit, SimulationValueFormat, MeasuredValueSelector, MeasureUnitType, GasConcentrationUnit, TransducerStatus, TransducerProcessValue, TemperatureUnit;
+			/// Parameters: LE_CstOutputUnit_1, SU_DecimalPlacesLevelWithConv_1, AIPNI_InternalChannel_9, AIPNI_InternalChannel_1, SU_Length_1, SU_LevelWithConversion_1, SU_CustomVolumeOffset_1, SU_CustomVolumeScale_1, SU_Temperature_1;
 			/// and modifies the following: Unit, DisplayFormat, EditFormat;
 			/// </summary>
 			public override void DoCalculate(CalcInfo calcInfo)
 			{
 				var localThis = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-				var localPressureUnit = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localTransducerProcessValueUnit = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localCustomOutputUnit = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localLevelDecimalPlaces = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 				// Several arguments are never read here but are still fetched by index. Their
 				// positions must match the order the dependency was registered with.
-				var localSimulationValueFormat = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localMeasuredValueSelector = this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localMeasureUnitType = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localGasConcentrationUnit = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-				var localTransducerStatus = this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
-				var localTransducerProcessValue = this._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				var localInternalChannel = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localInternalChannel1 = this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localLengthUnit = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localLevelUnit = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+				var localCustomVolumeOffset = this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+				var localCustomVolumeScale = this._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 				var localTemperatureUnit = this._arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 				
-				 calcInfo.CheckArgument(localSimulationValueFormat);
-				System.UInt16 switchValue0 = localSimulationValueFormat.Value;
+				 calcInfo.CheckArgument(localInternalChannel);
+				System.UInt16 switchValue0 = localInternalChannel.Value;
 				// An unlisted selector leaves Unit unchanged. The Unit and Default checks below
 				// still run.
 				switch (switchValue0)
@@ -64,17 +64,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					break;
 					// caseValue = 32856
 					case 32856:
-						calcInfo.CheckArgument(localMeasureUnitType);
+						calcInfo.CheckArgument(localLengthUnit);
 						// Unit is copied from the current item of the referenced enumeration. If
 						// there is no item, an error is logged and the old unit stays.
-						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localMeasureUnitType).GetCurrentItem();
+						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localLengthUnit).GetCurrentItem();
 						if (choosedElement != null)
 						{
 							localThis.Unit = choosedElement.Description;
 						}
 						else
 						{
-							Log.Error(this, "Current item is null! DataObject: " + localMeasureUnitType.Tag);
+							Log.Error(this, "Current item is null! DataObject: " + localLengthUnit.Tag);
 						}
 					break;
 					// caseValue = 32885
@@ -100,15 +100,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					break;
 					// caseValue = 32949
 					case 32949:
-						calcInfo.CheckArgument(localGasConcentrationUnit);
-						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement3 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localGasConcentrationUnit).GetCurrentItem();
+						calcInfo.CheckArgument(localLevelUnit);
+						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement3 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localLevelUnit).GetCurrentItem();
 						if (choosedElement3 != null)
 						{
 							localThis.Unit = choosedElement3.Description;
 						}
 						else
 						{
-							Log.Error(this, "Current item is null! DataObject: " + localGasConcentrationUnit.Tag);
+							Log.Error(this, "Current item is null! DataObject: " + localLevelUnit.Tag);
 						}
 					break;
 					// caseValue = 11
@@ -136,15 +136,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					break;
 					// caseValue = 33121
 					case 33121:
-						calcInfo.CheckArgument(localPressureUnit);
-						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement5 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localPressureUnit).GetCurrentItem();
+						calcInfo.CheckArgument(localCustomOutputUnit);
+						global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem choosedElement5 = ((global::CoDIA.Extension.Frameworks.DataObjects.EnumDataObject)localCustomOutputUnit).GetCurrentItem();
 						if (choosedElement5 != null)
 						{
 							localThis.Unit = choosedElement5.Description;
 						}
 						else
 						{
-							Log.Error(this, "Current item is null! DataObject: " + localPressureUnit.Tag);
+							Log.Error(this, "Current item is null! DataObject: " + localCustomOutputUnit.Tag);
 						}
 					break;
 					default:
@@ -155,8 +155,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				calcInfo.CheckAttribute((global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)localThis, "Default");
 				 // The selector is checked and read again for the format switch. The value is
 				 // re-read rather than reused from the first switch.
-				 calcInfo.CheckArgument(localSimulationValueFormat);
-				System.UInt16 switchValue1 = localSimulationValueFormat.Value;
+				 calcInfo.CheckArgument(localInternalChannel);
+				System.UInt16 switchValue1 = localInternalChannel.Value;
 				// The format strings are width.precision followed by "f". For example, "6.2f"
 				// means 6 characters wide with 2 decimals. Display and edit formats are always
 				// kept equal here.
@@ -164,11 +164,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				{
 					// caseValue = 32949
 					case 32949:
-						// For this selector, precision comes from the unit argument, with 0 to 4
-						// decimals for the five consecutive values 33132..33136. Any other unit
-						// keeps the previous formats.
-						calcInfo.CheckArgument(localTransducerProcessValueUnit);
-						System.UInt16 switchValue2 = localTransducerProcessValueUnit.Value;
+						// For this selector, precision comes from the level decimal places argument,
+						// with 0 to 4 decimals for the five consecutive values 33132..33136. Any other
+						// value keeps the previous formats.
+						calcInfo.CheckArgument(localLevelDecimalPlaces);
+						System.UInt16 switchValue2 = localLevelDecimalPlaces.Value;
 						switch (switchValue2)
 						{
 							// caseValue = 33132
