@@ -2,9 +2,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {   
     /// <summary>
     /// Works out the Unit text and the display and edit formats of the float process value from its
-    /// unit type. Unit type is argument 2. Some unit types also use the selected entry of a class
-    /// argument. A unit type that no case matches leaves Unit, DisplayFormat and EditFormat as they
-    /// were, because neither switch has a default.
+    /// internal channel. The internal channel is argument 2. Some channels also use the selected
+    /// entry of a unit argument. A channel that no case matches leaves Unit, DisplayFormat and
+    /// EditFormat as they were, because neither switch has a default.
     /// </summary>
     public class AIPNI_ProcessValueValue_2_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
@@ -15,22 +15,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TANK_LEVEL_Class = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Channel = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Unittype = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_CustomOutputUnit = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelDecimalPlaces = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_InternalChannel = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             _ = this._arguments[3];
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURED_VALUE_CLASS_Class = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURING_DISTANCE_Class = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LengthUnit = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelUnit = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             _ = this._arguments[6];
             _ = this._arguments[7];
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class = this._arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit = this._arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             // Each argument is passed to CheckArgument before its value is read. Keep that order
             // when adding cases.
-            calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Unittype);
+            calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_InternalChannel);
             // The enumerations arrive as EDDEnumerated16DataObject but are read through
             // U16DataObject. If "as" produced null, this cast still gives null and reading Value
             // throws.
-            switch (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Unittype).Value)
+            switch (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_InternalChannel).Value)
             {
                 case 32786:
                     arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965984", "dB", "UNIT");
@@ -38,34 +38,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case 4207:
                     arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Percent_%", "765f827d-a26d-752f-3950-47727a965984", "%", "UNIT");
                     break;
-                // For this unit type the Unit text is copied from the description of the selected
-                // entry in the MEASURED_VALUE_CLASS argument, not from a resource.
+                // For this channel the Unit text is copied from the description of the selected
+                // entry in the length unit argument, not from a resource.
                 case 32856:
-                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURED_VALUE_CLASS_Class);
-                    var measuredValueItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURED_VALUE_CLASS_Class.GetCurrentItem();
+                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LengthUnit);
+                    var lengthUnitItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LengthUnit.GetCurrentItem();
                     // If nothing is selected, the error is only logged and Unit keeps its previous
                     // text. The format switch below still runs.
-                    if (measuredValueItem != null)
+                    if (lengthUnitItem != null)
                     {
-                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = measuredValueItem.Description;
+                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = lengthUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURED_VALUE_CLASS_Class.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LengthUnit.Tag);
                     }
                     break;
-                // Unit types 32885 and 33191 both take their text from the DPV argument. Only
-                // their formats differ further down: both currently use 6.1f.
+                // Channels 32885 and 33191 both take their text from the temperature unit
+                // argument. Only their formats differ further down: both currently use 6.1f.
                 case 32885:
-                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class);
-                    var dpvItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class.GetCurrentItem();
-                    if (dpvItem != null)
+                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit);
+                    var temperatureUnitItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit.GetCurrentItem();
+                    if (temperatureUnitItem != null)
                     {
-                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = dpvItem.Description;
+                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = temperatureUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit.Tag);
                     }
                     break;
                 case 4208:
@@ -74,18 +74,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case 32937:
                     arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_per_milliMeter_dB/mm", "b5a1b1ea-106d-752f-3950-47727a965984", "dB/mm", "UNIT");
                     break;
-                // Unit type 32949 takes its text from MEASURING_DISTANCE. It is also the only unit
-                // type whose number format depends on Channel.
+                // Channel 32949 takes its text from the level unit. It is also the only channel
+                // whose number format depends on the level decimal places.
                 case 32949:
-                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURING_DISTANCE_Class);
-                    var measuringDistanceItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURING_DISTANCE_Class.GetCurrentItem();
-                    if (measuringDistanceItem != null)
+                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelUnit);
+                    var levelUnitItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelUnit.GetCurrentItem();
+                    if (levelUnitItem != null)
                     {
-                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = measuringDistanceItem.Description;
+                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = levelUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_MEASURING_DISTANCE_Class.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelUnit.Tag);
                     }
                     break;
                 // The fallback text of NoUnit is a single space, not an empty string.
@@ -96,28 +96,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "b5a1827d-a26d-752f-3950-47727a965984", "dB", "UNIT");
                     break;
                 case 33191:
-                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class);
-                    var waterBottomItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class.GetCurrentItem();
-                    if (waterBottomItem != null)
+                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit);
+                    var sensorTemperatureUnitItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit.GetCurrentItem();
+                    if (sensorTemperatureUnitItem != null)
                     {
-                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = waterBottomItem.Description;
+                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = sensorTemperatureUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_DPV_Class.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TemperatureUnit.Tag);
                     }
                     break;
-                // Unit type 33121 is the only case that reads TANK_LEVEL (argument 0).
+                // Channel 33121 is the only case that reads the custom output unit (argument 0).
                 case 33121:
-                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TANK_LEVEL_Class);
-                    var tankLevelItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TANK_LEVEL_Class.GetCurrentItem();
-                    if (tankLevelItem != null)
+                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_CustomOutputUnit);
+                    var customOutputUnitItem = arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_CustomOutputUnit.GetCurrentItem();
+                    if (customOutputUnitItem != null)
                     {
-                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = tankLevelItem.Description;
+                        arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET.Unit = customOutputUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_TANK_LEVEL_Class.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_CustomOutputUnit.Tag);
                     }
                     break;
             }
@@ -125,17 +125,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // no case matched.
             calcInfo.CheckAttribute(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET, "Unit");
             calcInfo.CheckAttribute(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET, "Default");
-            calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Unittype);
-            // This second switch repeats the unit-type cases of the first one. A unit type added
+            calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_InternalChannel);
+            // This second switch repeats the channel cases of the first one. A channel added
             // above also needs a format here, or it keeps whatever format it had before.
-            switch (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Unittype).Value)
+            switch (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_InternalChannel).Value)
             {
-                // The width stays at 6 and only the decimal count follows Channel, from 0 to 4 for
-                // 33132 to 33136. With 6.2f, 3.14159 would show as "  3.14". Any other Channel
-                // value leaves both formats unchanged.
+                // The width stays at 6 and only the decimal count follows the level decimal
+                // places, from 0 to 4 for 33132 to 33136. With 6.2f, 3.14159 would show as
+                // "  3.14". Any other decimal places value leaves both formats unchanged.
                 case 32949:
-                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Channel);
-                    switch (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_Channel).Value)
+                    calcInfo.CheckArgument(arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelDecimalPlaces);
+                    switch (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)arg_PVFloatAI_FLOAT_VALUE_2_EnumFloatGET_LevelDecimalPlaces).Value)
                     {
                         case 33132:
                             // Display and edit formats are always set together, so the value is
