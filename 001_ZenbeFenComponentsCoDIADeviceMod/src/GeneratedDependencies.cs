@@ -28,21 +28,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject attributeDataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             
             //Declarations of the arguments - all indexes refer to the order of registration in the 'Register()' method and might be adapted manually if required:
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___DeviceVariableUnit = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___PVLowCutOffMode = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject thisArgument___Process_Variable = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject argument___EmptyCalibrationPoint = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___DeviceSensorSignalQuality = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___DeviceSensorSignalStrengthUI = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject argument___UserCalibrationWindow = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject argument___FullCalibrationPoint = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___DeviceSensorSignalStrength = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___CustomOutputUnit = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___LevelDecimalPlaces = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject thisArgument___InternalChannel = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject argument___InternalChannel1 = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___LengthUnit = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___LevelUnit = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject argument___CustomVolumeOffset = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject argument___CustomVolumeScale = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+	            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject argument___TemperatureUnit = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 				//Check whether all relevant arguments have been properly set BEFORE any operation is performed to avoid exception during calculation default attribute new-tag
-				calcInfo.CheckArgument(thisArgument___Process_Variable);
+				calcInfo.CheckArgument(thisArgument___InternalChannel);
 				//Perform the calculation - the following lines will contain inline code for the calculation (See Inline Script for the DataObject tagged: @CalculationScript)
 
-switch (thisArgument___Process_Variable.Value) {
-            // The unit depends only on the selected process variable. Codes that share a unit,
+switch (thisArgument___InternalChannel.Value) {
+            // The unit depends only on the selected internal channel. Codes that share a unit,
             // such as 4207 and 4208 for percent, repeat the same resource key.
             case 32786:{
                 
@@ -61,31 +61,31 @@ switch (thisArgument___Process_Variable.Value) {
                         // For these codes the unit is taken from the description of another
                         // enumeration's current item. Only that argument is checked, because the
                         // other arguments are not read on this path.
-                        calcInfo.CheckArgument(argument___DeviceSensorSignalQuality);
+                        calcInfo.CheckArgument(argument___LengthUnit);
                         //Try to get the currently active enumeration item first.
                         global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem;
                         // A null current item leaves the unit at its previous value and only logs
                         // an error; nothing is thrown.
-                        currentItem = argument___DeviceSensorSignalQuality.GetCurrentItem();
+                        currentItem = argument___LengthUnit.GetCurrentItem();
                         if(currentItem != null) {
                             attributeDataObject.Unit = currentItem.Description;
                         } else 
                         {
-                             Log.Error(this, "Current item is null! DataObject: "+argument___DeviceSensorSignalQuality.Tag);
+                             Log.Error(this, "Current item is null! DataObject: "+argument___LengthUnit.Tag);
                         }
                         
                       break;}
             case 32885:{
                 
-                        calcInfo.CheckArgument(argument___DeviceSensorSignalStrength);
+                        calcInfo.CheckArgument(argument___TemperatureUnit);
                         //Try to get the currently active enumeration item first.
                         global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem;
-                        currentItem = argument___DeviceSensorSignalStrength.GetCurrentItem();
+                        currentItem = argument___TemperatureUnit.GetCurrentItem();
                         if(currentItem != null) {
                             attributeDataObject.Unit = currentItem.Description;
                         } else 
                         {
-                             Log.Error(this, "Current item is null! DataObject: "+argument___DeviceSensorSignalStrength.Tag);
+                             Log.Error(this, "Current item is null! DataObject: "+argument___TemperatureUnit.Tag);
                         }
                         
                       break;}
@@ -103,15 +103,15 @@ switch (thisArgument___Process_Variable.Value) {
                       break;}
             case 32949:{
                 
-                        calcInfo.CheckArgument(argument___DeviceSensorSignalStrengthUI);
+                        calcInfo.CheckArgument(argument___LevelUnit);
                         //Try to get the currently active enumeration item first.
                         global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem;
-                        currentItem = argument___DeviceSensorSignalStrengthUI.GetCurrentItem();
+                        currentItem = argument___LevelUnit.GetCurrentItem();
                         if(currentItem != null) {
                             attributeDataObject.Unit = currentItem.Description;
                         } else 
                         {
-                             Log.Error(this, "Current item is null! DataObject: "+argument___DeviceSensorSignalStrengthUI.Tag);
+                             Log.Error(this, "Current item is null! DataObject: "+argument___LevelUnit.Tag);
                         }
                         
                       break;}
@@ -131,29 +131,29 @@ switch (thisArgument___Process_Variable.Value) {
                       break;}
             case 33191:{
                 
-                        calcInfo.CheckArgument(argument___DeviceSensorSignalStrength);
+                        calcInfo.CheckArgument(argument___TemperatureUnit);
                         //Try to get the currently active enumeration item first.
                         global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem;
-                        currentItem = argument___DeviceSensorSignalStrength.GetCurrentItem();
+                        currentItem = argument___TemperatureUnit.GetCurrentItem();
                         if(currentItem != null) {
                             attributeDataObject.Unit = currentItem.Description;
                         } else 
                         {
-                             Log.Error(this, "Current item is null! DataObject: "+argument___DeviceSensorSignalStrength.Tag);
+                             Log.Error(this, "Current item is null! DataObject: "+argument___TemperatureUnit.Tag);
                         }
                         
                       break;}
             case 33121:{
                 
-                        calcInfo.CheckArgument(argument___DeviceVariableUnit);
+                        calcInfo.CheckArgument(argument___CustomOutputUnit);
                         //Try to get the currently active enumeration item first.
                         global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem;
-                        currentItem = argument___DeviceVariableUnit.GetCurrentItem();
+                        currentItem = argument___CustomOutputUnit.GetCurrentItem();
                         if(currentItem != null) {
                             attributeDataObject.Unit = currentItem.Description;
                         } else 
                         {
-                             Log.Error(this, "Current item is null! DataObject: "+argument___DeviceVariableUnit.Tag);
+                             Log.Error(this, "Current item is null! DataObject: "+argument___CustomOutputUnit.Tag);
                         }
                         
                       break;}
@@ -165,12 +165,12 @@ switch (thisArgument___Process_Variable.Value) {
 							calcInfo.CheckAttribute(attributeDataObject, "Default");
 				
 				//Perform the calculation - the following lines will contain inline code for the calculation (See Inline Script for the DataObject tagged: @CalculationScript)
-				calcInfo.CheckArgument(thisArgument___Process_Variable);
+				calcInfo.CheckArgument(thisArgument___InternalChannel);
 
-// This second switch sets the number format for the same process variable codes. DisplayFormat and
+// This second switch sets the number format for the same internal channel codes. DisplayFormat and
 // EditFormat are always set to the same value, so displayed and edited values keep equal
 // precision. Example: "6.2f" shows 3.14159 as 3.14.
-switch (thisArgument___Process_Variable.Value) {
+switch (thisArgument___InternalChannel.Value) {
             case 32786:{
                 
                         
@@ -221,12 +221,12 @@ switch (thisArgument___Process_Variable.Value) {
                       break;}
             case 32949:{
                 
-                        // For code 32949, the low cut-off mode, not the process variable, selects
-                        // the decimal places. Codes 33132 to 33136 map in order to 0 to 4
+                        // For code 32949, the level decimal places, not the internal channel,
+                        // select the decimal places. Codes 33132 to 33136 map in order to 0 to 4
                         // decimals.
-                        calcInfo.CheckArgument(argument___PVLowCutOffMode);
-                        // Any other mode value leaves both formats unchanged.
-                        switch(argument___PVLowCutOffMode.Value) {
+                        calcInfo.CheckArgument(argument___LevelDecimalPlaces);
+                        // Any other decimal places value leaves both formats unchanged.
+                        switch(argument___LevelDecimalPlaces.Value) {
                             case 33132:{
                                 
                                             
