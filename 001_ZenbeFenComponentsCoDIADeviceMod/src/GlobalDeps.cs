@@ -3,8 +3,8 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 /// <summary>
-/// Sets the unit, display format and edit format of the measured value from the parameter binding.
-/// Any binding not listed leaves all three as they were, though they are still reported to
+/// Sets the unit, display format and edit format of the measured value from the internal channel.
+/// Any channel not listed leaves all three as they were, though they are still reported to
 /// calcInfo.
 /// </summary>
 public class AIPNI_ProcessValueValue_10_GlobalDep : AttributeDependency
@@ -16,24 +16,24 @@ public class AIPNI_ProcessValueValue_10_GlobalDep : AttributeDependency
         // receives.
         var operandDataObject = this.DataObject as EDDFloatDataObject;
 
-        var linScaling = _arguments[0] as EDDEnumerated16DataObject;
-        var externalCorrectionFunction = _arguments[1] as EDDEnumerated16DataObject;
-        var parameterBinding = _arguments[2] as EDDEnumerated16DataObject;
-        var scalarValue = _arguments[3] as EDDFloatDataObject;
-        var linScalingUnit = _arguments[4] as EDDEnumerated16DataObject;
-        var externalCorrectionFunctionUnit = _arguments[5] as EDDEnumerated16DataObject;
-        var vectorValue = _arguments[6] as EDDStringASCIIDataObject;
-        var blobValue = _arguments[7] as EDDBlobDataObject;
-        var packedScalingUnit = _arguments[8] as EDDEnumerated16DataObject;
+        var customOutputUnit = _arguments[0] as EDDEnumerated16DataObject;
+        var levelDecimalPlaces = _arguments[1] as EDDEnumerated16DataObject;
+        var internalChannel = _arguments[2] as EDDEnumerated16DataObject;
+        var internalChannel1 = _arguments[3] as EDDFloatDataObject;
+        var lengthUnit = _arguments[4] as EDDEnumerated16DataObject;
+        var levelUnit = _arguments[5] as EDDEnumerated16DataObject;
+        var customVolumeOffset = _arguments[6] as EDDStringASCIIDataObject;
+        var customVolumeScale = _arguments[7] as EDDBlobDataObject;
+        var temperatureUnit = _arguments[8] as EDDEnumerated16DataObject;
 
         // The argument is checked before its value is read. The same pairing is kept for every
         // argument read below.
-        calcInfo.CheckArgument(parameterBinding);
-        var binding = parameterBinding.Value;
+        calcInfo.CheckArgument(internalChannel);
+        var channel = internalChannel.Value;
 
-        switch (binding)
+        switch (channel)
         {
-            // Fixed units: each of these bindings always gets the same localized unit, whatever
+            // Fixed units: each of these channels always gets the same localized unit, whatever
             // the other arguments hold.
             case 0x8012:
 
@@ -51,37 +51,37 @@ public class AIPNI_ProcessValueValue_10_GlobalDep : AttributeDependency
                 break;
 
 
-            // For these bindings the unit follows the current item of another enumeration. When
+            // For these channels the unit follows the current item of another enumeration. When
             // that item is null, only an error is logged and Unit keeps its previous value.
             case 0x8058:
-                calcInfo.CheckArgument(linScalingUnit);
+                calcInfo.CheckArgument(lengthUnit);
 
-                // Only the linScalingUnit argument is checked on this path, so the other unit
-                // arguments do not take part for this binding.
-                var linScalofToUse = linScalingUnit.GetCurrentItem();
-                if (linScalofToUse != null)
+                // Only the lengthUnit argument is checked on this path, so the other unit
+                // arguments do not take part for this channel.
+                var lengthUnitofToUse = lengthUnit.GetCurrentItem();
+                if (lengthUnitofToUse != null)
                 {
-                    operandDataObject.Unit = linScalofToUse.Description;
+                    operandDataObject.Unit = lengthUnitofToUse.Description;
                 }
                 else
                 {
-                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + linScalingUnit.Tag);
+                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + lengthUnit.Tag);
                 }
                 break;
 
 
-            // Bindings 0x8075 and 0x81A7 both take their unit from packedScalingUnit.
+            // Channels 0x8075 and 0x81A7 both take their unit from temperatureUnit.
             case 0x8075:
-                calcInfo.CheckArgument(packedScalingUnit);
+                calcInfo.CheckArgument(temperatureUnit);
 
-                var packedScalingofToUse = packedScalingUnit.GetCurrentItem();
-                if (packedScalingofToUse != null)
+                var temperatureUnitofToUse = temperatureUnit.GetCurrentItem();
+                if (temperatureUnitofToUse != null)
                 {
-                    operandDataObject.Unit = packedScalingofToUse.Description;
+                    operandDataObject.Unit = temperatureUnitofToUse.Description;
                 }
                 else
                 {
-                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + packedScalingUnit.Tag);
+                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                 }
                 break;
 
@@ -102,19 +102,19 @@ public class AIPNI_ProcessValueValue_10_GlobalDep : AttributeDependency
                 break;
 
 
-            // The unit for 0x80B5 comes from externalCorrectionFunctionUnit. Its number format is
-            // chosen separately by externalCorrectionFunction in the second switch.
+            // The unit for 0x80B5 comes from levelUnit. Its number format is chosen separately by
+            // levelDecimalPlaces in the second switch.
             case 0x80B5:
-                calcInfo.CheckArgument(externalCorrectionFunctionUnit);
+                calcInfo.CheckArgument(levelUnit);
 
-                var externalCorrectionFunctionofToUse = externalCorrectionFunctionUnit.GetCurrentItem();
-                if (externalCorrectionFunctionofToUse != null)
+                var levelUnitofToUse = levelUnit.GetCurrentItem();
+                if (levelUnitofToUse != null)
                 {
-                    operandDataObject.Unit = externalCorrectionFunctionofToUse.Description;
+                    operandDataObject.Unit = levelUnitofToUse.Description;
                 }
                 else
                 {
-                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + externalCorrectionFunctionUnit.Tag);
+                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + levelUnit.Tag);
                 }
                 break;
 
@@ -137,32 +137,32 @@ public class AIPNI_ProcessValueValue_10_GlobalDep : AttributeDependency
 
 
             case 0x81A7:
-                calcInfo.CheckArgument(packedScalingUnit);
+                calcInfo.CheckArgument(temperatureUnit);
 
-                var packedScalingUnitofToUse = packedScalingUnit.GetCurrentItem();
-                if (packedScalingUnitofToUse != null)
+                var sensorTemperatureUnitofToUse = temperatureUnit.GetCurrentItem();
+                if (sensorTemperatureUnitofToUse != null)
                 {
-                    operandDataObject.Unit = packedScalingUnitofToUse.Description;
+                    operandDataObject.Unit = sensorTemperatureUnitofToUse.Description;
                 }
                 else
                 {
-                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + packedScalingUnit.Tag);
+                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                 }
                 break;
 
 
-            // Binding 0x8161 takes its unit from linScaling itself, not from linScalingUnit.
+            // Channel 0x8161 is the only one that takes its unit from customOutputUnit.
             case 0x8161:
-                calcInfo.CheckArgument(linScaling);
+                calcInfo.CheckArgument(customOutputUnit);
 
-                var linScalingofToUse = linScaling.GetCurrentItem();
-                if (linScalingofToUse != null)
+                var customOutputUnitofToUse = customOutputUnit.GetCurrentItem();
+                if (customOutputUnitofToUse != null)
                 {
-                    operandDataObject.Unit = linScalingofToUse.Description;
+                    operandDataObject.Unit = customOutputUnitofToUse.Description;
                 }
                 else
                 {
-                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + linScaling.Tag);
+                    global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + customOutputUnit.Tag);
                 }
                 break;
         }
@@ -175,19 +175,19 @@ public class AIPNI_ProcessValueValue_10_GlobalDep : AttributeDependency
         // Handling output calculation.
         calcInfo.CheckAttribute(operandDataObject, "Default");
 
-        // The binding is checked and read again, with the same value as the unit switch. The unit
-        // and format switches therefore always agree on one binding.
-        calcInfo.CheckArgument(parameterBinding);
-        binding = parameterBinding.Value;
-        switch (binding)
+        // The internal channel is checked and read again, with the same value as the unit switch.
+        // The unit and format switches therefore always agree on one channel.
+        calcInfo.CheckArgument(internalChannel);
+        channel = internalChannel.Value;
+        switch (channel)
         {
-            // The number of decimals follows the selected correction function, from 0x816C to
-            // 0x8170, giving 0 to 4 decimals. Any other selection leaves both formats unchanged.
+            // The number of decimals follows the level decimal places, from 0x816C to 0x8170,
+            // giving 0 to 4 decimals. Any other selection leaves both formats unchanged.
             case 0x80B5:
-                calcInfo.CheckArgument(externalCorrectionFunction);
-                var externalCorrectionFunctionSelected = externalCorrectionFunction.Value;
+                calcInfo.CheckArgument(levelDecimalPlaces);
+                var levelDecimalPlacesSelected = levelDecimalPlaces.Value;
 
-                switch (externalCorrectionFunctionSelected)
+                switch (levelDecimalPlacesSelected)
                 {
                     case 0x816C:
 
