@@ -201,25 +201,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         /// <summary>
         /// Sets the process value's unit and then its display and edit formats, both keyed on the
-        /// unit selector in argument 2. Arguments 3, 6 and 7 are not read.
+        /// internal channel in argument 2. Arguments 3, 6 and 7 are not read.
         /// </summary>
         override public void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             var thisDataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            var _0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _2 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _3 = _arguments[3];
-            var _4 = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _5 = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _6 = _arguments[6];
-            var _7 = _arguments[7];
-            var _8 = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            calcInfo.CheckArgument(_2);
-            ushort _2_value = _2.Value;
+            var customOutputUnit = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var levelDecimalPlaces = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var internalChannel = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var internalChannel1 = _arguments[3];
+            var lengthUnit = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var levelUnit = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var customVolumeOffset = _arguments[6];
+            var customVolumeScale = _arguments[7];
+            var temperatureUnit = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(internalChannel);
+            ushort internalChannelValue = internalChannel.Value;
             // This method sets only the unit, never Min or Max. Unmatched selector values keep the
             // previous unit.
-            switch (_2_value)
+            switch (internalChannelValue)
             {
                 case 32786:
                     thisDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "b0c3c47d-a26d-752f-3950-47727a965856", "dB", "UNIT");
@@ -228,28 +228,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Percent_%", "b084827d-a26d-752f-3950-47727a965856", "%", "UNIT");
                     break;
                 case 32856:
-                    calcInfo.CheckArgument(_4);
-                    var _4_item = _4.GetCurrentItem();
+                    calcInfo.CheckArgument(lengthUnit);
+                    var lengthUnitItem = lengthUnit.GetCurrentItem();
                     // A missing current item logs an error and leaves the unit unchanged.
-                    if (_4_item != null)
+                    if (lengthUnitItem != null)
                     {
-                        thisDataObject.Unit = _4_item.Description;
+                        thisDataObject.Unit = lengthUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _4.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + lengthUnit.Tag);
                     }
                     break;
                 case 32885:
-                    calcInfo.CheckArgument(_8);
-                    var _8_item = _8.GetCurrentItem();
-                    if (_8_item != null)
+                    calcInfo.CheckArgument(temperatureUnit);
+                    var temperatureUnitItem = temperatureUnit.GetCurrentItem();
+                    if (temperatureUnitItem != null)
                     {
-                        thisDataObject.Unit = _8_item.Description;
+                        thisDataObject.Unit = temperatureUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _8.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                     }
                     break;
                 case 4208:
@@ -259,15 +259,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_per_milliMeter_dB/mm", "b0c3c4ac-10da-752f-3950-47727a965856", "dB/mm", "UNIT");
                     break;
                 case 32949:
-                    calcInfo.CheckArgument(_5);
-                    var _5_item = _5.GetCurrentItem();
-                    if (_5_item != null)
+                    calcInfo.CheckArgument(levelUnit);
+                    var levelUnitItem = levelUnit.GetCurrentItem();
+                    if (levelUnitItem != null)
                     {
-                        thisDataObject.Unit = _5_item.Description;
+                        thisDataObject.Unit = levelUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _5.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + levelUnit.Tag);
                     }
                     break;
                 case 11:
@@ -277,27 +277,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "b0c3c47d-a26d-752f-3950-47727a965856", "dB", "UNIT");
                     break;
                 case 33191:
-                    calcInfo.CheckArgument(_8);
-                    var _8_item_ = _8.GetCurrentItem();
-                    if (_8_item_ != null)
+                    calcInfo.CheckArgument(temperatureUnit);
+                    var sensorTemperatureUnitItem = temperatureUnit.GetCurrentItem();
+                    if (sensorTemperatureUnitItem != null)
                     {
-                        thisDataObject.Unit = _8_item_.Description;
+                        thisDataObject.Unit = sensorTemperatureUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _8.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                     }
                     break;
                 case 33121:
-                    calcInfo.CheckArgument(_0);
-                    var _0_item = _0.GetCurrentItem();
-                    if (_0_item != null)
+                    calcInfo.CheckArgument(customOutputUnit);
+                    var customOutputUnitItem = customOutputUnit.GetCurrentItem();
+                    if (customOutputUnitItem != null)
                     {
-                        thisDataObject.Unit = _0_item.Description;
+                        thisDataObject.Unit = customOutputUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _0.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + customOutputUnit.Tag);
                     }
                     break;
             }
@@ -305,18 +305,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(thisDataObject, "Default");
             // The selector is checked and read again before the format switch, so that switch
             // works from its current value.
-            calcInfo.CheckArgument(_2);
-            _2_value = _2.Value;
+            calcInfo.CheckArgument(internalChannel);
+            internalChannelValue = internalChannel.Value;
             // Display and edit formats are always set to the same string so that shown and typed
             // values agree. Unlisted selector values leave both formats unchanged.
-            switch (_2_value)
+            switch (internalChannelValue)
             {
                 case 32949:
-                    calcInfo.CheckArgument(_1);
-                    // Only under this selector does a second enumeration choose the number of
-                    // decimals, from 0 to 4. Its values 33132 to 33136 map in order to "6.0f" to
-                    // "6.4f". Any other value leaves the formats as they were.
-                    switch (_1.Value)
+                    calcInfo.CheckArgument(levelDecimalPlaces);
+                    // Only under this selector does the level decimal places argument choose the
+                    // number of decimals, from 0 to 4. Its values 33132 to 33136 map in order to
+                    // "6.0f" to "6.4f". Any other value leaves the formats as they were.
+                    switch (levelDecimalPlaces.Value)
                     {
                         case 33132:
                             thisDataObject.DisplayFormat = "6.0f";
