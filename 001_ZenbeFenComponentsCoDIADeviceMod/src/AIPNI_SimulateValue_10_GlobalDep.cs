@@ -10,43 +10,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Description for Dependency 'AIPNI_SimulateValue_10_GlobalDep' on application level.
     ///
-    /// Y {DeviceModel, ClassFunction}: SimulateValue_10 <- DeviceModel.AIPNI_SimulateValue_10_GlobalDep(UnitIndexSimulate_unit_dependency_10, UnitIndexSimulate_min_max_10, UnitIndexSimulateProcess_10, UnitIndexSimulateTvrp_10, WriteProtection_10_01, PVUnitIndex_10, SVUnitIndex_10, TimeUnitIndex_10);
+    /// Y {DeviceModel, ClassFunction}: SimulateValue_10 <- DeviceModel.AIPNI_SimulateValue_10_GlobalDep(LE_CstOutputUnit_1, AIPNI_InternalChannel_10, SU_Length_1, SU_LevelWithConversion_1, STD_LockingState_1, SU_CustomVolumeOffset_1, SU_CustomVolumeScale_1, SU_Temperature_1);
     /// </summary>
     public class AIPNI_SimulateValue_10_GlobalDep : AttributeDependency
     {
         /// <summary>
-        /// Y {DeviceModel, ClassFunction}: SimulateValue_10 <- DeviceModel.AIPNI_SimulateValue_10_GlobalDep(UnitIndexSimulate_unit_dependency_10, UnitIndexSimulate_min_max_10, UnitIndexSimulateProcess_10, UnitIndexSimulateTvrp_10, WriteProtection_10_01, PVUnitIndex_10, SVUnitIndex_10, TimeUnitIndex_10);
+        /// Y {DeviceModel, ClassFunction}: SimulateValue_10 <- DeviceModel.AIPNI_SimulateValue_10_GlobalDep(LE_CstOutputUnit_1, AIPNI_InternalChannel_10, SU_Length_1, SU_LevelWithConversion_1, STD_LockingState_1, SU_CustomVolumeOffset_1, SU_CustomVolumeScale_1, SU_Temperature_1);
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
             //Calculation: Y {DeviceModel, ClassFunction}: SimulateValue_10
             EDDFloatDataObject paramY = DataObject as EDDFloatDataObject;
 
-            //Calculation: Start parameter argument-> Enumerated16: UnitIndexSimulate_unit_dependency_10
+            //Calculation: Start parameter argument-> Enumerated16: LE_CstOutputUnit_1
             EDDEnumerated16DataObject paramArgument0 = _arguments[0] as EDDEnumerated16DataObject;
 
-            //Calculation: Start parameter argument-> Enumerated16: UnitIndexSimulate_min_max_10
+            //Calculation: Start parameter argument-> Enumerated16: AIPNI_InternalChannel_10
             EDDEnumerated16DataObject paramArgument1 = _arguments[1] as EDDEnumerated16DataObject;
 
-            //Calculation: Start parameter argument-> Enumerated16: UnitIndexSimulateProcess_10
+            //Calculation: Start parameter argument-> Enumerated16: SU_Length_1
             EDDEnumerated16DataObject paramArgument2 = _arguments[2] as EDDEnumerated16DataObject;
 
-            //Calculation: Start parameter argument-> Enumerated16: UnitIndexSimulateTvrp_10
+            //Calculation: Start parameter argument-> Enumerated16: SU_LevelWithConversion_1
             EDDEnumerated16DataObject paramArgument3 = _arguments[3] as EDDEnumerated16DataObject;
 
-            //Calculation: Start parameter argument->5 Enumerated16: WriteProtection_10_01
+            //Calculation: Start parameter argument->5 Enumerated16: STD_LockingState_1
             EDDBitEnumerated16DataObject paramArgument4 = _arguments[4] as EDDBitEnumerated16DataObject;
 
-            //Calculation: Start parameter argument->6 Enumerated16: PVUnitIndex_10
+            //Calculation: Start parameter argument->6 Enumerated16: SU_CustomVolumeOffset_1
             _ = _arguments[5];
-            //Calculation: End parameter argument->6 Enumerated16 PVUnitIndex_10
-            //Calculation: Start parameter argument->7 Enumerated16: SVUnitIndex_10
+            //Calculation: End parameter argument->6 Enumerated16 SU_CustomVolumeOffset_1
+            //Calculation: Start parameter argument->7 Enumerated16: SU_CustomVolumeScale_1
             _ = _arguments[6];
-            //Calculation: End parameter argument->7 Enumerated16 SVUnitIndex_10
-            //Calculation: Start parameter argument->8 Enumerated16: TimeUnitIndex_10
+            //Calculation: End parameter argument->7 Enumerated16 SU_CustomVolumeScale_1
+            //Calculation: Start parameter argument->8 Enumerated16: SU_Temperature_1
             EDDEnumerated16DataObject paramArgument7 = _arguments[7] as EDDEnumerated16DataObject;
 
-            // The unit and limits follow UnitIndexSimulate_min_max_10 alone; the other unit
+            // The unit and limits follow AIPNI_InternalChannel_10 alone; the other unit
             // arguments are only read inside the cases that take their unit text from them.
             calcInfo.CheckArgument(paramArgument1);
             uint paramArgument1Value = paramArgument1.Value;
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;
                 case 32856:
                     // This case takes its unit text from the current item of
-                    // UnitIndexSimulateProcess_10 and sets wide limits of ±3e38.
+                    // SU_Length_1 and sets wide limits of ±3e38.
                     calcInfo.CheckArgument(paramArgument2);
                     EnumListItem outItem32856 = paramArgument2.GetCurrentItem();
                     if (outItem32856 != null)
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     paramY.Max = 3e+38f;
                     break;
                 case 32885:
-                    // The unit text comes from TimeUnitIndex_10, and its value also picks the
+                    // The unit text comes from SU_Temperature_1, and its value also picks the
                     // range.
                     calcInfo.CheckArgument(paramArgument7);
                     EnumListItem outItem32885 = paramArgument7.GetCurrentItem();
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     paramY.Max = 3.4e+38f;
                     break;
                 case 32949:
-                    // The unit text comes from UnitIndexSimulateTvrp_10.
+                    // The unit text comes from SU_LevelWithConversion_1.
                     calcInfo.CheckArgument(paramArgument3);
                     EnumListItem outItem32949 = paramArgument3.GetCurrentItem();
                     if (outItem32949 != null)
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     paramY.Max = 150;
                     break;
                 case 33191:
-                    // This case takes its unit from TimeUnitIndex_10 like 32885, but it uses a
+                    // This case takes its unit from SU_Temperature_1 like 32885, but it uses a
                     // fixed ±3e38 range and does not look at that unit's value.
                     calcInfo.CheckArgument(paramArgument7);
                     EnumListItem outItem33191 = paramArgument7.GetCurrentItem();
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     paramY.Max = 3e+38f;
                     break;
                 case 33121:
-                    // Only this case reads UnitIndexSimulate_unit_dependency_10.
+                    // Only this case reads LE_CstOutputUnit_1.
                     calcInfo.CheckArgument(paramArgument0);
                     EnumListItem outItem33121 = paramArgument0.GetCurrentItem();
                     if (outItem33121 != null)
@@ -206,9 +206,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 paramY.IsDeviceWritable = true;
             }
             calcInfo.CheckAttribute(paramY, "Handling");
-            //End parameter argument->5 Enumerated16 WriteProtection_10_01
+            //End parameter argument->5 Enumerated16 STD_LockingState_1
 
-            //End parameter argument->8 Enumerated16 TimeUnitIndex_10
+            //End parameter argument->8 Enumerated16 SU_Temperature_1
             //Calculation: End of Y {DeviceModel, ClassFunction}: SimulateValue_10
         }
     }
