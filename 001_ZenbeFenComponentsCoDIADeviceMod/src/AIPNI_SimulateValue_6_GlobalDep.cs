@@ -12,7 +12,7 @@ using System;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
-  /// Sets the simulated value's unit and range from the unit-type selector, then applies the write
+  /// Sets the simulated value's unit and range from the internal channel, then applies the write
   /// lock. Unit and range are handled first, so they are published even when writing is locked.
   /// </summary>
   public class AIPNI_SimulateValue_6_GlobalDep : AttributeDependency
@@ -29,10 +29,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDU8DataObject argument6 = _arguments[6] as EDDU8DataObject;
       EDDEnumerated16DataObject argument7 = _arguments[7] as EDDEnumerated16DataObject;
       calcInfo.CheckArgument(argument1);
-      ushort theVariableRangeUnit = argument1.Value;
-      // There is no default case, so an unlisted unit type leaves the previous Unit, Min and Max
+      ushort theInternalChannel = argument1.Value;
+      // There is no default case, so an unlisted channel leaves the previous Unit, Min and Max
       // unchanged.
-      switch(theVariableRangeUnit)
+      switch(theInternalChannel)
       {
         case  32786 : 
           theAttribute.Unit = new LocalizedString( "DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-115c7c702537", "dB", "UNIT");
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
               break;
           }
           break;
-        // Same percent unit and 0 to 100 range as unit type 4207.
+        // Same percent unit and 0 to 100 range as channel 4207.
         case  4208 : 
           theAttribute.Unit = new LocalizedString( "DeviceModelResources", "Percent_%", "584d838c-9762-6c3f-484e-115c3d2e2537", "%", "UNIT");
           theAttribute.Min = 0;
