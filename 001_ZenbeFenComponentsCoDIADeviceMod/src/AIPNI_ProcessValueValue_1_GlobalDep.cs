@@ -11,8 +11,8 @@ using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
-  /// Sets the unit and the display and edit formats of the process value from the engineering unit
-  /// code; unlike the simulate value, it has no range.
+  /// Sets the unit and the display and edit formats of the process value from the internal
+  /// channel; unlike the simulate value, it has no range.
   /// </summary>
   public class AIPNI_ProcessValueValue_1_GlobalDep : AttributeDependency
   {

@@ -12,9 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
  
     /// <summary>
-    /// Recalculates the unit and the display and edit formats of the process value from the channel
-    /// software status. Some statuses take the unit text from another enumerated argument's current
-    /// item.
+    /// Recalculates the unit and the display and edit formats of the process value from the
+    /// internal channel. Some channels take the unit text from another enumerated argument's
+    /// current item.
     /// </summary>
     public class AIPNI_ProcessValueValue_8_GlobalDep : AttributeDependency
     {

@@ -24,7 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	
 		/// <summary>
 		/// Sets the unit and the display/edit format of this float process value. Both follow the
-		/// same selector in argument 2, and the format may be refined by the unit in argument 1.
+		/// same selector in argument 2, and the format may be refined by the level decimal places in
+		/// argument 1.
 		/// </summary>
 		public class AIPNI_ProcessValueValue_9_GlobalDep : AttributeDependency
 		{

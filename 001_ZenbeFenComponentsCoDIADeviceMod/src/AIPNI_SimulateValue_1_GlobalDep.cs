@@ -12,7 +12,7 @@ using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
-  /// Recomputes unit and range of the simulate value from the engineering unit code, then its write
+  /// Recomputes unit and range of the simulate value from the internal channel, then its write
   /// protection from the handling bits.
   /// </summary>
   public class AIPNI_SimulateValue_1_GlobalDep : AttributeDependency

@@ -10,8 +10,8 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
   /// <summary>
-  /// Sets the unit and range of the simulated value from the simulation type, then its write
-  /// protection from the loop-test status bits.
+  /// Sets the unit and range of the simulated value from the internal channel, then its write
+  /// protection from the locking state bits.
   /// </summary>
   public class AIPNI_SimulateValue_3_GlobalDep : AttributeDependency {
     public override void DoCalculate(CalcInfo calcInfo) {

@@ -8,7 +8,7 @@ using System;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Derives the unit and value range of AIPNI_SimulateValue_8 from the measured quantity, then
+    /// Derives the unit and value range of AIPNI_SimulateValue_8 from the internal channel, then
     /// sets write protection from Handling. Arguments 5 and 6 are read but never used.
     /// </summary>
     public class AIPNI_SimulateValue_8_GlobalDep : AttributeDependency

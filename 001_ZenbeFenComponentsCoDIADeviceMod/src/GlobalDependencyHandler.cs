@@ -238,9 +238,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Sets the unit and the allowed range of the simulated value from the simulation status, then
+    /// Sets the unit and the allowed range of the simulated value from the internal channel, then
     /// applies the same connection-state write lock as the other simulation parameters. Unit, Range
-    /// and Default are reported to calcInfo even when no case matches, so an unmatched status
+    /// and Default are reported to calcInfo even when no case matches, so an unmatched channel
     /// leaves the previous unit and range in place.
     /// </summary>
     public class AIPNI_SimulateValue_4_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency

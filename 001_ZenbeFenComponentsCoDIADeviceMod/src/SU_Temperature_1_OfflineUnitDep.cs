@@ -153,8 +153,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					}
 				}
 				// Converts from the base into the new unit by inverting the matching source
-				// formula. A unit code not listed here leaves the stored value unchanged, yet line
-				// 803 still records the new unit.
+				// formula. A unit code not listed here leaves the stored value unchanged, yet the
+				// assignment to ProcessVariableUnit at the end of DoCalculate still records the new
+				// unit.
 				switch (unit.Value)
 				{
 					case 1000:
