@@ -4,26 +4,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
 
         /// <summary>
-        /// Sets the simulated value's unit and Min/Max from the unit selector in argument 1, then
-        /// sets device writability from the protection flags in argument 4. Arguments 5 and 6 are
+        /// Sets the simulated value's unit and Min/Max from the internal channel in argument 1, then
+        /// sets device writability from the locking state in argument 4. Arguments 5 and 6 are
         /// fetched but not read here.
         /// </summary>
         override public void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             var thisDataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            var _0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _2 = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _3 = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            var _4 = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-            var _5 = _arguments[5];
-            var _6 = _arguments[6];
-            var _7 = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            calcInfo.CheckArgument(_1);
-            ushort _1_value = _1.Value;
-            // A selector value with no case leaves Unit, Min and Max as they were, yet the
+            var customOutputUnit = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var internalChannel = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var lengthUnit = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var levelUnit = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            var lockingState = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            var customVolumeOffset = _arguments[5];
+            var customVolumeScale = _arguments[6];
+            var temperatureUnit = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(internalChannel);
+            ushort internalChannelValue = internalChannel.Value;
+            // A channel value with no case leaves Unit, Min and Max as they were, yet the
             // attributes below are still checked.
-            switch (_1_value)
+            switch (internalChannelValue)
             {
                 case 32786:
                     thisDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "deciBel_dB", "584d838c-9762-6c3f-484e-0c2e77926737", "dB", "UNIT");
@@ -36,35 +36,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Max = 100;
                     break;
                 case 32856:
-                    calcInfo.CheckArgument(_2);
-                    var _2_item = _2.GetCurrentItem();
+                    calcInfo.CheckArgument(lengthUnit);
+                    var lengthUnitItem = lengthUnit.GetCurrentItem();
                     // When the enumeration has no current item, only an error is logged and Unit
                     // keeps its old value. The range below is still applied.
-                    if (_2_item != null)
+                    if (lengthUnitItem != null)
                     {
-                        thisDataObject.Unit = _2_item.Description;
+                        thisDataObject.Unit = lengthUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _2.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + lengthUnit.Tag);
                     }
                     thisDataObject.Min = -3e+38f;
                     thisDataObject.Max = 3e+38f;
                     break;
                 case 32885:
-                    calcInfo.CheckArgument(_7);
-                    var _7_item = _7.GetCurrentItem();
-                    if (_7_item != null)
+                    calcInfo.CheckArgument(temperatureUnit);
+                    var temperatureUnitItem = temperatureUnit.GetCurrentItem();
+                    if (temperatureUnitItem != null)
                     {
-                        thisDataObject.Unit = _7_item.Description;
+                        thisDataObject.Unit = temperatureUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _7.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                     }
-                    // The range depends on the second enumeration. A value other than 1000, 1001
+                    // The range depends on the temperature unit. A value other than 1000, 1001
                     // or 1002 leaves Min and Max unchanged while Unit may already have changed.
-                    switch (_7.Value)
+                    switch (temperatureUnit.Value)
                     {
                         case 1001:
                             thisDataObject.Min = -273.15f;
@@ -91,15 +91,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Max = 3.4e+38f;
                     break;
                 case 32949:
-                    calcInfo.CheckArgument(_3);
-                    var _3_item = _3.GetCurrentItem();
-                    if (_3_item != null)
+                    calcInfo.CheckArgument(levelUnit);
+                    var levelUnitItem = levelUnit.GetCurrentItem();
+                    if (levelUnitItem != null)
                     {
-                        thisDataObject.Unit = _3_item.Description;
+                        thisDataObject.Unit = levelUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _3.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + levelUnit.Tag);
                     }
                     thisDataObject.Min = -3e+38f;
                     thisDataObject.Max = 3e+38f;
@@ -115,29 +115,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Max = 150;
                     break;
                 case 33191:
-                    calcInfo.CheckArgument(_7);
-                    var _7_item_ = _7.GetCurrentItem();
-                    if (_7_item_ != null)
+                    calcInfo.CheckArgument(temperatureUnit);
+                    var sensorTemperatureUnitItem = temperatureUnit.GetCurrentItem();
+                    if (sensorTemperatureUnitItem != null)
                     {
-                        thisDataObject.Unit = _7_item_.Description;
+                        thisDataObject.Unit = sensorTemperatureUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _7.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                     }
                     thisDataObject.Min = -3e+38f;
                     thisDataObject.Max = 3e+38f;
                     break;
                 case 33121:
-                    calcInfo.CheckArgument(_0);
-                    var _0_item = _0.GetCurrentItem();
-                    if (_0_item != null)
+                    calcInfo.CheckArgument(customOutputUnit);
+                    var customOutputUnitItem = customOutputUnit.GetCurrentItem();
+                    if (customOutputUnitItem != null)
                     {
-                        thisDataObject.Unit = _0_item.Description;
+                        thisDataObject.Unit = customOutputUnitItem.Description;
                     }
                     else
                     {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + _0.Tag);
+                        global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + customOutputUnit.Tag);
                     }
                     thisDataObject.Min = -3.4e+38f;
                     thisDataObject.Max = 3.4e+38f;
@@ -150,13 +150,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(thisDataObject, "Default");
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_SimulateValue_11 start WriteProtection Dependency");
             // Writability is worked out after the unit and range and does not depend on them.
-            calcInfo.CheckArgument(_4);
-            // The write lock is one test over six bits of the protection flags, 256, 512, 1024,
+            calcInfo.CheckArgument(lockingState);
+            // The write lock is one test over six bits of the locking state, 256, 512, 1024,
             // 2048, 4096 and 8192 (together 16128, bits 8 to 13). If any one of them is set, the
             // parameter becomes read-only on the device. For example, 0x0100 locks it, and 0x00FF
             // leaves it writable because only bits below 8 are set. Other bits never affect the
             // result.
-            if ((_4.Value & 2048) != 2048 && (_4.Value & 8192) != 8192 && (_4.Value & 256) != 256 && (_4.Value & 1024) != 1024 && (_4.Value & 512) != 512 && (_4.Value & 4096) != 4096)
+            if ((lockingState.Value & 2048) != 2048 && (lockingState.Value & 8192) != 8192 && (lockingState.Value & 256) != 256 && (lockingState.Value & 1024) != 1024 && (lockingState.Value & 512) != 512 && (lockingState.Value & 4096) != 4096)
             {
                 thisDataObject.IsDeviceWritable = true;
             }
