@@ -42,10 +42,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject dataObject = (DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_lockingStatebits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_SimulateStatus_5 start WriteProtection Dependency");
-            calcInfo.CheckArgument(EDD_isConnectedbits);
-            if (((EDD_isConnectedbits.Value & 2048) != 2048) && ((EDD_isConnectedbits.Value & 8192) != 8192) && ((EDD_isConnectedbits.Value & 256) != 256) && ((EDD_isConnectedbits.Value & 1024) != 1024) && ((EDD_isConnectedbits.Value & 512) != 512) && ((EDD_isConnectedbits.Value & 4096) != 4096))
+            calcInfo.CheckArgument(EDD_lockingStatebits);
+            if (((EDD_lockingStatebits.Value & 2048) != 2048) && ((EDD_lockingStatebits.Value & 8192) != 8192) && ((EDD_lockingStatebits.Value & 256) != 256) && ((EDD_lockingStatebits.Value & 1024) != 1024) && ((EDD_lockingStatebits.Value & 512) != 512) && ((EDD_lockingStatebits.Value & 4096) != 4096))
             {
                 dataObject.IsDeviceWritable = true;
             }

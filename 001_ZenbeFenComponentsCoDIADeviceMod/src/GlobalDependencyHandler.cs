@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System;
 
     /// <summary>
-    /// Write-protection rule for the damping parameter, driven only by the connection bits in
+    /// Write-protection rule for the damping parameter, driven only by the locking state bits in
     /// argument 0.
     /// </summary>
     public class AIPNI_Damping_4_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
@@ -25,14 +25,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The as casts yield null on a type mismatch. A mismatched DataObject or argument then
             // fails with a NullReferenceException when a member is first used.
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject dataObject = (DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_lockingStatebits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_Damping_4 start WriteProtection Dependency");
-            calcInfo.CheckArgument(EDD_isConnectedbits);
+            calcInfo.CheckArgument(EDD_lockingStatebits);
             // The parameter is writable only when none of the bits 256, 512, 1024, 2048, 4096 and
-            // 8192 are set in the connection bits, which together form mask 0x3F00. Any one set
+            // 8192 are set in the locking state bits, which together form mask 0x3F00. Any one set
             // bit locks it. The same six-bit test appears in every class in this file, so change
             // it in all of them together.
-            if (((EDD_isConnectedbits.Value & 2048) != 2048) && ((EDD_isConnectedbits.Value & 8192) != 8192) && ((EDD_isConnectedbits.Value & 256) != 256) && ((EDD_isConnectedbits.Value & 1024) != 1024) && ((EDD_isConnectedbits.Value & 512) != 512) && ((EDD_isConnectedbits.Value & 4096) != 4096))
+            if (((EDD_lockingStatebits.Value & 2048) != 2048) && ((EDD_lockingStatebits.Value & 8192) != 8192) && ((EDD_lockingStatebits.Value & 256) != 256) && ((EDD_lockingStatebits.Value & 1024) != 1024) && ((EDD_lockingStatebits.Value & 512) != 512) && ((EDD_lockingStatebits.Value & 4096) != 4096))
             {
                 dataObject.IsDeviceWritable = true;
             }
@@ -59,19 +59,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject dataObject = (DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject parentClass = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_lockingStatebits = (_arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
             // This offline check is repeated inside the test below, which sets the final result.
-            // The parameter ends up writable only when it is online and no locking connection bit
+            // The parameter ends up writable only when it is online and no lock bit of the locking state
             // is set.
             if (!calcInfo.IsParameterOnline((IDataObjectBase)dataObject))
             {
                 dataObject.IsDeviceWritable = false;
             }
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_InputSelector_4 start WriteProtection Dependency");
-            calcInfo.CheckArgument(EDD_isConnectedbits);
-            // The connection-bit test is the same as in the other classes. Here it also needs the
+            calcInfo.CheckArgument(EDD_lockingStatebits);
+            // The locking-state bit test is the same as in the other classes. Here it also needs the
             // parameter to be online before write access is granted.
-            if (((EDD_isConnectedbits.Value & 2048) != 2048) && ((EDD_isConnectedbits.Value & 8192) != 8192) && ((EDD_isConnectedbits.Value & 256) != 256) && ((EDD_isConnectedbits.Value & 1024) != 1024) && ((EDD_isConnectedbits.Value & 512) != 512) && ((EDD_isConnectedbits.Value & 4096) != 4096))
+            if (((EDD_lockingStatebits.Value & 2048) != 2048) && ((EDD_lockingStatebits.Value & 8192) != 8192) && ((EDD_lockingStatebits.Value & 256) != 256) && ((EDD_lockingStatebits.Value & 1024) != 1024) && ((EDD_lockingStatebits.Value & 512) != 512) && ((EDD_lockingStatebits.Value & 4096) != 4096))
             {
                 if (!calcInfo.IsParameterOnline((IDataObjectBase)dataObject))
                 {
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Write-protection rule for the simulation enable parameter, using the same connection-bit
+    /// Write-protection rule for the simulation enable parameter, using the same locking-state bit
     /// lock as the damping parameter.
     /// </summary>
     public class AIPNI_SimulateEnabled_4_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
@@ -222,10 +222,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject dataObject = (DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_lockingStatebits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_SimulateEnabled_4 start WriteProtection Dependency");
-            calcInfo.CheckArgument(EDD_isConnectedbits);
-            if (((EDD_isConnectedbits.Value & 2048) != 2048) && ((EDD_isConnectedbits.Value & 8192) != 8192) && ((EDD_isConnectedbits.Value & 256) != 256) && ((EDD_isConnectedbits.Value & 1024) != 1024) && ((EDD_isConnectedbits.Value & 512) != 512) && ((EDD_isConnectedbits.Value & 4096) != 4096))
+            calcInfo.CheckArgument(EDD_lockingStatebits);
+            if (((EDD_lockingStatebits.Value & 2048) != 2048) && ((EDD_lockingStatebits.Value & 8192) != 8192) && ((EDD_lockingStatebits.Value & 256) != 256) && ((EDD_lockingStatebits.Value & 1024) != 1024) && ((EDD_lockingStatebits.Value & 512) != 512) && ((EDD_lockingStatebits.Value & 4096) != 4096))
             {
                 dataObject.IsDeviceWritable = true;
             }
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     /// <summary>
     /// Sets the unit and the allowed range of the simulated value from the internal channel, then
-    /// applies the same connection-state write lock as the other simulation parameters. Unit, Range
+    /// applies the same locking-state write lock as the other simulation parameters. Unit, Range
     /// and Default are reported to calcInfo even when no case matches, so an unmatched channel
     /// leaves the previous unit and range in place.
     /// </summary>
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_internalChannel = (_arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_lengthUnit = (_arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_levelUnit = (_arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_lockingStatebits = (_arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject EDD_customVolumeOffset = (_arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject EDD_customVolumeScale = (_arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUnsigned32DataObject);
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EDD_simulateTemperature_Kelvin_Celsius_Fahrenheit_Unit_Index = (_arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
@@ -420,10 +420,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Range");
             calcInfo.CheckAttribute(dataObject, "Default");
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_SimulateValue_4 start WriteProtection Dependency");
-            calcInfo.CheckArgument(EDD_isConnectedbits);
-            // Write access is decided after the unit and range are set. The connection bits never
+            calcInfo.CheckArgument(EDD_lockingStatebits);
+            // Write access is decided after the unit and range are set. The locking state bits never
             // affect the range.
-            if (((EDD_isConnectedbits.Value & 2048) != 2048) && ((EDD_isConnectedbits.Value & 8192) != 8192) && ((EDD_isConnectedbits.Value & 256) != 256) && ((EDD_isConnectedbits.Value & 1024) != 1024) && ((EDD_isConnectedbits.Value & 512) != 512) && ((EDD_isConnectedbits.Value & 4096) != 4096))
+            if (((EDD_lockingStatebits.Value & 2048) != 2048) && ((EDD_lockingStatebits.Value & 8192) != 8192) && ((EDD_lockingStatebits.Value & 256) != 256) && ((EDD_lockingStatebits.Value & 1024) != 1024) && ((EDD_lockingStatebits.Value & 512) != 512) && ((EDD_lockingStatebits.Value & 4096) != 4096))
             {
                 dataObject.IsDeviceWritable = true;
             }
@@ -436,7 +436,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Write-protection rule for the simulation status parameter, with the same six-bit connection
+    /// Write-protection rule for the simulation status parameter, with the same six-bit locking state
     /// lock as the other classes.
     /// </summary>
     public class AIPNI_SimulateStatus_4_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
@@ -447,10 +447,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject dataObject = (DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_isConnectedbits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject EDD_lockingStatebits = (_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPNI_SimulateStatus_4 start WriteProtection Dependency");
-            calcInfo.CheckArgument(EDD_isConnectedbits);
-            if (((EDD_isConnectedbits.Value & 2048) != 2048) && ((EDD_isConnectedbits.Value & 8192) != 8192) && ((EDD_isConnectedbits.Value & 256) != 256) && ((EDD_isConnectedbits.Value & 1024) != 1024) && ((EDD_isConnectedbits.Value & 512) != 512) && ((EDD_isConnectedbits.Value & 4096) != 4096))
+            calcInfo.CheckArgument(EDD_lockingStatebits);
+            if (((EDD_lockingStatebits.Value & 2048) != 2048) && ((EDD_lockingStatebits.Value & 8192) != 8192) && ((EDD_lockingStatebits.Value & 256) != 256) && ((EDD_lockingStatebits.Value & 1024) != 1024) && ((EDD_lockingStatebits.Value & 512) != 512) && ((EDD_lockingStatebits.Value & 4096) != 4096))
             {
                 dataObject.IsDeviceWritable = true;
             }
