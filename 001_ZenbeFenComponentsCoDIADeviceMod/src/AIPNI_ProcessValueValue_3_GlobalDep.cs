@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       // reads it.
       calcInfo.CheckArgument(internalChannel);
 
-      // The keys match the simulation type switch in SimulateValue. Case 32949 here reads the
+      // The keys match the internal channel switch in SimulateValue. Case 32949 here reads the
       // level unit (SU_LevelWithConversion_1), as SimulateValue does, and case 11 gives no unit
       // instead of percent.
       switch (internalChannel.Value) {
