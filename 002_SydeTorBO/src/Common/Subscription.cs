@@ -253,6 +253,12 @@ namespace SydeTor.BO.Common
 			}
 		}
 
+		/// <summary>True when the subscription also takes the parameter's format string.</summary>
+		public bool WithFormatString
+		{
+			get { return withFormatString; }
+		}
+
 		/// <summary>
 		/// This method creates a subscription request and sends it to a description server. Because
 		/// of this implementation the service will be used asynchronously and will provide a callback, which will be used

@@ -19,13 +19,11 @@ namespace SydeTor.BO.Common
 		private BaseSubscriptionConsumer _SubscriptionService;
 		private Hashtable _SubscriptionsByParameterId;
 		private Hashtable _SubscriptionsBySubscriptionId;
-		private Hashtable _WithFormatStringByParameterId;
 
 		public SubscriptionResultDispatcher()
 		{
 			_SubscriptionsByParameterId = new Hashtable();
 			_SubscriptionsBySubscriptionId = new Hashtable();
-			_WithFormatStringByParameterId = new Hashtable();
 		}
 
 		/// <summary>
@@ -82,7 +80,6 @@ namespace SydeTor.BO.Common
 					if( subscription == null )
 					{
 						subscription = new Subscription( paramId, withFormatString );
-						_WithFormatStringByParameterId[ paramId ] = withFormatString;
 						// Added before the subscribe call, so a failed subscribe still leaves the
 						// entry in the table.
 						_SubscriptionsByParameterId.Add( paramId, subscription );
@@ -171,7 +168,7 @@ namespace SydeTor.BO.Common
 			// subscriptions are resubscribed here as format-string subscriptions.
 			foreach( Subscription subscription in _SubscriptionsByParameterId.Values )
 			{
-				Subscribe( subscription, true.Equals( _WithFormatStringByParameterId[ subscription.ParameterId ] ) );
+				Subscribe( subscription, subscription.WithFormatString );
 			}
 		}
 
