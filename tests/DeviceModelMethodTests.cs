@@ -26,6 +26,20 @@ public class DeviceModelMethodTests
         double offset = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow).TotalSeconds;
         Assert.Contains("wrote Local_TimeZoneDifferenceInSeconds_1 = " + offset, run);
         if (offset == 0) Assert.Contains("Dev_UTCTimeZone_1 = 33322 (UTC 00:00)", host.Execute("get Dev_UTCTimeZone_1"));
+
+        // Under a time zone one hour ahead of UTC the +1 h entry is written, whatever entry was stored.
+        var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
+            { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+        start.EnvironmentVariables["TZ"] = "Africa/Lagos";
+        using (var child = Process.Start(start))
+        {
+            child.StandardInput.Write("offline\nset Dev_UTCTimeZone_1 33325\nrun Local_SetSystemDateTimeUTC_1\nget Dev_UTCTimeZone_1\nquit\n");
+            child.StandardInput.Close();
+            string output = child.StandardOutput.ReadToEnd();
+            child.WaitForExit();
+            Assert.Contains("wrote Local_TimeZoneDifferenceInSeconds_1 = 3600", output);
+            Assert.Contains("Dev_UTCTimeZone_1 = 33323 (UTC+01:00)", output);
+        }
     }
 
     [Fact]

@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         /// <summary>
-        /// Checks +3600 s (+1 h). Unlike every other check, this one has a second condition.
+        /// Checks +3600 s (+1 h).
         /// </summary>
         private bool IsLocalTimeDifferenceInSeconds3600()
         {
@@ -259,10 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject timeZone = _arguments[2] as EDDEnumerated16DataObject;
 
             float localTimeDifferenceSeconds = localTimeDiff.Value;
-            // This check is true only when the offset is 3600 and timeZone currently holds 33322.
-            // 33322 is the same entry that the zero-offset check writes. With any other stored
-            // entry, an offset of +1 h gets no time-zone write from this method.
-            return localTimeDifferenceSeconds == 3600 && timeZone.Value == 33322;
+            return localTimeDifferenceSeconds == 3600;
         }
         
         private bool IsLocalTimeDifferenceInSeconds36000()
