@@ -151,8 +151,7 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions
         /// </summary>
         private BoExpression CreateBoExpression(int orderExpression)
         {
-            // The indexers throw KeyNotFoundException if row 0 has a name but no active relation
-            // or value entry.
+            // The indexers throw KeyNotFoundException if row 0 has a name but no active relation.
             var expressionOne = GuiCommon
                 .BuildRelation(parametersNamesList[orderExpression], relationExpressionsList[orderExpression],
                     parametersValuesList[orderExpression], valuesList[orderExpression],
@@ -254,8 +253,8 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions
         private void ParametersValuesListAdd(ParameterValues parameterParameterValues, int expressionOrder)
         {
             // For enumeration parameters, the selected item's UniqueId (the enum key as a string)
-            // is used; otherwise the free-text Value is. If no enum item is active, nothing is
-            // added for this order.
+            // is used; otherwise the free-text Value is. If no enum item is active, an empty value
+            // is added, which builds no relation, as an empty free-text Value does.
             if (parameterParameterValues.Values != null && parameterParameterValues.Values.Count > 0)
             {
                 foreach (var k in parameterParameterValues.Values)
@@ -268,6 +267,11 @@ namespace LANLAVAN.CoDIA.EnvelopeCurve.ViewModel.Conditions
                     parametersValuesList.Add(expressionOrder, k.UniqueId);
 
                     break;
+                }
+
+                if (!parametersValuesList.ContainsKey(expressionOrder))
+                {
+                    parametersValuesList.Add(expressionOrder, string.Empty);
                 }
             }
             else
