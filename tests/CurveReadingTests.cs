@@ -211,6 +211,22 @@ public class CurveReadingTests
         host.Curves.Device.Map.GetPoint(10, out x, out y);
         Assert.Equal(10, x, 3);
         Assert.Equal(40, y, 3);
+
+        // a client that reads once reading is available again starts its read as the write ends; the
+        // write's end leaves that read's slot taken, so the client can cancel its read
+        var reader = host.BusinessObject.BusinessObject.CurveReader;
+        bool started = false;
+        SydeTor.BO.OperationControl.ReadingAvailableChangedHandler waiting = available =>
+        {
+            if (available && !started) { started = true; host.Curves.Device.Hold = true; reader.StartOneShotReadSequence("waiting client"); }
+        };
+        reader.ReadingAvailableChanged += waiting;
+        Assert.Contains("map vector in the device: 11 points", host.Execute("writemap 30"));
+        reader.ReadingAvailableChanged -= waiting;
+        Assert.Equal(SydeTor.BO.OperationControl.CurveSequenceMode.OneShotSeqRead, reader.SequenceMode);
+        reader.CancelSequence("waiting client");
+        Assert.Equal(SydeTor.BO.OperationControl.CurveSequenceState.Inactive, reader.SequenceState);
+        host.Curves.Device.Release();
     }
 
     [Fact]

@@ -215,11 +215,12 @@ namespace SydeTor.BO.OperationControl
 		{
 			if (SequenceEnded != null)
 				SequenceEnded(mode);
-			// Clearing after listeners run frees both the read and the write slot, so any client
-			// may start a new sequence from here on, including from inside a SequenceEnded handler
-			// only once it returns. A sequence that never raises SequenceEnded keeps its slot
-			// taken.
-			_Actions.Clear();
+			// Freeing after listeners run gives back only the slot of the sequence that ended, so
+			// a client may start a new one of its kind from here on, including from inside a
+			// SequenceEnded handler only once it returns; a sequence of the other kind started
+			// meanwhile (e.g. from an availability handler) keeps its slot. A sequence that never
+			// raises SequenceEnded keeps its slot taken.
+			_Actions.Remove(mode == CurveSequenceMode.OneShotSpecialWrite ? "Write" : "Read");
 		}
 
 		private void _CurveReader_CycleStarted()
