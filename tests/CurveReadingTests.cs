@@ -45,6 +45,14 @@ public class CurveReadingTests
         Assert.Equal(2f, Peak(second.CurveArray.Single(c => c.UniqueId == "EnvelopeCurve")), 1);
         Assert.Equal(2f, second.MarkerArray.Single(m => m.UniqueId == "LevelMarker").XValue, 3);
         Assert.Equal("2", second.ParameterArray.Single(p => p.UniqueId == "SMR_FilteredDistance_1").SerializeValue);
+
+        // the first read after the start reads from -3 m: a lower bound in mm above it (-2000 mm) is lowered
+        var mm = Online();
+        mm.Execute("use offline");
+        mm.Execute("set SU_Length_1 1013");
+        Assert.StartsWith("read range -2000..20000 mm", mm.Execute("settings range -2000:20000"));
+        Assert.StartsWith("record 1 of 1", mm.Execute("read"));
+        Assert.Equal(-3f, mm.Curves.Last.CurveArray.Single(c => c.UniqueId == "EnvelopeCurve").Points1.Cast<PointF>().First().X, 3);
     }
 
     private static bool Await(Func<bool> done, int ms = 10000)

@@ -434,10 +434,11 @@ namespace SydeTor.BO.OperationControl
                 settings._CustomParameterIds = new ArrayList(customParameters.ParameterIds);
                 // The override applies to one sequence start only and is cleared straight away. It
                 // lowers the lower read bound to ReadRangeLowerOverride, converted into the
-                // settings' unit. A lower bound already at or below the override value is kept.
+                // settings' unit. A lower bound already at or below the override value (both
+                // compared in meters) is kept.
                 if (_SettingsManager.ReadRangeOverrideActive)
                 {
-                    if (settings._ReadSettings.ReadRangeLower > ReadRangeLowerOverride)
+                    if (Helper.ConvertDistanceToMeter(settings._ReadSettings.ReadRangeLower, settings._ReadSettings.XUnit) > ReadRangeLowerOverride)
                     {
                         settings._ReadSettings.ReadRangeLower =
                             Helper.ConvertDistanceFromMeter(ReadRangeLowerOverride, settings._ReadSettings.XUnit);
