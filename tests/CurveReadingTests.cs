@@ -85,6 +85,16 @@ public class CurveReadingTests
         Assert.StartsWith("cyclic reading canceled, finished", host.Execute("cyclic stop"));
         curves.Device.Release();
         Assert.Equal(records + 1, curves.Records);
+
+        // a cyclic read as the first read after the start reads from -3 m: a lower bound in mm above it is lowered
+        var mm = Online();
+        mm.Execute("use offline");
+        mm.Execute("set SU_Length_1 1013");
+        mm.Execute("settings range -2000:20000");
+        Assert.StartsWith("cyclic reading started", mm.Execute("cyclic start"));
+        Assert.True(Await(() => mm.Curves.Last != null));
+        Assert.StartsWith("cyclic reading canceled, finished", mm.Execute("cyclic stop"));
+        Assert.Equal(-3f, mm.Curves.Last.CurveArray.Single(c => c.UniqueId == "EnvelopeCurve").Points1.Cast<PointF>().First().X, 3);
     }
 
     [Fact]

@@ -522,7 +522,7 @@ namespace SydeTor.BO.OperationControl
                 settings._CustomParameterIds = new ArrayList(customParameters.ParameterIds);
                 if (_SettingsManager.ReadRangeOverrideActive)
                 {
-                    if (settings._ReadSettings.ReadRangeLower > ReadRangeLowerOverride)
+                    if (Helper.ConvertDistanceToMeter(settings._ReadSettings.ReadRangeLower, settings._ReadSettings.XUnit) > ReadRangeLowerOverride)
                     {
                         settings._ReadSettings.ReadRangeLower =
                             Helper.ConvertDistanceFromMeter(ReadRangeLowerOverride, settings._ReadSettings.XUnit);
