@@ -216,6 +216,12 @@ public class CurveReadingTests
         Assert.False(available);
         host.Execute("upload SMR_TargetingMode_1 33090");
         Assert.True(available);
+        // activated again while communication stays enabled, the manager follows the evaluation mode again
+        var manager = host.BusinessObject.BusinessObject.DynamicAlgorithmsManager;
+        manager.Deactivate();
+        manager.Activate();
+        host.Execute("upload SMR_TargetingMode_1 4749");
+        Assert.False(available);
     }
 
     [Fact]

@@ -175,8 +175,9 @@ namespace SydeTor.BO.OperationControl
 		{
 			try
 			{
-				// Both monitors are built inactive. The trigger monitor is set up first, and if it
-				// throws, the calculation monitor is not created.
+				// Both monitors are built inactive and then take the communication state. The
+				// trigger monitor is set up first, and if it throws, the calculation monitor is not
+				// created.
 				SetupFeaturesTriggerMonitor();
 				SetupFeaturesCalculationMonitor();
 			} // try
@@ -242,15 +243,16 @@ namespace SydeTor.BO.OperationControl
 					Log.Warn(this, "EC description does not describe features trigger parameters");
 					return;
 				} // if
-				// Monitors start inactive and become active only through SetCommEnabled.
+				// Monitors start inactive and take the communication state once their parameters
+				// and handler are in place; later changes come through SetCommEnabled.
 				_FeaturesTriggerMonitor = new ParametersSubscriptionMonitor(_SubscriptionDispatcher, false);
-				// Because SetCommEnabled returns early when the flag is unchanged, Activate must
-				// run before communication is enabled. Otherwise monitors created afterwards stay
-				// inactive until communication is toggled off and on.
+				// SetCommEnabled returns early when the flag is unchanged, so a monitor set up
+				// while communication is already enabled is activated below, not there.
 				_FeaturesTriggerMonitor.Active = false;
 				foreach (string paramId in calculationTriggerParams)
 					_FeaturesTriggerMonitor.AddParameter(paramId);
 				_FeaturesTriggerMonitor.ParameterChanged += new ParametersSubscriptionMonitor.ParameterChangedHandler (HandleFeaturesTriggerChanged);
+				_FeaturesTriggerMonitor.Active = _CommEnabled;
 			} // try
 			catch (Exception e)
 			{
@@ -331,6 +333,7 @@ namespace SydeTor.BO.OperationControl
 				foreach (string paramId in calculationParams)
 					_FeaturesCalculationMonitor.AddParameter(paramId);
 				_FeaturesCalculationMonitor.ParameterChanged += new ParametersSubscriptionMonitor.ParameterChangedHandler (HandleFeaturesCalculationChanged);
+				_FeaturesCalculationMonitor.Active = _CommEnabled;
 			} // try
 			catch (Exception e)
 			{
@@ -375,8 +378,8 @@ namespace SydeTor.BO.OperationControl
 		{
 			try
 			{
-				// A repeated call with the same flag does nothing, so monitors created since the
-				// last change keep their current Active state.
+				// A repeated call with the same flag does nothing; monitors set up since the last
+				// change took the flag when they were set up.
 				if (commEnabled == _CommEnabled)
 					return;
 				_CommEnabled = commEnabled;
