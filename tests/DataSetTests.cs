@@ -69,6 +69,8 @@ public class DataSetTests : IDisposable
         ThreeRecords();
         Assert.Contains("3 records, 1 in view", _host.Execute("filter number >= 2 and SMR_FilteredDistance_1 < 5"));
         Assert.Contains("3 records, 2 in view", _host.Execute("filter number = 1 or SMR_FilteredDistance_1 > 1"));
+        // record 1 by its number alone, record 3 by its number and its distance
+        Assert.Contains("3 records, 2 in view", _host.Execute("filter number >= 2 and SMR_FilteredDistance_1 > 1 or number = 1"));
         Assert.Contains("3 records, 0 in view", _host.Execute("filter date < 2000-01-01T00:00:00"));
         Assert.Contains("3 records, 3 in view", _host.Execute("filter"));
     }

@@ -155,8 +155,8 @@ namespace SydeTor.BO.Persistence.DataSetManagement
         /// <summary>
         /// Child results collect in a separate list and reach dominantNodes only if this node is
         /// not cut short. For OR, one unrestricted child makes the whole node unrestricted, so none
-        /// of its children may be pruned. For AND, an empty child range makes the whole node
-        /// unsatisfiable and the node itself is pruned.
+        /// of its children may be pruned, nor when one child keeps a condition of its own. For AND,
+        /// an empty child range makes the whole node unsatisfiable and the node itself is pruned.
         /// </summary>
         protected SeqRecordIndexRange[] CalculateDominantLogical(ExpressionLogical node
                 , List<ExpressionNode> dominantNodes)
@@ -187,7 +187,10 @@ namespace SydeTor.BO.Persistence.DataSetManagement
                 }
             }
 
-            dominantNodes.AddRange(subNodes);
+            // An OR may drop its children only when each one was turned into ranges as a whole;
+            // otherwise it stays in the condition and its ranges only narrow the records read.
+            if (node.Kind == ExpressionLogicalKind.AND || node.Operands.All(child => PruneCondition(child, subNodes) == null))
+                dominantNodes.AddRange(subNodes);
 
             // AND intersects and OR unites the children's ranges; children that gave no range are
             // ignored, so an AND is narrowed by its restricting operands alone.
