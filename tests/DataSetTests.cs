@@ -71,6 +71,9 @@ public class DataSetTests : IDisposable
         Assert.Contains("3 records, 2 in view", _host.Execute("filter number = 1 or SMR_FilteredDistance_1 > 1"));
         // record 1 by its number alone, record 3 by its number and its distance
         Assert.Contains("3 records, 2 in view", _host.Execute("filter number >= 2 and SMR_FilteredDistance_1 > 1 or number = 1"));
+        // the number test gives two pieces (1, 3), of which record 1 has a distance below 5
+        Assert.Contains("3 records, 1 in view", _host.Execute("filter number != 2 and SMR_FilteredDistance_1 < 5"));
+        Assert.Contains("3 records, 1 in view", _host.Execute("filter number = 1 or number = 3 and SMR_FilteredDistance_1 < 5"));
         Assert.Contains("3 records, 0 in view", _host.Execute("filter date < 2000-01-01T00:00:00"));
         Assert.Contains("3 records, 3 in view", _host.Execute("filter"));
     }

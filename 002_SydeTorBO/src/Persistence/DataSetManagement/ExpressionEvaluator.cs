@@ -180,10 +180,14 @@ namespace SydeTor.BO.Persistence.DataSetManagement
 
                 if (ranges != null)
                 {
+                    // A child's ranges are its disjoint pieces, so an AND intersects child by
+                    // child and never the pieces of one child with each other.
                     if (dominantOperandRanges == null)
-                        dominantOperandRanges = new List<SeqRecordIndexRange>();
-
-                    dominantOperandRanges.AddRange(ranges);
+                        dominantOperandRanges = new List<SeqRecordIndexRange>(ranges);
+                    else if (node.Kind == ExpressionLogicalKind.AND)
+                        dominantOperandRanges = new List<SeqRecordIndexRange>(SeqRecordIndexRange.IntersectRanges(dominantOperandRanges.ToArray(), ranges));
+                    else
+                        dominantOperandRanges.AddRange(ranges);
                 }
             }
 
@@ -197,7 +201,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             if (dominantOperandRanges != null)
             {
                 if (node.Kind == ExpressionLogicalKind.AND)
-                    return SeqRecordIndexRange.IntersectRanges(dominantOperandRanges.ToArray());
+                    return dominantOperandRanges.ToArray();
                 else
                     return SeqRecordIndexRange.UnionRanges(dominantOperandRanges.ToArray());
             }
