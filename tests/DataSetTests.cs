@@ -108,6 +108,20 @@ public class DataSetTests : IDisposable
     }
 
     [Fact]
+    public void DeleteResourceFilesDeletesTheDomainAskedFor()
+    {
+        using (var dataSet = new SydeTor.BO.Persistence.DataSetManagement.DataSet(new SydeTor.BO.Persistence.ClientServices.Session()))
+        {
+            dataSet.OpenNew("<GlobalInfo />", "<EnvelopeCurveDesc />", "<schema />");
+            dataSet.DataContainer.WriteResourceFile("DeviceModel", "a.txt", new byte[] { 1 });
+            dataSet.DataContainer.WriteResourceFile("Other", "b.txt", new byte[] { 2 });
+            dataSet.DeleteResourceFiles("Other");
+            Assert.Empty(dataSet.DataContainer.GetResourceFilePaths("Other"));
+            Assert.Single(dataSet.DataContainer.GetResourceFilePaths("DeviceModel"));
+        }
+    }
+
+    [Fact]
     public void OpenRefusesAnotherDeviceTypeAndAFileThatIsNoDataSet()
     {
         ThreeRecords();

@@ -753,7 +753,7 @@ namespace SydeTor.BO.Persistence.DataSetManagement
           throw new ApplicationException("No data container available.");
         }
 
-        _DataContainer.DeleteResourceFiles("DeviceModel");
+        _DataContainer.DeleteResourceFiles(domain);
       }
       // Don't log as this is an expected exception
       catch (Exception)
