@@ -61,6 +61,13 @@ public class DataSetTests : IDisposable
         Assert.Equal("ok", _host.Execute("remark 2 foam on surface"));
         Assert.Contains("\"foam on surface\"", _host.Execute("record 2"));
         Assert.StartsWith("failed:", _host.Execute("record 9"));
+        // an update that fails keeps the special record stored before it
+        var container = new SydeTor.BO.Persistence.Handlers.Packaging.DataContainer(System.Globalization.CultureInfo.InvariantCulture);
+        container.OpenNew();
+        container.AddOrUpdateSpecialRecord("MapVector", "<info />", "<curves />");
+        Assert.Throws<ArgumentNullException>(() => container.AddOrUpdateSpecialRecord("MapVector", "<info />", null));
+        Assert.Contains("MapVector", container.GetSpecialRecordIds());
+        container.Close();
     }
 
     [Fact]

@@ -1081,6 +1081,7 @@ namespace SydeTor.BO.Persistence.Handlers
 
         public void AddOrUpdateSpecialRecord(string specialId, string info, string curveData)
         {
+            bool added = false;
             try
             {
                 if (specialId == null)
@@ -1100,6 +1101,7 @@ namespace SydeTor.BO.Persistence.Handlers
                 if (info.Length == 0 && curveData.Length == 0)
                     return;
 
+                added = !OnGetSpecialRecordIds().Contains(specialId);
                 if (info.Length != 0)
                     OnWriteSpecialRecordInfo(specialId, info);
                 if (curveData.Length != 0)
@@ -1107,9 +1109,10 @@ namespace SydeTor.BO.Persistence.Handlers
             }
             catch (Exception exception)
             {
-                // Any failure, including a failed check, deletes the whole special record with
-                // this ID, even one that existed before this call.
-                OnDeleteSpecialRecord(specialId);
+                // A failed write deletes the half-written special record only when this call
+                // added it; one that existed before this call is kept.
+                if (added)
+                    OnDeleteSpecialRecord(specialId);
                 throw;
             }
         }
