@@ -390,37 +390,41 @@ namespace SydeTor.BO.Persistence.Handlers
                 {
                     return false;
                 }
-                sourceDevice = sourcePathRoot.Substring(3, sourceIndex);
+                sourceDevice = sourcePathRoot.Substring(2, sourceIndex - 2);
 
                 destinationIndex = destinationFilePath.IndexOf('\\', 3);
                 if (destinationIndex == -1)
                 {
                     return false;
                 }
-                destinationDevice = destinationFilePath.Substring(3, sourceIndex);
+                destinationDevice = destinationFilePath.Substring(2, destinationIndex - 2);
 
                 if (String.Compare(sourceDevice, destinationDevice) != 0)
                 {
                     return false;
                 }
 
-                sourceHostIndex = sourceFilePath.IndexOf('\\', sourceIndex);
+                sourceHostIndex = sourceFilePath.IndexOf('\\', sourceIndex + 1);
                 if (sourceHostIndex == -1)
                 {
                     return false;
                 }
-                sourceHost = sourcePathRoot.Substring(sourceIndex, sourceHostIndex);
+                sourceHost = sourcePathRoot.Substring(sourceIndex + 1, sourceHostIndex - sourceIndex - 1);
 
-                destinationHostIndex = destinationFilePath.IndexOf('\\', destinationIndex);
+                destinationHostIndex = destinationFilePath.IndexOf('\\', destinationIndex + 1);
                 if (destinationHostIndex == -1)
                 {
                     return false;
                 }
-                destinationHost = destinationFilePath.Substring(destinationIndex, destinationHostIndex);
+                destinationHost = destinationFilePath.Substring(destinationIndex + 1, destinationHostIndex - destinationIndex - 1);
 
                 if (String.Compare(sourceHost, destinationHost) != 0)
                 {
                     ret = false;
+                }
+                else
+                {
+                    ret = true;
                 }
             }
             else
