@@ -28,18 +28,10 @@ public class DeviceModelMethodTests
         if (offset == 0) Assert.Contains("Dev_UTCTimeZone_1 = 33322 (UTC 00:00)", host.Execute("get Dev_UTCTimeZone_1"));
 
         // Under a time zone one hour ahead of UTC the +1 h entry is written, whatever entry was stored.
-        var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
-            { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
-        start.EnvironmentVariables["TZ"] = "Africa/Lagos";
-        using (var child = Process.Start(start))
-        {
-            child.StandardInput.Write("offline\nset Dev_UTCTimeZone_1 33325\nrun Local_SetSystemDateTimeUTC_1\nget Dev_UTCTimeZone_1\nquit\n");
-            child.StandardInput.Close();
-            string output = child.StandardOutput.ReadToEnd();
-            child.WaitForExit();
-            Assert.Contains("wrote Local_TimeZoneDifferenceInSeconds_1 = 3600", output);
-            Assert.Contains("Dev_UTCTimeZone_1 = 33323 (UTC+01:00)", output);
-        }
+        string output = RunHostUnderTimeZone("Africa/Lagos",
+            "offline\nset Dev_UTCTimeZone_1 33325\nrun Local_SetSystemDateTimeUTC_1\nget Dev_UTCTimeZone_1\nquit\n");
+        Assert.Contains("wrote Local_TimeZoneDifferenceInSeconds_1 = 3600", output);
+        Assert.Contains("Dev_UTCTimeZone_1 = 33323 (UTC+01:00)", output);
     }
 
     [Fact]
@@ -211,20 +203,27 @@ public class DeviceModelMethodTests
     [Fact]
     public void HeartbeatVerificationStampIsUtcUnderALocalTimeZone()
     {
-        // The host as a child process under a time zone ahead of UTC (CI runs in UTC).
+        string output = RunHostUnderTimeZone("Asia/Kolkata",
+            "connect\nwizard Online_PSHeartbeatVerification_1092631996_495405613_1\nnext\nquit\n");
+        long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        var stamp = Regex.Match(output, @"HBTR_UTCTimeInt_1 = (\d+)");
+        Assert.True(stamp.Success, output);
+        Assert.InRange(long.Parse(stamp.Groups[1].Value), now - 60, now);
+    }
+
+    // The host as a child process under a time zone other than UTC (CI runs in UTC); returns what it printed.
+    private static string RunHostUnderTimeZone(string timeZone, string commands)
+    {
         var start = new ProcessStartInfo("mono", "\"" + typeof(HostSession).Assembly.Location + "\"")
             { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
-        start.EnvironmentVariables["TZ"] = "Asia/Kolkata";
+        start.EnvironmentVariables["TZ"] = timeZone;
         using (var host = Process.Start(start))
         {
-            host.StandardInput.Write("connect\nwizard Online_PSHeartbeatVerification_1092631996_495405613_1\nnext\nquit\n");
+            host.StandardInput.Write(commands);
             host.StandardInput.Close();
             string output = host.StandardOutput.ReadToEnd();
             host.WaitForExit();
-            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-            var stamp = Regex.Match(output, @"HBTR_UTCTimeInt_1 = (\d+)");
-            Assert.True(stamp.Success, output);
-            Assert.InRange(long.Parse(stamp.Groups[1].Value), now - 60, now);
+            return output;
         }
     }
 
