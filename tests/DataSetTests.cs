@@ -1,7 +1,11 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using Host;
+using SydeTor.BO.Persistence.ClientServices;
+using SydeTor.BO.Persistence.DataSetManagement;
 using Xunit;
 
 /// <summary>
@@ -190,5 +194,17 @@ public class DataSetTests : IDisposable
         Assert.Contains("3 records, 3 in view, unmodified", _host.Execute("open " + File("b.ecd")));
         Assert.Contains("SMR_FilteredDistance_1 = 5", _host.Execute("record 3"));
         Assert.StartsWith("record 3: DATA_0000.ddl bytes ", _host.Execute("devicedata 3"));
+    }
+
+    [Fact]
+    public void ASubscriberThatThrowsOnCompletionLeavesTheDataSetsJobsRunning()
+    {
+        DataSet dataSet = new Session().CreateDataSet("<GlobalInfo/>", "", "");
+        var raised = new ManualResetEventSlim();
+        dataSet.SaveCompleted += error => { raised.Set(); throw new InvalidOperationException("subscriber fails"); };
+        dataSet.AsyncSaveAs(File("c.ecd"), false, false);
+        Assert.True(raised.Wait(TimeSpan.FromSeconds(20)));
+        Assert.True(Task.Run(() => dataSet.OpenNew("<GlobalInfo/>", "", "")).Wait(TimeSpan.FromSeconds(20)));
+        dataSet.Dispose();
     }
 }

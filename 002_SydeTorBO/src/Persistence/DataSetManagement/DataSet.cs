@@ -1298,8 +1298,15 @@ namespace SydeTor.BO.Persistence.DataSetManagement
             if (currentJob.Finished != null)
             {
               // Finished handlers run on the worker thread and outside the lock. While a handler
-              // runs, no other job executes.
-              currentJob.Finished(currentJob);
+              // runs, no other job executes. A handler that throws does not end the worker.
+              try
+              {
+                currentJob.Finished(currentJob);
+              }
+              // Don't log as this is an expected exception
+              catch (Exception)
+              {
+              }
             }
           }
         }
