@@ -805,6 +805,7 @@ namespace SydeTor.BO.OperationControl
                             case CurveJobState.Complete:
                             case CurveJobState.Canceled:
                             case CurveJobState.Error:
+                            case CurveJobState.CompleteWithError:
                                 handled = true;
                                 break;
                         }
